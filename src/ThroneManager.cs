@@ -30,6 +30,11 @@ public class ThroneManager
 
 	public void Initialize()
 	{
+		mThrones.Clear();
+		foreach (ThroneConfigData row in DataManager.Instance._throneDatas.GetUnits().Values)
+		{
+			addThrone(new ThroneData(row.id, row.type, row.bindingName, row.motion));
+		}
 	}
 
 	private void addThrone(ThroneData data)

@@ -1,0 +1,22 @@
+using UnityEngine;
+
+/// <summary>
+/// The game's start, on a GameObject of the first scene: loads the data tables, fills
+/// ClientConfigs, sets up the thrones and logs the addresses it read.
+/// </summary>
+public class GameStart : MonoBehaviour
+{
+    void Start()
+    {
+        DataManager.Instance.Init();
+        ClientConfigs configs = ClientConfigs.Instance;
+        ThroneManager.Instance.Initialize();
+        for (int i = 0; i < configs.server_ips.Count; i++)
+        {
+            Debugger.Log("server: " + configs.server_ips[i] + ":" + configs.server_ports[i]);
+        }
+        Debugger.Log("versionUrl: " + configs.versionUrl);
+        Debugger.Log("resourceUrl: " + configs.resourceUrl);
+        Debugger.Log("globalSwitchUrl: " + configs.globalSwitchUrl);
+    }
+}

@@ -1,0 +1,53 @@
+// Stand-in for Unity's Time, Application and Debug. The player (host) sets the folders; Debug
+// writes to the console and raises Application.logMessageReceived.
+using System;
+using System.Diagnostics;
+
+namespace UnityEngine
+{
+    public static class Time
+    {
+        static readonly Stopwatch clock = Stopwatch.StartNew();
+        public static float time { get; internal set; }
+        public static float deltaTime { get; internal set; }
+        public static float realtimeSinceStartup { get { return (float)clock.Elapsed.TotalSeconds; } }
+    }
+
+    public enum LogType { Error, Assert, Warning, Log, Exception }
+
+    public static class Application
+    {
+        public delegate void LogCallback(string condition, string stackTrace, LogType type);
+
+        public static event LogCallback logMessageReceived;
+
+        /// <summary>The game's folder (Unity's Assets); Resources.Load reads dataPath/Resources.</summary>
+        public static string dataPath { get; set; } = ".";
+        public static string persistentDataPath { get; set; } = ".";
+        public static string streamingAssetsPath { get; set; } = ".";
+
+        internal static bool quitRequested;
+
+        public static void Quit() { quitRequested = true; }
+
+        internal static void Log(string message, string stackTrace, LogType type)
+        {
+            (type == LogType.Log ? Console.Out : Console.Error).WriteLine(message);
+            logMessageReceived?.Invoke(message, stackTrace, type);
+        }
+    }
+
+    public static class Debug
+    {
+        public static void Log(object message) { Application.Log(message?.ToString() ?? "Null", "", LogType.Log); }
+
+        public static void LogWarning(object message) { Application.Log(message?.ToString() ?? "Null", "", LogType.Warning); }
+
+        public static void LogError(object message) { Application.Log(message?.ToString() ?? "Null", "", LogType.Error); }
+
+        public static void LogException(Exception exception)
+        {
+            Application.Log(exception.GetType().Name + ": " + exception.Message, exception.StackTrace ?? "", LogType.Exception);
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using Xunit;
+
+public class ConfigTests
+{
+    static void SetConfig(string key, string value)
+    {
+        DataManager.Instance._clientConfigs.GetUnits()[key] = new ClientConfigData { key = key, value = value };
+    }
+
+    [Fact]
+    public void ServerGroupsSplitOnHashAndPortsOnBar()
+    {
+        Engine.Start();
+        try
+        {
+            SetConfig("server_ip", "a#b#c");
+            SetConfig("server_port", "1|2#3");
+            ClientConfigs.Instance.Init();
+            Assert.Equal(new[] { "a", "a", "b" }, ClientConfigs.Instance.server_ips);
+            Assert.Equal(new[] { 1, 2, 3 }, ClientConfigs.Instance.server_ports);
+
+            SetConfig("server_port", "1|x");
+            SetConfig("versionUrl", "changed");
+            ClientConfigs.Instance.Init();
+            Assert.True(Engine.Logged("FormatException"));
+            Assert.Equal(new[] { 1 }, ClientConfigs.Instance.server_ports);
+            Assert.Equal("http://127.0.0.1:17080/version/", ClientConfigs.Instance.versionUrl);
+        }
+        finally
+        {
+            DataManager.Instance.Init();
+            ClientConfigs.Instance.Init();
+        }
+    }
+
+    [Fact]
+    public void ServerListFillsFromJsonAndGarbageLogs()
+    {
+        Engine.Start();
+        ClientConfigs.Instance.SetServerList("{\"servercnt\":2,\"list\":[" +
+            "{\"serverid\":7,\"servername\":\"One\",\"tips\":\"hot\",\"serverstatus\":2,\"isnew\":true}," +
+            "{\"serverid\":9,\"servername\":\"Two\",\"tips\":\"\",\"serverstatus\":0,\"isnew\":false}]}");
+        Assert.Equal(2, ClientConfigs.Instance.serverList.Count);
+        ServerItem one = ClientConfigs.Instance.serverList[7];
+        Assert.Equal("One", one.serverName);
+        Assert.Equal(ServerStatus.Full, one.serverStatus);
+        Assert.True(one.isnew);
+        Assert.False(ClientConfigs.Instance.serverList[9].isnew);
+
+        ClientConfigs.Instance.SetServerList("not json");
+        Assert.Empty(ClientConfigs.Instance.serverList);
+        Assert.True(Engine.Logged("SetServerList fail!"));
+    }
+
+    [Fact]
+    public void VersionUrlsByChannel()
+    {
+        VersionUrlConfigs urls = VersionUrlConfigs.Parse("{\"channels\":[{\"name\":\"ios\",\"url\":\"http://x/ios\"},{\"name\":\"pc\",\"url\":\"http://x/pc\"}]}");
+        Assert.Equal("http://x/pc", urls.GetChannelUpdateUrl("pc"));
+        Assert.Equal("", urls.GetChannelUpdateUrl("android"));
+        Assert.Null(VersionUrlConfigs.Parse("{\"channels\":"));
+    }
+}

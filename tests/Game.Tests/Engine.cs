@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Points the engine at the game's resources and a fresh data folder, and records the log.
+/// </summary>
+public static class Engine
+{
+    public static readonly List<string> Log = new List<string>();
+
+    static Engine()
+    {
+        Application.logMessageReceived += (message, stack, type) => { lock (Log) Log.Add(message); };
+    }
+
+    public static string Reset()
+    {
+        Application.dataPath = AppContext.BaseDirectory;
+        Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(Application.persistentDataPath);
+        lock (Log) Log.Clear();
+        return Application.persistentDataPath;
+    }
+
+    /// <summary>Runs the start as the host does, one frame.</summary>
+    public static void Start()
+    {
+        Reset();
+        new GameObject("GameStart").AddComponent<GameStart>();
+        PlayerLoop.Step(0.02f);
+    }
+
+    public static void Frames(int count, float deltaTime)
+    {
+        for (int i = 0; i < count; i++) PlayerLoop.Step(deltaTime);
+    }
+
+    public static bool Logged(string text)
+    {
+        lock (Log) return Log.Exists(l => l.Contains(text));
+    }
+}
