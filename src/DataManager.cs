@@ -1,5 +1,3 @@
-using UnityEngine;
-
 /// <summary>
 /// The game's data tables, read from Install/Data in the resources.
 /// </summary>
@@ -16,8 +14,7 @@ public class DataManager : Singleton<DataManager>
 
     private static void Load<T>(CWUtils.DataHash<T> table, string name)
     {
-        TextAsset asset = Resources.Load<TextAsset>("Install/Data/" + name);
-        if (asset == null || !table.Load(asset.bytes))
+        if (!table.Load(Common.ResourceManager.LoadBuffer("Install/Data/" + name + ".ab")))
         {
             Debugger.LogError("DataManager: table " + name + " not loaded");
         }

@@ -1,13 +1,18 @@
+using System.Collections;
+using System.IO;
+using Common;
 using UnityEngine;
 
 /// <summary>
 /// The game's start, on a GameObject of the first scene: loads the data tables, fills
-/// ClientConfigs, sets up the thrones and logs the addresses it read.
+/// ClientConfigs, sets up the thrones, runs the resource update, then fetches the platform
+/// switches. Ticks the timers every frame.
 /// </summary>
 public class GameStart : MonoBehaviour
 {
     void Start()
     {
+        Object.DontDestroyOnLoad(gameObject);
         DataManager.Instance.Init();
         ClientConfigs configs = ClientConfigs.Instance;
         ThroneManager.Instance.Initialize();
@@ -18,5 +23,62 @@ public class GameStart : MonoBehaviour
         Debugger.Log("versionUrl: " + configs.versionUrl);
         Debugger.Log("resourceUrl: " + configs.resourceUrl);
         Debugger.Log("globalSwitchUrl: " + configs.globalSwitchUrl);
+
+        ResourceManager resources = Singleton<ResourceManager>.Instance;
+        resources.Install();
+        resources.Init();
+        resources.CheckVersion(OnCheckVersion);
+    }
+
+    void Update()
+    {
+        Singleton<TimerManager>.Instance.Update();
+    }
+
+    private void OnCheckVersion(object result)
+    {
+        object[] update = result as object[];
+        if (update != null && (int)update[0] == 2)
+        {
+            Debugger.Log("update size: " + update[1]);
+            Singleton<ResourceManager>.Instance.StartUpdate(OnUpdateFinish, OnUpdateProgress);
+            return;
+        }
+        if (result is int && (int)result == 1)
+        {
+            Debugger.Log("new client version: " + PlayerPrefs.GetString("TARGET_VER"));
+        }
+        OnUpdateFinish(0);
+    }
+
+    private void OnUpdateProgress(object progress)
+    {
+        Debugger.Log("update progress: " + progress);
+    }
+
+    private void OnUpdateFinish(object result)
+    {
+        Debugger.Log("update finish: " + result);
+        string url = ClientConfigs.Instance.globalSwitchUrl;
+        int slash = url.LastIndexOf('/') + 1;
+        DownloadFile file = new DownloadFile(url.Substring(0, slash), url.Substring(slash), 1, Singleton<ResourceManager>.Instance.mDataPath, 0, false);
+        tResourceDownloader.DowloadFiles(new DownloadFile[] { file }, OnGlobalSwitch, null, null, file._savePath);
+    }
+
+    private void OnGlobalSwitch(object pars)
+    {
+        string path = (string)((object[])pars)[0];
+        ArrayList switches = File.Exists(path) ? MiniJSON.jsonDecode(File.ReadAllText(path)) as ArrayList : null;
+        if (switches == null)
+        {
+            Debugger.LogError("global switch not read");
+            return;
+        }
+        ClientConfigs.Instance.globalSwitch.Clear();
+        foreach (object value in switches)
+        {
+            ClientConfigs.Instance.globalSwitch.Add(System.Convert.ToInt32(value));
+        }
+        Debugger.Log("global switch: " + ClientConfigs.Instance.globalSwitch.Count);
     }
 }

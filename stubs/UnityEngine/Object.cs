@@ -23,7 +23,11 @@ namespace UnityEngine
             if (obj != null) PlayerLoop.DestroyNow(obj);
         }
 
-        public static void DontDestroyOnLoad(Object target) { }
+        public static void DontDestroyOnLoad(Object target)
+        {
+            GameObject go = target as GameObject ?? (target as Component)?.gameObject;
+            if (go != null) go.transform.root.gameObject.keep = true;
+        }
 
         public static T Instantiate<T>(T original) where T : Object { return (T)original.Clone(null); }
 
@@ -78,6 +82,7 @@ namespace UnityEngine
         internal static readonly List<GameObject> all = new List<GameObject>();
         internal readonly List<Component> components = new List<Component>();
         bool _active = true;
+        internal bool keep;
 
         public Transform transform { get; private set; }
         public GameObject gameObject { get { return this; } }

@@ -17,6 +17,7 @@ namespace UnityEngine
         static readonly List<Coroutine> coroutines = new List<Coroutine>();
         static readonly List<InvokeEntry> invokes = new List<InvokeEntry>();
         static readonly List<KeyValuePair<Object, float>> destroys = new List<KeyValuePair<Object, float>>();
+        static readonly List<Action> nextFrame = new List<Action>();
         const BindingFlags Flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
         /// <summary>Runs one frame of the given length in seconds.</summary>
@@ -24,6 +25,7 @@ namespace UnityEngine
         {
             Time.deltaTime = deltaTime;
             Time.time += deltaTime;
+            foreach (Action a in nextFrame.ToArray()) { nextFrame.Remove(a); a(); }
             foreach (MonoBehaviour mb in behaviours.ToArray())
             {
                 if (mb.started || !Live(mb)) continue;
@@ -143,6 +145,7 @@ namespace UnityEngine
         {
             if (c.waitFor is WaitForSeconds) return Time.time < c.resumeAt;
             if (c.waitFor is Coroutine inner) return !inner.done;
+            if (c.waitFor is AsyncOperation op) return !op.isDone;
             return false;
         }
 
@@ -172,6 +175,8 @@ namespace UnityEngine
         {
             return invokes.Exists(e => e.owner == owner && e.method == method);
         }
+
+        internal static void NextFrame(Action action) { nextFrame.Add(action); }
 
         internal static void DestroyLater(Object obj, float at) { destroys.Add(new KeyValuePair<Object, float>(obj, at)); }
 

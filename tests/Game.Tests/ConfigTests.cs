@@ -60,4 +60,35 @@ public class ConfigTests
         Assert.Equal("", urls.GetChannelUpdateUrl("android"));
         Assert.Null(VersionUrlConfigs.Parse("{\"channels\":"));
     }
+
+    const string Patches = "{\"newVersion\":\"1.6.0\",\"channels\":[{\"name\":\"pc\",\"md5_all\":\"a\",\"md5_mini\":\"b\"," +
+        "\"size_all\":10,\"size_mini\":5,\"patchs\":[" +
+        "{\"oldVersion\":\"1.5.0\",\"patch_all\":\"p150\",\"patch_mini\":\"m150\",\"size_all\":3,\"size_mini\":1,\"oldmd5_all\":\"x\",\"oldmd5_mini\":\"y\"}," +
+        "{\"oldVersion\":\"1.5.6\",\"patch_all\":\"p156\",\"patch_mini\":\"m156\",\"size_all\":2,\"size_mini\":1,\"oldmd5_all\":\"x\",\"oldmd5_mini\":\"y\"}," +
+        "{\"oldVersion\":\"1.5.9\",\"patch_all\":\"p159\",\"patch_mini\":\"m159\",\"size_all\":2,\"size_mini\":1,\"oldmd5_all\":\"x\",\"oldmd5_mini\":\"y\"}]}]}";
+
+    [Fact]
+    public void PatchConfigPicksTheNewestPatchNotAboveTheClientAndRoundTrips()
+    {
+        PatchConfigs config = PatchConfigs.Parse(Patches);
+        PatchChannel pc = config.GetChannel("pc");
+        Assert.Null(config.GetChannel("ios"));
+        Assert.Equal(10, pc.size_all);
+        Assert.Equal("p156", pc.GetTargetPatch("1.0.0").patch_all);
+
+        PatchConfigs again = PatchConfigs.Parse(config.ToJson());
+        Assert.Equal("1.6.0", again.newVersion);
+        Assert.Equal(config.ToJson(), again.ToJson());
+        Assert.Equal("m159", again.GetChannel("pc").patchs[2].patch_mini);
+
+        Assert.Null(PatchConfigs.Parse("[1,2"));
+        Assert.Null(PatchConfigs.Parse("{\"newVersion\":\"1.6.0\"}"));
+    }
+
+    [Fact]
+    public void PatchesWithUnreadableVersionsAreNeverPicked()
+    {
+        PatchConfigs config = PatchConfigs.Parse(Patches.Replace("1.5.0", "1.5").Replace("1.5.6", "x.5.6"));
+        Assert.Null(config.GetChannel("pc").GetTargetPatch(ClientConfigs.clientVersion));
+    }
 }
