@@ -1165,6 +1165,7 @@ public class ResourceManager : Singleton<ResourceManager>
                 {
                     Debugger.LogError(error.Message);
                 }
+                return buffer;
             }
         }
 
