@@ -7,11 +7,15 @@ public class DataManager : Singleton<DataManager>
 {
     public CWUtils.DataHash<ClientConfigData> _clientConfigs = new CWUtils.DataHash<ClientConfigData>("key");
     public CWUtils.DataHash<ThroneConfigData> _throneDatas = new CWUtils.DataHash<ThroneConfigData>("id");
+    public CWUtils.DataHash<QuestInfo> _questDatas = new CWUtils.DataHash<QuestInfo>("id");
+    public CWUtils.DataHash<GrowTaskInfo> _growTaskDatas = new CWUtils.DataHash<GrowTaskInfo>("id");
 
     public void Init()
     {
         Load(_clientConfigs, "ClientConfig");
         Load(_throneDatas, "Throne");
+        Load(_questDatas, "Quest");
+        Load(_growTaskDatas, "GrowTask");
     }
 
     private static void Load<T>(CWUtils.DataHash<T> table, string name)

@@ -18,5 +18,16 @@ public class GameStart : MonoBehaviour
         Debugger.Log("versionUrl: " + configs.versionUrl);
         Debugger.Log("resourceUrl: " + configs.resourceUrl);
         Debugger.Log("globalSwitchUrl: " + configs.globalSwitchUrl);
+        Client client = Client.Instance;
+        if (client._tcpClient == null)
+            client._tcpClient = new BELROREN.TCPClient();
+        client._tcpClient.Connect(configs.server_ips[0], configs.server_ports[0]);
+        TaskManager.Instance.Init();
+        TaskManager.Instance.GetTaskInfos();
+    }
+
+    void Update()
+    {
+        Client.Instance.Update(Time.deltaTime);
     }
 }

@@ -12,6 +12,7 @@ using Xunit;
 public static class Engine
 {
     public static readonly List<string> Log = new List<string>();
+    static GameStart started;
 
     static Engine()
     {
@@ -31,7 +32,8 @@ public static class Engine
     public static void Start()
     {
         Reset();
-        new GameObject("GameStart").AddComponent<GameStart>();
+        if (started != null) UnityEngine.Object.DestroyImmediate(started.gameObject);
+        started = new GameObject("GameStart").AddComponent<GameStart>();
         PlayerLoop.Step(0.02f);
     }
 
