@@ -6,7 +6,8 @@ using UnityEngine;
 /// <summary>
 /// The game's start, on a GameObject of the first scene: loads the data tables, fills
 /// ClientConfigs, sets up the thrones, runs the resource update, then fetches the platform
-/// switches. Ticks the timers every frame.
+/// switches, connects to the game server and asks for the task data. Every frame it ticks the
+/// timers and the client.
 /// </summary>
 public class GameStart : MonoBehaviour
 {
@@ -33,6 +34,7 @@ public class GameStart : MonoBehaviour
     void Update()
     {
         Singleton<TimerManager>.Instance.Update();
+        Client.Instance.Update(Time.deltaTime);
     }
 
     private void OnCheckVersion(object result)
@@ -63,6 +65,14 @@ public class GameStart : MonoBehaviour
         int slash = url.LastIndexOf('/') + 1;
         DownloadFile file = new DownloadFile(url.Substring(0, slash), url.Substring(slash), 1, Singleton<ResourceManager>.Instance.mDataPath, 0, false);
         tResourceDownloader.DowloadFiles(new DownloadFile[] { file }, OnGlobalSwitch, null, null, file._savePath);
+
+        ClientConfigs configs = ClientConfigs.Instance;
+        Client client = Client.Instance;
+        if (client._tcpClient == null)
+            client._tcpClient = new BELROREN.TCPClient();
+        client._tcpClient.Connect(configs.server_ips[0], configs.server_ports[0]);
+        TaskManager.Instance.Init();
+        TaskManager.Instance.GetTaskInfos();
     }
 
     private void OnGlobalSwitch(object pars)

@@ -12,6 +12,7 @@ using Xunit;
 public static class Engine
 {
     public static readonly List<string> Log = new List<string>();
+    static GameStart started;
 
     static Engine()
     {
@@ -23,6 +24,11 @@ public static class Engine
         Application.dataPath = AppContext.BaseDirectory;
         Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(Application.persistentDataPath);
+        Application.streamingAssetsPath = Path.Combine(Application.persistentDataPath, "streaming");
+        Common.ResourceManager resources = Singleton<Common.ResourceManager>.Instance;
+        resources.mDataPath = Application.persistentDataPath + "/files/";
+        resources.mOptionalPath = Application.persistentDataPath + "/optional/";
+        resources.mUseAssetBundle = false;
         lock (Log) Log.Clear();
         return Application.persistentDataPath;
     }
@@ -31,7 +37,8 @@ public static class Engine
     public static void Start()
     {
         Reset();
-        new GameObject("GameStart").AddComponent<GameStart>();
+        if (started != null) UnityEngine.Object.DestroyImmediate(started.gameObject);
+        started = new GameObject("GameStart").AddComponent<GameStart>();
         PlayerLoop.Step(0.02f);
     }
 

@@ -41,16 +41,9 @@ public static class ResourceFiles
     /// <summary>A fresh data folder and streaming folder; the resource manager is pointed at them.</summary>
     public static ResourceManager Fresh()
     {
-        string root = Engine.Reset();
-        Application.streamingAssetsPath = Path.Combine(root, "streaming");
-        Directory.CreateDirectory(Path.Combine(root, "streaming", "GameResources"));
-        return Point(Singleton<ResourceManager>.Instance);
-    }
-
-    public static ResourceManager Point(ResourceManager manager)
-    {
-        manager.mDataPath = Application.persistentDataPath + "/files/";
-        manager.mOptionalPath = Application.persistentDataPath + "/optional/";
+        Engine.Reset();
+        Directory.CreateDirectory(Streaming);
+        ResourceManager manager = Singleton<ResourceManager>.Instance;
         manager.mUseAssetBundle = true;
         manager.mResourceConfig.GetUnits().Clear();
         manager.mResourceList.GetUnits().Clear();
