@@ -1,6 +1,7 @@
 // Stand-in for the game's servers, on 127.0.0.1 only: the game server (GameServer) answers the
-// client's packets from a small state held in memory. Usage: Server [game port]; the port
-// defaults to the one in the shipped client config. Typing "intro <id> ..." pushes an intro
+// client's packets from a small state held in memory, and the web server (WebServer) serves a
+// folder. Usage: Server [game port] [web port] [web folder]; the ports default to the ones in the
+// shipped client config, the folder to www beside the program. Typing "intro <id> ..." pushes an intro
 // notice with those ids to every connected client.
 using System;
 using System.Linq;
@@ -10,6 +11,8 @@ using UnityEngine;
 Application.dataPath = AppContext.BaseDirectory;
 DataManager.Instance.Init();
 int port = args.Length > 0 ? int.Parse(args[0]) : ClientConfigs.Instance.server_ports[0];
+int webPort = args.Length > 1 ? int.Parse(args[1]) : new Uri(ClientConfigs.Instance.resourceUrl).Port;
+string folder = args.Length > 2 ? args[2] : System.IO.Path.Combine(AppContext.BaseDirectory, "www");
 
 ServerState state = new ServerState();
 state.questDone.Add(101);
@@ -22,6 +25,9 @@ state.growProcess[2001] = 3;
 GameServer game = new GameServer(state, Console.WriteLine);
 game.Start(port);
 Console.WriteLine("game server on 127.0.0.1:" + game.Port);
+WebServer web = new WebServer(folder, Console.WriteLine);
+web.Start(webPort);
+Console.WriteLine("web server on 127.0.0.1:" + webPort + " serving " + folder);
 string line;
 while ((line = Console.ReadLine()) != null)
 {

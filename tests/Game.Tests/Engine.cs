@@ -51,4 +51,25 @@ public static class Engine
     {
         lock (Log) return Log.Exists(l => l.Contains(text));
     }
+
+    public static int FreePort()
+    {
+        System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        probe.Start();
+        int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        return port;
+    }
+
+    /// <summary>Runs frames of no length (the ping clock stands still) and ticks the timers until done, 5 s at most.</summary>
+    public static void Until(Func<bool> done)
+    {
+        System.Diagnostics.Stopwatch clock = System.Diagnostics.Stopwatch.StartNew();
+        while (!done() && clock.ElapsedMilliseconds < 5000)
+        {
+            Singleton<TimerManager>.Instance.Update();
+            Frames(1, 0f);
+            System.Threading.Thread.Sleep(5);
+        }
+    }
 }

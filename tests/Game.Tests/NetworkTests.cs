@@ -10,6 +10,7 @@ using System.Threading;
 using BELROREN;
 using ProtoBuf;
 using Xunit;
+using static Engine;
 
 public class NetworkTests
 {
@@ -35,29 +36,9 @@ public class NetworkTests
         ClientConfigs.Instance.Init();
     }
 
-    static int FreePort()
-    {
-        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-        return port;
-    }
-
     static int Served(string text)
     {
         lock (served) return served.Count(l => l.Contains(text));
-    }
-
-    /// <summary>Runs frames of no length (the ping clock stands still) until done, 5 s at most.</summary>
-    static void Until(Func<bool> done)
-    {
-        Stopwatch clock = Stopwatch.StartNew();
-        while (!done() && clock.ElapsedMilliseconds < 5000)
-        {
-            Engine.Frames(1, 0f);
-            Thread.Sleep(5);
-        }
     }
 
     static void Receive<T>(T packet)
