@@ -1,0 +1,43 @@
+namespace BELROREN
+{
+    // The enums of the protocol that the hotfix hooks and bridges name; members as the code uses them.
+    public enum ACTIVITY_TYPE { }
+    public enum BIGTYPE { }
+    public enum COUPLE_STATUS { COUPLE_STATUS_SINGLE = 0 }
+    public enum EPOS { }
+    public enum EVALUATE_TYPE { }
+    public enum FIELD_STATE { }
+    public enum FLY_STATE { }
+    public enum GAMEMODE { }
+    public enum GENDER { GENDER_MALE = 1, GENDER_FEMALE = 2 }
+    public enum GUILD_OPER { }
+    public enum GUILD_UPDATE_TYPE { }
+    public enum GlobalConfigEnum { }
+    public enum HENGFU_TYPE { }
+    public enum LOCATION { }
+    public enum MEDIA_INFO { }
+    public enum MEDIA_INFO_MODE { }
+    public enum MEDIA_MODE { }
+    public enum MEDIA_RECORD_TYPE { }
+    public enum MEDIA_TYPE { }
+    public enum MONEYTYPE { }
+    public enum MessageType { }
+    public enum NOTE_TYPE { }
+    public enum NO_WARNING_CLIENT2 { }
+    public enum NO_WARNING_PROTOCOL2 { }
+    public enum NUMTYPE { }
+    public enum PANJUNG { }
+    public enum PENBG_TYPE { }
+    public enum RANK_PANDING { }
+    public enum RANK_TYPE { }
+    public enum REDPOINT { }
+    public enum ROOMKIND { ROOMKIND_NORMAL = 0 }
+    public enum SLOT_STATE { }
+    public enum SMALLTYPE { }
+    public enum SOCIAL_ROOM_POS { }
+    public enum TEAMIDX { }
+    public enum USER_STATUS { }
+    public enum WEDDING_STAFF { }
+    public enum ZHEKOU_SHOPTYPE { }
+    public enum ret_error_code { }
+}

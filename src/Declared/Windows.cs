@@ -1,0 +1,16 @@
+// Windows and their parts that the hotfix hooks and bridges name; they only need to exist.
+public class UIWindow { }
+public class TopUI { }
+public class TopTouchEffect { }
+public class ThreeDUI { }
+public class CoupleChangeRingWindow : UIWindow
+{
+    public enum ClickType { }
+}
+public class UIScrollViewLoop
+{
+    public class LoopItemInfo { }
+}
+public enum UINames { }
+public enum TopName { }
+public enum TraceWindowType { }

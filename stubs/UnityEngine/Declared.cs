@@ -1,0 +1,16 @@
+// Stand-in for Unity's value types, camera, audio, shaders, bundles and web forms that the hotfix
+// hooks name: declared only, nothing is drawn, played or sent.
+namespace UnityEngine
+{
+    public struct Vector4 { }
+    public struct Color { }
+    public struct Color32 { }
+    public struct Rect { }
+    public struct Bounds { }
+    public struct Matrix4x4 { }
+    public class Camera : Behaviour { }
+    public class AudioSource : Behaviour { }
+    public class Shader : Object { }
+    public class AssetBundle : Object { }
+    public class WWWForm { }
+}

@@ -1,0 +1,211 @@
+// Stand-in for xLua's ObjectTranslator: moves values between C# and Lua. C# objects (enums and
+// structs boxed) live in Lua as userdata holding an id into this translator's table of objects;
+// a Lua function becomes a C# delegate through the generated DelegateBridge method of its shape.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using LuaAPI = XLua.LuaDLL.Lua;
+
+namespace XLua
+{
+    public partial class ObjectTranslator
+    {
+        const string ObjectMeta = "xlua_csobj";
+        static readonly Dictionary<Type, MethodInfo> bridgeMethods = new Dictionary<Type, MethodInfo>();
+
+        readonly LuaEnv luaEnv;
+        readonly Dictionary<int, object> objects = new Dictionary<int, object>();
+        readonly List<KeraLua.LuaFunction> functions = new List<KeraLua.LuaFunction>();
+        int nextId = 1;
+
+        public ObjectTranslator(LuaEnv luaenv, IntPtr L)
+        {
+            luaEnv = luaenv;
+            KeraLua.Lua state = KeraLua.Lua.FromIntPtr(L);
+            state.NewMetaTable(ObjectMeta);
+            PushFunction(L, Collect);
+            state.SetField(-2, "__gc");
+            state.Pop(1);
+        }
+
+        /// <summary>Pushes a C# function; an exception it throws becomes its error result.</summary>
+        internal void PushFunction(IntPtr L, LuaDLL.lua_CSFunction function)
+        {
+            KeraLua.LuaFunction call = state =>
+            {
+                try { return function(state); }
+                catch (Exception e) { return LuaAPI.luaL_error(state, "c# exception:" + e.Message); }
+            };
+            functions.Add(call);
+            KeraLua.Lua.FromIntPtr(L).PushCFunction(call);
+        }
+
+        int Collect(IntPtr L)
+        {
+            objects.Remove(Marshal.ReadInt32(LuaAPI.lua_touserdata(L, 1)));
+            return 0;
+        }
+
+        public void Push(IntPtr L, object o) { PushAny(L, o); }
+
+        /// <summary>Pushes a value by its run-time type: numbers, strings, booleans and Lua values as themselves, any other object as userdata.</summary>
+        public void PushAny(IntPtr L, object o)
+        {
+            if (o == null) LuaAPI.lua_pushnil(L);
+            else if (o is LuaBase luaBase) luaBase.Push(L);
+            else if (o is string s) LuaAPI.lua_pushstring(L, s);
+            else if (o is bool b) LuaAPI.lua_pushboolean(L, b);
+            else if (o is byte[] bytes) LuaAPI.lua_pushstring(L, bytes);
+            else if (o is float || o is double || o is decimal) LuaAPI.lua_pushnumber(L, Convert.ToDouble(o));
+            else if (o.GetType().IsPrimitive) LuaAPI.lua_pushint64(L, Convert.ToInt64(o));
+            else
+            {
+                int id = nextId++;
+                objects[id] = o;
+                KeraLua.Lua state = KeraLua.Lua.FromIntPtr(L);
+                Marshal.WriteInt32(state.NewUserData(4), id);
+                state.SetMetaTable(ObjectMeta);
+            }
+        }
+
+        /// <summary>The C# object of the userdata at index, or null.</summary>
+        public object FastGetCSObj(IntPtr L, int index)
+        {
+            IntPtr data = KeraLua.Lua.FromIntPtr(L).TestUserData(index, ObjectMeta);
+            object o = null;
+            if (data != IntPtr.Zero) objects.TryGetValue(Marshal.ReadInt32(data), out o);
+            return o;
+        }
+
+        public bool Assignable<T>(IntPtr L, int index)
+        {
+            return LuaAPI.lua_isnil(L, index) ? !typeof(T).IsValueType || Nullable.GetUnderlyingType(typeof(T)) != null : GetObject(L, index, typeof(T)) != null;
+        }
+
+        public void Get<T>(IntPtr L, int index, out T value)
+        {
+            object o = GetObject(L, index, typeof(T));
+            value = o == null ? default(T) : (T)o;
+        }
+
+        /// <summary>
+        /// The value at index converted to type, or null when it does not convert: a number to a
+        /// numeric type or an enum, a table to a LuaTable, a list or an array, a function to a
+        /// delegate, userdata to its object when that is of the type.
+        /// </summary>
+        public object GetObject(IntPtr L, int index, Type type)
+        {
+            KeraLua.Lua state = KeraLua.Lua.FromIntPtr(L);
+            index = state.AbsIndex(index);
+            LuaTypes luaType = LuaAPI.lua_type(L, index);
+            if (luaType == LuaTypes.LUA_TNIL || luaType == LuaTypes.LUA_TNONE) return null;
+            if (type == typeof(object))
+            {
+                switch (luaType)
+                {
+                    case LuaTypes.LUA_TBOOLEAN: return LuaAPI.lua_toboolean(L, index);
+                    case LuaTypes.LUA_TNUMBER: return state.IsInteger(index) ? (object)state.ToInteger(index) : state.ToNumber(index);
+                    case LuaTypes.LUA_TSTRING: return LuaAPI.lua_tostring(L, index);
+                    case LuaTypes.LUA_TTABLE: type = typeof(LuaTable); break;
+                    default: return FastGetCSObj(L, index);
+                }
+            }
+            type = Nullable.GetUnderlyingType(type) ?? type;
+            if (luaType == LuaTypes.LUA_TUSERDATA)
+            {
+                object o = FastGetCSObj(L, index);
+                return type.IsInstanceOfType(o) ? o : null;
+            }
+            if (type == typeof(LuaTable) && luaType == LuaTypes.LUA_TTABLE)
+                return new LuaTable(Reference(L, index), luaEnv);
+            if (typeof(Delegate).IsAssignableFrom(type) && luaType == LuaTypes.LUA_TFUNCTION)
+                return CreateDelegate(L, index, type);
+            if (type == typeof(string)) return LuaAPI.lua_tostring(L, index);
+            if (type == typeof(byte[])) return LuaAPI.lua_tobytes(L, index);
+            if (type == typeof(bool)) return LuaAPI.lua_toboolean(L, index);
+            if (luaType == LuaTypes.LUA_TNUMBER && type.IsEnum) return Enum.ToObject(type, LuaAPI.lua_toint64(L, index));
+            if (luaType == LuaTypes.LUA_TNUMBER && type.IsPrimitive)
+                return state.IsInteger(index) ? Convert.ChangeType(state.ToInteger(index), type) : Convert.ChangeType(state.ToNumber(index), type);
+            if (luaType == LuaTypes.LUA_TTABLE && (type.IsArray || type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>)))
+                return GetList(L, index, type);
+            return null;
+        }
+
+        IList GetList(IntPtr L, int index, Type type)
+        {
+            KeraLua.Lua state = KeraLua.Lua.FromIntPtr(L);
+            Type element = type.IsArray ? type.GetElementType() : type.GetGenericArguments()[0];
+            int count = (int)state.RawLen(index);
+            IList list = type.IsArray ? Array.CreateInstance(element, count) : (IList)Activator.CreateInstance(type);
+            for (int i = 0; i < count; i++)
+            {
+                state.RawGetInteger(index, i + 1);
+                object value = GetObject(L, -1, element) ?? (element.IsValueType ? Activator.CreateInstance(element) : null);
+                state.Pop(1);
+                if (type.IsArray) list[i] = value;
+                else list.Add(value);
+            }
+            return list;
+        }
+
+        static int Reference(IntPtr L, int index)
+        {
+            LuaAPI.lua_pushvalue(L, index);
+            return LuaAPI.luaL_ref(L);
+        }
+
+        /// <summary>A delegate of the type that calls the Lua function at index, bound to the bridge method of the same signature.</summary>
+        Delegate CreateDelegate(IntPtr L, int index, Type delegateType)
+        {
+            MethodInfo method;
+            lock (bridgeMethods)
+            {
+                if (!bridgeMethods.TryGetValue(delegateType, out method))
+                {
+                    MethodInfo invoke = delegateType.GetMethod("Invoke");
+                    Type[] parameters = Array.ConvertAll(invoke.GetParameters(), p => p.ParameterType);
+                    method = Array.Find(typeof(DelegateBridge).GetMethods(), m => m.Name.StartsWith("__Gen_Delegate_Imp")
+                        && m.ReturnType == invoke.ReturnType
+                        && ((IStructuralEquatable)parameters).Equals(Array.ConvertAll(m.GetParameters(), p => p.ParameterType), EqualityComparer<Type>.Default));
+                    bridgeMethods[delegateType] = method;
+                }
+            }
+            if (method == null) throw new InvalidCastException("no delegate bridge for " + delegateType);
+            return Delegate.CreateDelegate(delegateType, new DelegateBridge(Reference(L, index), luaEnv), method);
+        }
+
+        internal int FindType(IntPtr L)
+        {
+            string name = LuaAPI.lua_tostring(L, 1);
+            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                Type type = assembly.GetType(name);
+                if (type != null)
+                {
+                    PushAny(L, type);
+                    return 1;
+                }
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// xlua.hotfix(class, method, fn): sets the class's hook field for the method
+        /// (__Hitfix0_name, _c__Hitfix0_ctor for ".ctor") to fn bound to a delegate bridge;
+        /// fn nil removes the patch.
+        /// </summary>
+        internal int Hotfix(IntPtr L)
+        {
+            Type type = GetObject(L, 1, typeof(Type)) as Type;
+            string method = LuaAPI.lua_tostring(L, 2);
+            if (type == null || method == null) return LuaAPI.luaL_error(L, "xlua.hotfix needs a class and a method name");
+            string name = method == ".ctor" ? "_c__Hitfix0_ctor" : "__Hitfix0_" + method;
+            FieldInfo field = type.GetField(name, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+            if (field == null) return LuaAPI.luaL_error(L, "no hotfix hook for " + method + " in " + type.FullName);
+            field.SetValue(null, GetObject(L, 3, field.FieldType));
+            return 0;
+        }
+    }
+}
