@@ -24,8 +24,8 @@ namespace XLua
     {
         /// <summary>
         /// Sets up the parts of the environment written in Lua: a C# function's error mark raised
-        /// on the Lua side, the CS namespace lookup, xlua.hotfix, print to the log, and the error
-        /// handler that adds the traceback.
+        /// on the Lua side, the CS namespace lookup, xlua.hotfix, print to the log, the error
+        /// handler that adds the traceback, and the index functions of registered types.
         /// </summary>
         const string InitChunk = @"
 local mark, findtype, hotfix, log = ...
@@ -51,7 +51,38 @@ print = function(...)
     for i = 1, t.n do t[i] = tostring(t[i]) end
     log(table.concat(t, '\t'))
 end
-return function(e) return debug.traceback(tostring(e), 2) end";
+local helpers = {wrap = wrap}
+function helpers.index(methods, getters, base)
+    return function(obj, k)
+        local v = methods[k]
+        if v ~= nil then return v end
+        v = getters[k]
+        if v ~= nil then return v(obj) end
+        if base then return base(obj, k) end
+    end
+end
+function helpers.newindex(setters, base, name)
+    return function(obj, k, v)
+        local set = setters[k]
+        if set ~= nil then return set(obj, v) end
+        if base then return base(obj, k, v) end
+        error('cannot set ' .. tostring(k) .. ' of ' .. name, 2)
+    end
+end
+function helpers.classindex(getters)
+    return function(t, k)
+        local get = getters[k]
+        if get ~= nil then return get() end
+    end
+end
+function helpers.classnewindex(setters, name)
+    return function(t, k, v)
+        local set = setters[k]
+        if set == nil then error('cannot set ' .. tostring(k) .. ' of ' .. name, 2) end
+        set(v)
+    end
+end
+return function(e) return debug.traceback(tostring(e), 2) end, helpers";
 
         static readonly List<Action<LuaEnv, ObjectTranslator>> initers = new List<Action<LuaEnv, ObjectTranslator>>();
 
@@ -59,6 +90,7 @@ return function(e) return debug.traceback(tostring(e), 2) end";
         public IntPtr rawL;
         public ObjectTranslator translator;
         internal int errorFuncRef;
+        internal int helpersRef;
         KeraLua.Lua state;
 
         public static void AddIniter(Action<LuaEnv, ObjectTranslator> initer) { initers.Add(initer); }
@@ -76,7 +108,8 @@ return function(e) return debug.traceback(tostring(e), 2) end";
             translator.PushFunction(rawL, translator.FindType);
             translator.PushFunction(rawL, translator.Hotfix);
             translator.PushFunction(rawL, Log);
-            state.Call(4, 1);
+            state.Call(4, 2);
+            helpersRef = LuaAPI.luaL_ref(rawL);
             errorFuncRef = LuaAPI.luaL_ref(rawL);
             foreach (Action<LuaEnv, ObjectTranslator> initer in initers) initer(this, translator);
         }

@@ -1,6 +1,8 @@
 // Stand-in for xLua's ObjectTranslator: moves values between C# and Lua. C# objects (enums and
-// structs boxed) live in Lua as userdata holding an id into this translator's table of objects;
-// a Lua function becomes a C# delegate through the generated DelegateBridge method of its shape.
+// structs boxed) live in Lua as userdata holding an id into this translator's table of objects,
+// with the metatable a wrap registered for their type (its loader runs when the type is first
+// reached); a Lua function becomes a C# delegate through the generated DelegateBridge method of
+// its shape, a Lua table an interface through the bridge creator added for it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -18,16 +20,72 @@ namespace XLua
         readonly LuaEnv luaEnv;
         readonly Dictionary<int, object> objects = new Dictionary<int, object>();
         readonly List<KeraLua.LuaFunction> functions = new List<KeraLua.LuaFunction>();
+        readonly Dictionary<Type, Action<IntPtr>> loaders = new Dictionary<Type, Action<IntPtr>>();
+        readonly Dictionary<Type, Func<int, LuaEnv, LuaBase>> interfaceBridgeCreators = new Dictionary<Type, Func<int, LuaEnv, LuaBase>>();
+        internal readonly Dictionary<Type, int> objectMetas = new Dictionary<Type, int>();
+        internal readonly Dictionary<Type, int> classes = new Dictionary<Type, int>();
         int nextId = 1;
 
         public ObjectTranslator(LuaEnv luaenv, IntPtr L)
         {
             luaEnv = luaenv;
+            NewObjectMeta(L);
+            KeraLua.Lua.FromIntPtr(L).SetField(LuaAPI.LUA_REGISTRYINDEX, ObjectMeta);
+        }
+
+        public void DelayWrapLoader(Type type, Action<IntPtr> loader) { loaders[type] = loader; }
+
+        public void AddInterfaceBridgeCreator(Type type, Func<int, LuaEnv, LuaBase> creator) { interfaceBridgeCreators[type] = creator; }
+
+        /// <summary>Pushes a new metatable for C# objects: it frees the object's id when Lua collects the userdata.</summary>
+        internal void NewObjectMeta(IntPtr L)
+        {
             KeraLua.Lua state = KeraLua.Lua.FromIntPtr(L);
-            state.NewMetaTable(ObjectMeta);
+            state.NewTable();
             PushFunction(L, Collect);
             state.SetField(-2, "__gc");
-            state.Pop(1);
+            state.PushBoolean(true);
+            state.SetField(-2, ObjectMeta);
+        }
+
+        /// <summary>Runs the type's wrap loader the first time the type is reached.</summary>
+        void Load(IntPtr L, Type type)
+        {
+            Action<IntPtr> loader;
+            if (!loaders.TryGetValue(type, out loader)) return;
+            loaders.Remove(type);
+            loader(L);
+        }
+
+        /// <summary>Pushes the metatable registered for the type or its nearest registered base, else the plain one.</summary>
+        internal void PushObjectMeta(IntPtr L, Type type)
+        {
+            for (Type t = type; t != null; t = t.BaseType)
+            {
+                Load(L, t);
+                int meta;
+                if (!objectMetas.TryGetValue(t, out meta)) continue;
+                LuaAPI.lua_getref(L, meta);
+                return;
+            }
+            KeraLua.Lua.FromIntPtr(L).GetField(LuaAPI.LUA_REGISTRYINDEX, ObjectMeta);
+        }
+
+        /// <summary>Pushes one of the Lua helpers the environment set up.</summary>
+        internal void PushHelper(IntPtr L, string name)
+        {
+            KeraLua.Lua state = KeraLua.Lua.FromIntPtr(L);
+            LuaAPI.lua_getref(L, luaEnv.helpersRef);
+            state.GetField(-1, name);
+            state.Remove(-2);
+        }
+
+        /// <summary>Pushes a C# function whose error result the Lua side raises.</summary>
+        internal void PushWrapped(IntPtr L, LuaDLL.lua_CSFunction function)
+        {
+            PushHelper(L, "wrap");
+            PushFunction(L, function);
+            KeraLua.Lua.FromIntPtr(L).Call(1, 1);
         }
 
         /// <summary>Pushes a C# function; an exception it throws becomes its error result.</summary>
@@ -66,16 +124,21 @@ namespace XLua
                 objects[id] = o;
                 KeraLua.Lua state = KeraLua.Lua.FromIntPtr(L);
                 Marshal.WriteInt32(state.NewUserData(4), id);
-                state.SetMetaTable(ObjectMeta);
+                PushObjectMeta(L, o.GetType());
+                state.SetMetaTable(-2);
             }
         }
 
         /// <summary>The C# object of the userdata at index, or null.</summary>
         public object FastGetCSObj(IntPtr L, int index)
         {
-            IntPtr data = KeraLua.Lua.FromIntPtr(L).TestUserData(index, ObjectMeta);
+            KeraLua.Lua state = KeraLua.Lua.FromIntPtr(L);
+            if (state.Type(index) != KeraLua.LuaType.UserData || !state.GetMetaTable(index)) return null;
+            state.GetField(-1, ObjectMeta);
+            bool ours = state.ToBoolean(-1);
+            state.Pop(2);
             object o = null;
-            if (data != IntPtr.Zero) objects.TryGetValue(Marshal.ReadInt32(data), out o);
+            if (ours) objects.TryGetValue(Marshal.ReadInt32(state.ToUserData(index)), out o);
             return o;
         }
 
@@ -122,6 +185,9 @@ namespace XLua
                 return new LuaTable(Reference(L, index), luaEnv);
             if (typeof(Delegate).IsAssignableFrom(type) && luaType == LuaTypes.LUA_TFUNCTION)
                 return CreateDelegate(L, index, type);
+            Func<int, LuaEnv, LuaBase> creator;
+            if (luaType == LuaTypes.LUA_TTABLE && interfaceBridgeCreators.TryGetValue(type, out creator))
+                return creator(Reference(L, index), luaEnv);
             if (type == typeof(string)) return LuaAPI.lua_tostring(L, index);
             if (type == typeof(byte[])) return LuaAPI.lua_tobytes(L, index);
             if (type == typeof(bool)) return LuaAPI.lua_toboolean(L, index);
@@ -182,11 +248,12 @@ namespace XLua
             foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
             {
                 Type type = assembly.GetType(name);
-                if (type != null)
-                {
-                    PushAny(L, type);
-                    return 1;
-                }
+                if (type == null) continue;
+                Load(L, type);
+                int cls;
+                if (classes.TryGetValue(type, out cls)) LuaAPI.lua_getref(L, cls);
+                else PushAny(L, type);
+                return 1;
             }
             return 0;
         }
@@ -194,10 +261,15 @@ namespace XLua
         /// <summary>
         /// xlua.hotfix(class, method, fn): sets the class's hook field for the method
         /// (__Hitfix0_name, _c__Hitfix0_ctor for ".ctor") to fn bound to a delegate bridge;
-        /// fn nil removes the patch.
+        /// fn nil removes the patch. The class is a Type or a registered class table.
         /// </summary>
         internal int Hotfix(IntPtr L)
         {
+            if (LuaAPI.lua_type(L, 1) == LuaTypes.LUA_TTABLE)
+            {
+                KeraLua.Lua.FromIntPtr(L).GetField(1, "UnderlyingSystemType");
+                KeraLua.Lua.FromIntPtr(L).Replace(1);
+            }
             Type type = GetObject(L, 1, typeof(Type)) as Type;
             string method = LuaAPI.lua_tostring(L, 2);
             if (type == null || method == null) return LuaAPI.luaL_error(L, "xlua.hotfix needs a class and a method name");
