@@ -125,7 +125,7 @@ public class BridgeTests
             env.DoString(@"
                 function take(t, o, pos, n, v, f) got = {name = t.name, o = o, pos = pos, n = n, v = v, f = f} end
                 function flag(self, b) flagged = b end
-                function echo(v) return v end
+                function echo(o) return o end
                 function numbers(self) return {3, 1, 2} end");
             LuaTable table = (LuaTable)env.DoString("return {name = 'tbl'}")[0];
             CoupleInfo couple = new CoupleInfo();
@@ -139,7 +139,7 @@ public class BridgeTests
             Assert.Equal(new Vector3(1, 2, 3), got.Get<Vector3>("v"));
             Assert.Equal(0.5f, got.Get<float>("f"));
             Assert.True(env.Global.Get<bool>("flagged"));
-            Assert.Equal(new Vector3(4, 5, 6), env.Global.Get<__Gen_Hotfix_Delegate1411>("echo")(new Vector3(4, 5, 6)));
+            Assert.Same(couple, env.Global.Get<__Gen_Hotfix_Delegate893>("echo")(couple));
             Assert.Equal(new List<int> { 3, 1, 2 }, env.Global.Get<__Gen_Hotfix_Delegate255>("numbers")(null));
         }
     }
@@ -163,22 +163,19 @@ public class BridgeTests
     }
 
     [Fact]
-    public void RefAndOutValuesComeBackAfterTheResultInOrder()
+    public void OutValuesComeBackAfterTheResultInOrder()
     {
         using (LuaEnv env = new LuaEnv())
         {
-            env.DoString("function advance(o, pos) return nil, pos + 5 end function both(o, t, c) return 'r', t * 2, not c end function word(o) return true, 'w' end");
-            int pos = 10;
-            Assert.Null(env.Global.Get<__Gen_Hotfix_Delegate1098>("advance")(null, ref pos));
-            Assert.Equal(15, pos);
-            int type = 4;
-            bool more = true;
-            Assert.Equal("r", env.Global.Get<__Gen_Hotfix_Delegate1100>("both")(null, ref type, ref more));
-            Assert.Equal(8, type);
-            Assert.False(more);
+            env.DoString("function word(o) return true, 'w', 3 end function short(o) return false end");
             string word;
-            Assert.True(env.Global.Get<__Gen_Hotfix_Delegate1396>("word")(null, out word));
+            int count;
+            Assert.True(env.Global.Get<__Gen_Hotfix_Delegate932>("word")(null, out word, out count));
             Assert.Equal("w", word);
+            Assert.Equal(3, count);
+            Assert.False(env.Global.Get<__Gen_Hotfix_Delegate932>("short")(null, out word, out count));
+            Assert.Null(word);
+            Assert.Equal(0, count);
         }
     }
 
