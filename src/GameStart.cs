@@ -1,12 +1,14 @@
 using System.Collections;
 using System.IO;
+using BELROREN.Lua;
 using Common;
 using UnityEngine;
+using XLua;
 
 /// <summary>
 /// The game's start, on a GameObject of the first scene: loads the data tables, fills
 /// ClientConfigs, sets up the thrones, runs the resource update, then fetches the platform
-/// switches, connects to the game server and asks for the task data. Every frame it ticks the
+/// switches, starts Lua, connects to the game server and asks for the task data. Every frame it ticks the
 /// timers and the client.
 /// </summary>
 public class GameStart : MonoBehaviour
@@ -66,6 +68,8 @@ public class GameStart : MonoBehaviour
         DownloadFile file = new DownloadFile(url.Substring(0, slash), url.Substring(slash), 1, Singleton<ResourceManager>.Instance.mDataPath, 0, false);
         tResourceDownloader.DowloadFiles(new DownloadFile[] { file }, OnGlobalSwitch, null, null, file._savePath);
 
+        StartLua();
+
         ClientConfigs configs = ClientConfigs.Instance;
         Client client = Client.Instance;
         if (client._tcpClient == null)
@@ -90,5 +94,18 @@ public class GameStart : MonoBehaviour
             ClientConfigs.Instance.globalSwitch.Add(System.Convert.ToInt32(value));
         }
         Debugger.Log("global switch: " + ClientConfigs.Instance.globalSwitch.Count);
+    }
+
+    /// <summary>
+    /// Creates the Lua environment and runs the entry script Lua/main.lua when the resources hold
+    /// it, then binds the script's functions that C# calls.
+    /// </summary>
+    void StartLua()
+    {
+        Game.luaenv = new LuaEnv();
+        TextAsset main = ResourceManager.Load<TextAsset>("Lua/main.lua.txt");
+        if (main == null) return;
+        Game.luaenv.DoString(main.text, "main.lua");
+        CSharpCallLuaFunctions.DoLuaGc = Game.luaenv.Global.Get<System.Action>("DoLuaGc");
     }
 }

@@ -117,4 +117,27 @@ public class ResourceTests
         Assert.Equal("Hall", Application.loadedLevelName);
         Object.Destroy(kept);
     }
+
+    [Fact]
+    public void UnloadingCallsTheLuaGcWhenBound()
+    {
+        System.Action gc = BELROREN.Lua.CSharpCallLuaFunctions.DoLuaGc;
+        XLua.LuaEnv env = Game.luaenv;
+        int calls = 0;
+        try
+        {
+            Game.luaenv = new XLua.LuaEnv();
+            BELROREN.Lua.CSharpCallLuaFunctions.DoLuaGc = () => calls++;
+            ResourceManager.UnloadUnusedAssets();
+            Assert.Equal(1, calls);
+            Game.luaenv = null;
+            ResourceManager.UnloadUnusedAssets();
+            Assert.Equal(1, calls);
+        }
+        finally
+        {
+            Game.luaenv = env;
+            BELROREN.Lua.CSharpCallLuaFunctions.DoLuaGc = gc;
+        }
+    }
 }
