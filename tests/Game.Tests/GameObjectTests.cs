@@ -45,7 +45,7 @@ public class GameObjectTests
         Assert.Same(alphas[0], renderer.material.GetTexture("_AlphaTex"));
         PlayerLoop.Step(0.05f);
         Assert.Same(frames[0], renderer.material.mainTexture);
-        PlayerLoop.Step(0.05f);
+        PlayerLoop.Step(0.06f);
         Assert.Same(frames[1], renderer.material.mainTexture);
         Assert.Same(alphas[1], renderer.material.GetTexture("_AlphaTex"));
         Engine.Frames(2, 0.1f);

@@ -74,8 +74,8 @@ public class NetworkTests
         {
             server.Stop();
         }
-        Until(() => !Client.Instance._tcpClient.Connected);
-        Assert.True(Engine.Logged("TCPClient: connection lost"));
+        Until(() => Engine.Logged("TCPClient: connection lost"));
+        Assert.False(Client.Instance._tcpClient.Connected);
     }
 
     [Fact]

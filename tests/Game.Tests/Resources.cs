@@ -45,6 +45,8 @@ public static class ResourceFiles
         Directory.CreateDirectory(Streaming);
         ResourceManager manager = Singleton<ResourceManager>.Instance;
         manager.mUseAssetBundle = true;
+        manager.mTempAssetBundles.Clear();
+        manager.mLoadAssetBundles.Clear();
         manager.mResourceConfig.GetUnits().Clear();
         manager.mResourceList.GetUnits().Clear();
         return manager;
