@@ -1,6 +1,6 @@
 namespace BELROREN
 {
-    // The enums of the protocol that the hotfix hooks and bridges name; members as the code uses them.
+    // The enums of the protocol that the hotfix hooks, bridges and the Lua register name; members as the code uses them.
     public enum ACTIVITY_TYPE { }
     public enum BIGTYPE { }
     public enum COUPLE_STATUS { COUPLE_STATUS_SINGLE = 0 }
@@ -40,4 +40,10 @@ namespace BELROREN
     public enum WEDDING_STAFF { }
     public enum ZHEKOU_SHOPTYPE { }
     public enum ret_error_code { }
+    public enum UPDATE_CONFIG { }
+    public enum GUILDDUTY { }
+    public enum ITEMCODE { }
+    public enum MEDIA_SEARCH_TYPE { }
+    public enum OPERATION { }
+    public enum ROOM_POS { }
 }

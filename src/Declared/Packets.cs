@@ -2,7 +2,7 @@ namespace BELROREN
 {
     using ProtoBuf;
 
-    // Packets and records of the protocol that the hotfix hooks and bridges name; they only need to exist.
+    // Packets and records of the protocol that the hotfix hooks, bridges and the Lua register name; they only need to exist.
     public class ActivityInfo { }
     public class Activity_Process { }
     public class Advertisement { }
@@ -120,7 +120,6 @@ namespace BELROREN
     public class WeddingPlanning { }
     public class WindowConfig { }
     public class WishInfo { }
-    public class ZhekouShopItem { }
     public class loadingbg { }
     public class sPosSpeed { }
 
@@ -137,4 +136,5 @@ namespace BELROREN
     /// <summary>One row of a leaderboard, carried in CS_PacketRankInfoRes.rankinfo.</summary>
     [ProtoContract(Name="PacketRankInfo")]
     public class PacketRankInfo { }
+    public class CS_PacketRoomWalkReq { }
 }

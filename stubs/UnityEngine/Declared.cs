@@ -1,5 +1,5 @@
 // Stand-in for Unity's value types, camera, audio, shaders and web forms that the hotfix
-// hooks name: declared only, nothing is drawn, played or sent.
+// hooks and the Lua register name: declared only, nothing is drawn, played or sent.
 namespace UnityEngine
 {
     public struct Vector4 { }
@@ -12,4 +12,6 @@ namespace UnityEngine
     public class AudioSource : Behaviour { }
     public class Shader : Object { }
     public class WWWForm { }
+    public enum KeyCode { }
+    public class Input { }
 }

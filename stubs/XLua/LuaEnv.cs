@@ -2,6 +2,7 @@
 // translators and the attributes the generated code carries), running Lua 5.4 through KeraLua.
 using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using LuaAPI = XLua.LuaDLL.Lua;
 
 namespace XLua
@@ -93,6 +94,12 @@ return function(e) return debug.traceback(tostring(e), 2) end, helpers";
         internal int helpersRef;
         KeraLua.Lua state;
 
+        /// <summary>The generated register adds its initer (the wrap loaders and interface bridges) before the first environment.</summary>
+        static LuaEnv()
+        {
+            RuntimeHelpers.RunClassConstructor(typeof(CSObjectWrap.XLua_Gen_Initer_Register__).TypeHandle);
+        }
+
         public static void AddIniter(Action<LuaEnv, ObjectTranslator> initer) { initers.Add(initer); }
 
         public LuaEnv()
@@ -182,6 +189,24 @@ return function(e) return debug.traceback(tostring(e), 2) end, helpers";
         }
 
         internal void Push(IntPtr L) { LuaAPI.lua_getref(L, luaReference); }
+
+        /// <summary>Calls the table's function of the name with the table and the arguments; gives its result as the type.</summary>
+        protected object InvokeMethod(string name, Type type, params object[] arguments)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                IntPtr L = luaEnv.rawL;
+                int errFunc = LuaAPI.load_error_func(L, luaEnv.errorFuncRef);
+                Push(L);
+                KeraLua.Lua.FromIntPtr(L).GetField(-1, name);
+                LuaAPI.lua_pushvalue(L, -2);
+                foreach (object argument in arguments) luaEnv.translator.PushAny(L, argument);
+                if (LuaAPI.lua_pcall(L, arguments.Length + 1, 1, errFunc) != 0) luaEnv.ThrowExceptionFromError(errFunc - 1);
+                object result = luaEnv.translator.GetObject(L, -1, type);
+                LuaAPI.lua_settop(L, errFunc - 1);
+                return result;
+            }
+        }
 
         public void Dispose()
         {

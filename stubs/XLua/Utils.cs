@@ -6,7 +6,7 @@ using LuaAPI = XLua.LuaDLL.Lua;
 
 namespace XLua
 {
-    public static class Utils
+    public static partial class Utils
     {
         public const int OBJ_META_IDX = -4, METHOD_IDX = -3, GETTER_IDX = -2, SETTER_IDX = -1;
         public const int CLS_IDX = -4, CLS_META_IDX = -3, CLS_GETTER_IDX = -2, CLS_SETTER_IDX = -1;

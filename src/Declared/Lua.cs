@@ -1,0 +1,11 @@
+// The Lua behaviours and values, as the Lua register names them; they only need to exist.
+public class LuaValue { }
+public class LuaInjection { }
+public class LuaBehaviour { }
+public class LuaObjectBase { }
+public class LuaReader { }
+
+namespace BELROREN.Lua
+{
+    public class LuaCallCSharpFunctions { }
+}

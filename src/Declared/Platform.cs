@@ -1,0 +1,25 @@
+// The platform, SDK and native calls, as the Lua register names them; they only need to exist.
+public class AudioShareTool { }
+public class UploadHeadPortrait { }
+public class ImageShareTool { }
+public class FastLogin { }
+public class Forget { }
+public class ToRegister { }
+public class MobileMessageAcceptor { }
+public class SampleWebView { }
+public class rechargehelper { }
+public class ExcuNativeInterface { }
+public class IOSCallNative { }
+public class PhotoOperateCmd { }
+public class OSOperateCmd { }
+public class SdkLoginCmd { }
+public class SdkRechargeCmd { }
+public class ReportData { }
+public class StorageUtil { }
+public class ShareWeibo { }
+public class RalvilorShare { }
+public class AppConfigParam { }
+public class ClipBoardOp { }
+public class SystemLoading { }
+public class RestartGame { }
+public class MirrorReflection { }
