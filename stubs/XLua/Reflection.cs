@@ -84,6 +84,12 @@ namespace XLua
             return 1;
         }
 
+        static bool Integral(Type type)
+        {
+            TypeCode code = Type.GetTypeCode(Nullable.GetUnderlyingType(type) ?? type);
+            return code >= TypeCode.SByte && code <= TypeCode.UInt64;
+        }
+
         static int Depth(Type type)
         {
             int depth = 0;
@@ -93,37 +99,46 @@ namespace XLua
 
         /// <summary>
         /// Calls the first overload, the longest first, that the arguments from index first on
-        /// fit (a parameter left out takes its default value) and pushes its result; a
-        /// constructor's overloads make a new object of the type.
+        /// fit (a parameter left out takes its default value) and pushes its result. Of the same
+        /// length, the one with more integer parameters comes first, and a first pass gives those
+        /// only Lua integers: Clamp(5, 0, 3) takes the int form, Clamp(1.5, 0, 2) the float one.
+        /// A constructor's overloads make a new object of the type.
         /// </summary>
         static int Call(IntPtr L, ObjectTranslator translator, Type type, MethodBase[] overloads, int first)
         {
             int given = LuaAPI.lua_gettop(L) - first + 1;
-            foreach (MethodBase method in overloads.OrderByDescending(m => m.GetParameters().Length))
-            {
-                ParameterInfo[] parameters = method.GetParameters();
-                if (given > parameters.Length || parameters.Any(p => p.ParameterType.IsByRef)) continue;
-                object[] arguments = new object[parameters.Length];
-                int i = 0;
-                for (; i < parameters.Length; i++)
+            MethodBase[] ordered = overloads.OrderByDescending(m => m.GetParameters().Length)
+                .ThenByDescending(m => m.GetParameters().Count(p => Integral(p.ParameterType))).ToArray();
+            for (int pass = 0; pass < 2; pass++)
+                foreach (MethodBase method in ordered)
                 {
-                    if (i >= given && parameters[i].HasDefaultValue) arguments[i] = Type.Missing;
-                    else if (i >= given || !Fits(L, translator, first + i, parameters[i].ParameterType, out arguments[i])) break;
+                    object[] arguments = Arguments(L, translator, method.GetParameters(), first, given, pass == 0);
+                    object target = method.IsStatic || method.IsConstructor ? null : translator.FastGetCSObj(L, 1);
+                    if (arguments == null || target == null && !method.IsStatic && !method.IsConstructor) continue;
+                    object result;
+                    try { result = method.IsConstructor ? ((ConstructorInfo)method).Invoke(arguments) : method.Invoke(target, arguments); }
+                    catch (TargetInvocationException e) { return LuaAPI.luaL_error(L, "c# exception:" + e.InnerException.Message); }
+                    return method is MethodInfo info && info.ReturnType == typeof(void) ? 0 : Push(L, translator, result);
                 }
-                if (i < parameters.Length) continue;
-                object target = method.IsStatic || method.IsConstructor ? null : translator.FastGetCSObj(L, 1);
-                if (target == null && !method.IsStatic && !method.IsConstructor) break;
-                object result;
-                try { result = method.IsConstructor ? ((ConstructorInfo)method).Invoke(arguments) : method.Invoke(target, arguments); }
-                catch (TargetInvocationException e) { return LuaAPI.luaL_error(L, "c# exception:" + e.InnerException.Message); }
-                return method is MethodInfo info && info.ReturnType == typeof(void) ? 0 : Push(L, translator, result);
-            }
             string name = overloads.Length > 0 && !overloads[0].IsConstructor ? "." + overloads[0].Name : " constructor";
             return LuaAPI.luaL_error(L, "invalid arguments to " + type.Name + name + "!");
         }
 
+        /// <summary>The arguments for the parameters, or null when the given ones do not fit.</summary>
+        static object[] Arguments(IntPtr L, ObjectTranslator translator, ParameterInfo[] parameters, int first, int given, bool strict)
+        {
+            if (given > parameters.Length || parameters.Any(p => p.ParameterType.IsByRef)) return null;
+            object[] arguments = new object[parameters.Length];
+            for (int i = 0; i < parameters.Length; i++)
+            {
+                if (i >= given && parameters[i].HasDefaultValue) arguments[i] = Type.Missing;
+                else if (i >= given || !Fits(L, translator, first + i, parameters[i].ParameterType, out arguments[i], strict)) return null;
+            }
+            return arguments;
+        }
+
         /// <summary>Whether the value at index converts to the type (nil to a class or a nullable), and the converted value.</summary>
-        static bool Fits(IntPtr L, ObjectTranslator translator, int index, Type type, out object value)
+        static bool Fits(IntPtr L, ObjectTranslator translator, int index, Type type, out object value, bool strict = false)
         {
             value = null;
             LuaTypes luaType = LuaAPI.lua_type(L, index);
@@ -131,6 +146,8 @@ namespace XLua
                 return !type.IsValueType || Nullable.GetUnderlyingType(type) != null;
             Type underlying = Nullable.GetUnderlyingType(type) ?? type;
             if (underlying == typeof(bool) && luaType != LuaTypes.LUA_TBOOLEAN || underlying == typeof(string) && luaType != LuaTypes.LUA_TSTRING)
+                return false;
+            if (strict && luaType == LuaTypes.LUA_TNUMBER && Integral(underlying) && !KeraLua.Lua.FromIntPtr(L).IsInteger(index))
                 return false;
             value = translator.GetObject(L, index, type);
             return value != null;

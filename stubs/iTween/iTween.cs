@@ -17,7 +17,7 @@ public class iTween : MonoBehaviour
     /// <summary>Stops every tween of the target where it stands.</summary>
     public static void stop(GameObject target)
     {
-        foreach (iTween tween in target.GetComponents<iTween>()) Destroy(tween);
+        foreach (iTween tween in target.GetComponents<iTween>()) DestroyImmediate(tween);
     }
 
     public static void moveTo(GameObject target, float? time, float? delay, Vector3 position, EasingType? easing = null)
