@@ -73,6 +73,8 @@ public class BindingTests
         Assert.Equal(stopped, still.transform.position);
         Assert.True(stopped.y > 0f && stopped.y < 5f);
         Assert.Empty(mover.GetComponents<iTween>());
+        UnityEngine.Object.DestroyImmediate(mover);
+        UnityEngine.Object.DestroyImmediate(still);
     }
 
     [Fact]
@@ -92,5 +94,88 @@ public class BindingTests
         Assert.Equal(3L, Game.luaenv.DoString("return steps")[0]);
         Assert.Equal("12", string.Format(Game.luaenv.Global.Get<IFormatProvider>("provider"), "{0}", 12));
         Assert.Equal(typeof(ICustomFormatter), Game.luaenv.DoString("return asked")[0]);
+        UnityEngine.Object.DestroyImmediate(GameObject.Find("routine"));
+    }
+}
+
+public class BindingRuleTests
+{
+    static string Error(LuaEnv env, string chunk)
+    {
+        return Assert.Throws<LuaException>(() => env.DoString(chunk)).Message;
+    }
+
+    [Fact]
+    public void TheShopWrapPicksGetClassificationsByCountAndChecksItsArguments()
+    {
+        ShopDataManager shops = ShopDataManager.Instance;
+        shops.Clear();
+        foreach (int shopId in new[] { 5, 2, 9, 4 })
+            shops.AddItem(new ShopItem { ID = shopId * 10, ShopID = shopId, Gender = shopId == 9 ? Gender.Girl : Gender.Boy, Classification = (ShopClassification)1 });
+        using (LuaEnv env = new LuaEnv())
+        {
+            env.DoString("shops, boy = CS.ShopDataManager.Instance, CS.Gender.Boy");
+            Func<string, int[]> ids = call => ((List<ShopItem>)env.DoString("return shops:GetClassifications(" + call + ")")[0]).ConvertAll(item => item.ShopID).ToArray();
+            Assert.Equal(new[] { 5, 2, 4 }, ids("10, boy, 1"));
+            Assert.Equal(new[] { 2, 4 }, ids("2, boy, 1, true"));
+            Assert.Equal(new[] { 5 }, ids("2, boy, 1, true, 0, 0, 1"));
+            Assert.Equal(new[] { 4 }, ids("1, boy, 1, false, 0, 0, 2, nil"));
+            Assert.Empty(ids("10, boy, 2, false, 0, 0, 0, 'key'"));
+            Assert.Contains("invalid arguments to ShopDataManager.GetClassifications!", Error(env, "shops:GetClassifications(10, boy, 1, 1)"));
+            Assert.Contains("invalid arguments to ShopDataManager.GetClassifications!", Error(env, "shops:GetClassifications(10, boy)"));
+            Assert.Contains("invalid arguments to ShopDataManager.GetClassifications!", Error(env, "shops:GetClassifications(10, boy, 1, true, 0, 0, 0, 5)"));
+            Assert.Contains("ShopDataManager does not have a constructor!", Error(env, "CS.ShopDataManager()"));
+            Assert.Contains("cannot set SelectShopItemNums", Error(env, "shops.SelectShopItemNums = nil"));
+            env.DoString("shops.HasShowCutOffTips = 0");
+            Assert.True(shops.HasShowCutOffTips);
+            Assert.Null(env.DoString("return shops:GetItem(77)")[0]);
+        }
+        shops.Clear();
+        shops.HasShowCutOffTips = false;
+    }
+
+    [Fact]
+    public void TheITweenWrapChecksItsArguments()
+    {
+        using (LuaEnv env = new LuaEnv())
+        {
+            env.DoString("go = CS.UnityEngine.GameObject('t')");
+            Assert.Contains("invalid arguments to iTween.moveTo!", Error(env, "CS.iTween.moveTo(go, 1, 0)"));
+            Assert.Contains("invalid arguments to iTween.rotateTo!", Error(env, "CS.iTween.rotateTo(go, 1, 0, 5)"));
+            Assert.Contains("invalid arguments to iTween.moveTo!", Error(env, "CS.iTween.moveTo(go, 1, 0, CS.UnityEngine.Vector3(1, 1), 'fast')"));
+            Assert.Contains("invalid arguments to iTween.stop!", Error(env, "CS.iTween.stop()"));
+            env.DoString("CS.iTween.moveTo(go, nil, nil, CS.UnityEngine.Vector3(1, 1))");
+            GameObject go = (GameObject)env.DoString("return go")[0];
+            Assert.Single(go.GetComponents<iTween>());
+            UnityEngine.Object.DestroyImmediate(go);
+        }
+    }
+
+    [Fact]
+    public void TheSharedRegistrationPicksOverloadsAndReachesMembers()
+    {
+        string version = ClientConfigs.clientVersion;
+        using (LuaEnv env = new LuaEnv())
+        {
+            Assert.Equal(3L, env.DoString("return CS.UnityEngine.Mathf.Clamp(5, 0, 3)")[0]);
+            Assert.Equal(1.0, env.DoString("return CS.UnityEngine.Mathf.Clamp(1.5, 0, 1)")[0]);
+            Assert.Equal(new Vector3(4, 2, 0), env.DoString("local v = CS.UnityEngine.Vector3(1, 2) v.x = 4 return v")[0]);
+            Assert.Equal(new Vector3(0, 1, 0), env.DoString("local v = CS.UnityEngine.Vector3() v.y = CS.UnityEngine.Vector3.one.y return v")[0]);
+            object[] named = env.DoString("local go = CS.UnityEngine.GameObject() go.name = 'named' go:SetActive(false) return go.name, go.activeSelf, go");
+            Assert.Equal(new object[] { "named", false }, named[..2]);
+            UnityEngine.Object.DestroyImmediate((GameObject)named[2]);
+            env.DoString("CS.ClientConfigs.clientVersion = '9.9'");
+            Assert.Equal("9.9", ClientConfigs.clientVersion);
+            Assert.Equal(GENDER.GENDER_FEMALE, env.DoString("return CS.BELROREN.GENDER.GENDER_FEMALE")[0]);
+            Assert.Equal(typeof(OsuData), env.DoString("return CS.OsuData.UnderlyingSystemType")[0]);
+            Assert.Equal(typeof(CoupleInfo), env.DoString("return CS.BELROREN.CoupleInfo")[0]);
+            Assert.Contains("invalid arguments to Mathf.Clamp!", Error(env, "CS.UnityEngine.Mathf.Clamp('a', 0, 1)"));
+            Assert.Contains("invalid arguments to GameObject.SetActive!", Error(env, "CS.UnityEngine.GameObject().SetActive(false)"));
+            Assert.Contains("invalid value for GameObject.name", Error(env, "CS.UnityEngine.GameObject().name = 5"));
+            Assert.Contains("cannot set activeSelf", Error(env, "CS.UnityEngine.GameObject().activeSelf = true"));
+            Assert.Contains("invalid arguments to OsuData constructor!", Error(env, "CS.OsuData(1)"));
+            Assert.Contains("c# exception:", Error(env, "CS.OsuData.Parse(nil)"));
+        }
+        ClientConfigs.clientVersion = version;
     }
 }
