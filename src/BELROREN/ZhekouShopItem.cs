@@ -40,7 +40,6 @@ namespace BELROREN
 
         private Gender _sex;
         [ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="sex")]
-        [System.ComponentModel.DefaultValue(Gender.Both)]
         public Gender sex
         {
             get

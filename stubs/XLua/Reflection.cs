@@ -2,7 +2,6 @@
 // public members, found by reflection (methods and their overloads, properties, fields, static
 // members, constructors and enum values), through the same registration calls a wrap makes.
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using LuaAPI = XLua.LuaDLL.Lua;
