@@ -1,5 +1,5 @@
-// Stand-in for NGUI, the UI toolkit: the classes the Lua register names that the game does not call
-// yet, declared.
+// Stand-in for NGUI, the UI toolkit: the other classes the Lua register names, declared; later work
+// gives them the members the windows call.
 using UnityEngine;
 
 public class LanguageSelection : MonoBehaviour { }
