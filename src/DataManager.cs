@@ -7,6 +7,8 @@ public class DataManager : Singleton<DataManager>
     public CWUtils.DataHash<ThroneConfigData> _throneDatas = new CWUtils.DataHash<ThroneConfigData>("id");
     public CWUtils.DataHash<QuestInfo> _questDatas = new CWUtils.DataHash<QuestInfo>("id");
     public CWUtils.DataHash<GrowTaskInfo> _growTaskDatas = new CWUtils.DataHash<GrowTaskInfo>("id");
+    public CWUtils.DataHash<LanguageData> _languageDatas = new CWUtils.DataHash<LanguageData>("id");
+    public CWUtils.DataHash<BELROREN.WindowConfig> _windowConfigs = new CWUtils.DataHash<BELROREN.WindowConfig>("winName");
 
     public void Init()
     {
@@ -14,6 +16,8 @@ public class DataManager : Singleton<DataManager>
         Load(_throneDatas, "Throne");
         Load(_questDatas, "Quest");
         Load(_growTaskDatas, "GrowTask");
+        Load(_languageDatas, "Language");
+        Load(_windowConfigs, "WindowConfig");
     }
 
     private static void Load<T>(CWUtils.DataHash<T> table, string name)

@@ -31,7 +31,7 @@ namespace BELROREN
     public enum RANK_PANDING { }
     public enum RANK_TYPE { }
     public enum REDPOINT { }
-    public enum ROOMKIND { ROOMKIND_NORMAL = 0 }
+    public enum ROOMKIND { ROOMKIND_NORMAL = 0, ROOMKIND_KTV = 1, ROOMKIND_SNS = 2 }
     public enum SLOT_STATE { }
     public enum SMALLTYPE { }
     public enum SOCIAL_ROOM_POS { }

@@ -118,7 +118,6 @@ namespace BELROREN
     public class VipLevelInfo { }
     public class WawaRewardInfo { }
     public class WeddingPlanning { }
-    public class WindowConfig { }
     public class WishInfo { }
     public class ZhekouShopItem { }
     public class loadingbg { }

@@ -1,6 +1,4 @@
 // Windows and their parts that the hotfix hooks and bridges name; they only need to exist.
-public class UIWindow { }
-public class TopUI { }
 public class TopTouchEffect { }
 public class ThreeDUI { }
 public class CoupleChangeRingWindow : UIWindow
@@ -11,6 +9,4 @@ public class UIScrollViewLoop
 {
     public class LoopItemInfo { }
 }
-public enum UINames { }
-public enum TopName { }
 public enum TraceWindowType { }

@@ -1,6 +1,6 @@
 // Stand-in for Unity's AssetBundle and scene loading. A bundle here is a zip whose entries are
-// named by asset path; any entry loads as a TextAsset. A path with "!assets/" (Unity's path
-// into an Android package) is read from Application.streamingAssetsPath. Scenes have no content:
+// named by asset path; an entry loads as Resources' files do (a prefab or a TextAsset). A path
+// with "!assets/" (Unity's path into an Android package) is read from Application.streamingAssetsPath. Scenes have no content:
 // loading one destroys the root GameObjects not kept by DontDestroyOnLoad (unless additive).
 using System;
 using System.Collections.Generic;
@@ -30,10 +30,10 @@ namespace UnityEngine
         public Object LoadAsset(string name, Type type)
         {
             ZipArchiveEntry entry = archive?.GetEntry(name);
-            if (entry == null || !type.IsAssignableFrom(typeof(TextAsset))) return null;
+            if (entry == null) return null;
             MemoryStream bytes = new MemoryStream();
             using (Stream s = entry.Open()) s.CopyTo(bytes);
-            return new TextAsset { name = Path.GetFileNameWithoutExtension(name), bytes = bytes.ToArray() };
+            return Prefab.Asset(Path.GetFileNameWithoutExtension(name), bytes.ToArray(), type);
         }
 
         public void Unload(bool unloadAllLoadedObjects) { archive = null; }

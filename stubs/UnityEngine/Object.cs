@@ -2,7 +2,9 @@
 // A GameObject holds its components and its place in the transform tree; the frame loop
 // (PlayerLoop) drives the MonoBehaviour messages.
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -59,6 +61,17 @@ namespace UnityEngine
         public T GetComponentInChildren<T>() where T : class { return gameObject.GetComponentInChildren<T>(); }
         public T AddComponent<T>() where T : Component, new() { return gameObject.AddComponent<T>(); }
         public new string name { get { return gameObject.name; } set { gameObject.name = value; } }
+
+        /// <summary>A copy has lists of its own (as Unity's serialized copy has) and wakes anew.</summary>
+        internal override Object Clone(Transform parent)
+        {
+            Object copy = base.Clone(parent);
+            for (Type t = GetType(); t != typeof(Component); t = t.BaseType)
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    if (f.FieldType.IsGenericType && f.GetValue(this) is IList list) f.SetValue(copy, Activator.CreateInstance(f.FieldType, list));
+            if (copy is MonoBehaviour mb) mb.awoken = mb.started = false;
+            return copy;
+        }
     }
 
     public class Behaviour : Component
@@ -82,7 +95,7 @@ namespace UnityEngine
         internal static readonly List<GameObject> all = new List<GameObject>();
         internal readonly List<Component> components = new List<Component>();
         bool _active = true;
-        internal bool keep;
+        internal bool keep, asset;
 
         public Transform transform { get; private set; }
         public GameObject gameObject { get { return this; } }
@@ -109,7 +122,7 @@ namespace UnityEngine
 
         public bool activeInHierarchy
         {
-            get { return _active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
+            get { return _active && !asset && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
         }
 
         public void SetActive(bool value)

@@ -1,5 +1,6 @@
 // Stand-in for Unity's Resources: assets are files under Application.dataPath/Resources, found by
-// their path without the extension. Any file loads as a TextAsset.
+// their path without the extension. A file loads as a GameObject from the plain prefab format
+// (Prefab.cs) when one is asked for, else as a TextAsset.
 using System;
 using System.IO;
 using System.Text;
@@ -21,8 +22,7 @@ namespace UnityEngine
         public static Object Load(string path, Type systemTypeInstance)
         {
             string file = Find(path);
-            if (file == null || !systemTypeInstance.IsAssignableFrom(typeof(TextAsset))) return null;
-            return new TextAsset { name = Path.GetFileNameWithoutExtension(file), bytes = File.ReadAllBytes(file) };
+            return file == null ? null : Prefab.Asset(Path.GetFileNameWithoutExtension(file), File.ReadAllBytes(file), systemTypeInstance);
         }
 
         static string Find(string path)

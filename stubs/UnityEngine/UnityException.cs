@@ -5,5 +5,7 @@ namespace UnityEngine
 {
     public class UnityException : Exception
     {
+        public UnityException() { }
+        public UnityException(string message) : base(message) { }
     }
 }
