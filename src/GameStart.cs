@@ -8,7 +8,8 @@ using XLua;
 /// <summary>
 /// The game's start, on a GameObject of the first scene: loads the data tables, fills
 /// ClientConfigs, sets up the thrones, runs the resource update, then fetches the platform
-/// switches, starts Lua, connects to the game server and asks for the task data. Every frame it ticks the
+/// switches, starts Lua, connects to the game server, makes the managers that take its packets and
+/// asks for the tasks, the player's record, bag and children. Every frame it ticks the
 /// timers and the client.
 /// </summary>
 public class GameStart : MonoBehaviour
@@ -77,6 +78,10 @@ public class GameStart : MonoBehaviour
         client._tcpClient.Connect(configs.server_ips[0], configs.server_ports[0]);
         TaskManager.Instance.Init();
         TaskManager.Instance.GetTaskInfos();
+        GuildManager.Instance.Initialize();
+        GameNetHandler.Instance.GetSelfUserInfoReq();
+        BagDataManager.Instance.GetBagInfoReq();
+        BabyManager.GetBabyInfo();
     }
 
     private void OnGlobalSwitch(object pars)

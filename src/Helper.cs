@@ -1,7 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Lookups the windows share: children of a view, and texts of the language table.
+/// Lookups the windows share: children of a view, the language and global config tables, and the
+/// server's error codes.
 /// </summary>
 public static partial class Helper
 {
@@ -22,5 +23,28 @@ public static partial class Helper
     {
         LanguageData row = DataManager.Instance._languageDatas.GetUnit(id);
         return row == null ? string.Empty : row.text;
+    }
+
+    /// <summary>A number of the global config table; 0 (and an error logged) when it has none.</summary>
+    public static int GetGlobalConfig(string key)
+    {
+        BELROREN.GlobalConfigInfo row = DataManager.Instance._globalConfigDatas.GetUnit(key, true);
+        return row == null ? 0 : row.value;
+    }
+
+    /// <summary>True for success; an error shows its text (the language row of its number) as a tip.</summary>
+    public static bool CheckServerErrorCode(BELROREN.ret_error_code code)
+    {
+        if (code == BELROREN.ret_error_code.SUCC)
+        {
+            return true;
+        }
+        TopUI.Instance.ShowTip((int)code);
+        return false;
+    }
+
+    public static bool CheckServerErrorCode(ErrorCode code)
+    {
+        return CheckServerErrorCode((BELROREN.ret_error_code)code);
     }
 }

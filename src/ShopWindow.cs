@@ -1243,6 +1243,8 @@ public class ShopWindow : UIWindow
 			__Hitfix0_OnZhekouItemsRes(__Hitfix_xluaStateTable, ms);
 			return;
 		}
+		ShopDataManager.Instance.SetZhekouItems(ProtoBuf.Serializer.Deserialize<CS_PacketShopZhekouInfoRes>(ms).items);
+		this.shopSale.OnRefresh();
 	}
 
 	private void OnZhekouBuyRes(MemoryStream ms)

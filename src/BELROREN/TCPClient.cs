@@ -82,8 +82,8 @@ namespace BELROREN
             }
             if (socket != mSocket)
                 return;
-            mConnected = false;
             Debugger.LogError("TCPClient: connection lost: " + reason);
+            mConnected = false;
         }
     }
 }

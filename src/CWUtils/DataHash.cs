@@ -37,6 +37,17 @@ namespace CWUtils
             return unit;
         }
 
+        /// <summary>The row of the key; when there is none and logMissing is set, an error is logged.</summary>
+        public T GetUnit(object key, bool logMissing)
+        {
+            T unit = GetUnit(key);
+            if (unit == null && logMissing)
+            {
+                Debugger.LogError("DataHash<" + typeof(T).Name + "> has no row " + key);
+            }
+            return unit;
+        }
+
         public bool ContainsKey(object key)
         {
             return mUnits.ContainsKey(key);
@@ -48,27 +59,40 @@ namespace CWUtils
         /// </summary>
         public bool Load(Stream stream)
         {
-            if (stream == null || stream.Length < 4)
+            List<T> rows = Rows(stream);
+            if (rows == null)
             {
                 return false;
+            }
+            mUnits.Clear();
+            MemberInfo member = (MemberInfo)typeof(T).GetField(mKeyName) ?? typeof(T).GetProperty(mKeyName);
+            foreach (T row in rows)
+            {
+                object key = member is FieldInfo ? ((FieldInfo)member).GetValue(row) : ((PropertyInfo)member).GetValue(row);
+                mUnits[key] = row;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The rows of a table file that starts at the CRC; null when there is nothing to read or they
+        /// don't parse.
+        /// </summary>
+        internal static List<T> Rows(Stream stream)
+        {
+            if (stream == null || stream.Length < 4)
+            {
+                return null;
             }
             try
             {
                 stream.Position = 4;
-                List<T> rows = Serializer.Deserialize<List<T>>(stream);
-                mUnits.Clear();
-                MemberInfo member = (MemberInfo)typeof(T).GetField(mKeyName) ?? typeof(T).GetProperty(mKeyName);
-                foreach (T row in rows)
-                {
-                    object key = member is FieldInfo ? ((FieldInfo)member).GetValue(row) : ((PropertyInfo)member).GetValue(row);
-                    mUnits[key] = row;
-                }
-                return true;
+                return Serializer.Deserialize<List<T>>(stream);
             }
             catch (Exception exc)
             {
                 Debugger.LogError("DataHash<" + typeof(T).Name + "> load fail: " + exc.Message);
-                return false;
+                return null;
             }
         }
 

@@ -7,12 +7,10 @@ public class CameraAnimationManager { }
 public class BlendManager { }
 public class MusicBox { }
 public class AvatarCameras { }
-public class Mount { }
 public class WeddingSceneBuild { }
 public class BmsNote { }
 public class SingNote { }
 public class AnimRandTimeCell { }
-public class RoleData { }
 public class Pet { }
 public class Pet2 { }
 public class DanceMovieConfigCell
@@ -22,6 +20,4 @@ public class DanceMovieConfigCell
 public struct BlendModeData { }
 public enum BlendMode { }
 public enum GUIDE_INDEX { }
-public enum Gender { }
-public enum RolePart { }
 public enum IndependentPart { }

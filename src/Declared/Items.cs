@@ -1,6 +1,2 @@
-// The bag, shop and badges, as the hotfix hooks and bridges name them; they only need to exist.
-public class BagDataManager { }
-public class Item { }
-public class ShopItem { }
+// The badges, as the hotfix hooks and bridges name them; they only need to exist.
 public class BadgeMgr { }
-public struct BagData { }

@@ -10,8 +10,9 @@ namespace BELROREN
     public enum FLY_STATE { }
     public enum GAMEMODE { }
     public enum GENDER { GENDER_MALE = 1, GENDER_FEMALE = 2 }
-    public enum GUILD_OPER { }
-    public enum GUILD_UPDATE_TYPE { }
+    public enum GUILD_OPER { GUILD_OPER_JOIN = 0, GUILD_OPER_LEAVE = 1, GUILD_OPER_ENLARGE = 2 }
+    public enum GUILDDUTY { GUILDDUTY_MEMBER = 0, GUILDDUTY_LEADER = 254 }
+    public enum GUILD_UPDATE_TYPE { GUILD_UPDATE_INFO = 0, GUILD_UPDATE_KICK = 1, GUILD_UPDATE_ACP = 2 }
     public enum GlobalConfigEnum { }
     public enum HENGFU_TYPE { }
     public enum LOCATION { }
@@ -20,7 +21,7 @@ namespace BELROREN
     public enum MEDIA_MODE { }
     public enum MEDIA_RECORD_TYPE { }
     public enum MEDIA_TYPE { }
-    public enum MONEYTYPE { }
+    public enum MONEYTYPE { MONEYTYPE_GOLD = 1, MONEYTYPE_DIAMOND = 2 }
     public enum MessageType { }
     public enum NOTE_TYPE { }
     public enum NO_WARNING_CLIENT2 { }
@@ -38,6 +39,5 @@ namespace BELROREN
     public enum TEAMIDX { }
     public enum USER_STATUS { }
     public enum WEDDING_STAFF { }
-    public enum ZHEKOU_SHOPTYPE { }
-    public enum ret_error_code { }
+    public enum ZHEKOU_SHOPTYPE { ZHEKOU_NORMAL = 0, ZHEKOU_TUANGOU = 1 }
 }

@@ -10,7 +10,6 @@ namespace BELROREN
     public class AnchorSong { }
     public class AudioUDPPackage { }
     public class AuidoRecord { }
-    public class BabyAvatar { }
     public class BabyEvolInfo { }
     public class BabyTaskInfo { }
     public class BabyTaskObj { }
@@ -49,7 +48,6 @@ namespace BELROREN
     public class FriendGift { }
     public class FriendPointInfo { }
     public class FriendTask { }
-    public class GlobalConfigInfo { }
     public class GrowTaskInfo { }
     public class GuildBadge { }
     public class GuildBattleSignedGuild { }
@@ -57,12 +55,7 @@ namespace BELROREN
     public class GuildBattleSongInfo { }
     public class GuildBattleUserSongInfo { }
     public class GuildGift { }
-    public class GuildGiftOpen { }
-    public class GuildLevellist { }
     public class GuildLiteInfo { }
-    public class GuildMemberInfo { }
-    public class GuildOperLog { }
-    public class GuildRight { }
     public class HeartGift { }
     public class HongbaoRecv { }
     public class InviteTaskInfo { }
@@ -81,7 +74,6 @@ namespace BELROREN
     public class PacketBaseInfo { }
     public class PacketChannelInfo { }
     public class PacketInGameEcho { }
-    public class PacketItemInfo { }
     public class PacketNoteInfoLite { }
     public class PacketPlanetInfo { }
     public class PacketRecord { }
@@ -89,7 +81,6 @@ namespace BELROREN
     public class PacketSlotUserInfo { }
     public class PacketSongInfo { }
     public class PacketUpdateInfo { }
-    public class PacketUserInfo { }
     public class PetDetail { }
     public class PetInfo { }
     public class PetStarUp { }
@@ -105,7 +96,6 @@ namespace BELROREN
     public class SceneInfo { }
     public class SevenDays { }
     public class ShenmiShopDetail { }
-    public class ShopBatch { }
     public class ShopDetail { }
     public class ShopUnzippedInfo { }
     public class SignInfo { }
@@ -115,11 +105,9 @@ namespace BELROREN
     public class UserBlessInfo { }
     public class UserListInfo { }
     public class UserStatusInfo { }
-    public class VipLevelInfo { }
     public class WawaRewardInfo { }
     public class WeddingPlanning { }
     public class WishInfo { }
-    public class ZhekouShopItem { }
     public class loadingbg { }
     public class sPosSpeed { }
 
@@ -128,10 +116,6 @@ namespace BELROREN
         public class ChatInfo { }
         public class UserSimpleInfo { }
     }
-
-    /// <summary>A couple's child, carried in CoupleInfo.babyinfo.</summary>
-    [ProtoContract(Name="BabyInfo")]
-    public class BabyInfo { }
 
     /// <summary>One row of a leaderboard, carried in CS_PacketRankInfoRes.rankinfo.</summary>
     [ProtoContract(Name="PacketRankInfo")]

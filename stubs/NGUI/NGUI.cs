@@ -122,6 +122,11 @@ public partial class UIToggle : MonoBehaviour
 
     void Set(bool state)
     {
+        if (!mStarted)
+        {
+            mIsActive = startsActive = state;
+            return;
+        }
         if (mIsActive == state) return;
         if (group != 0 && state)
             foreach (UIToggle other in list.ToArray())
@@ -132,6 +137,35 @@ public partial class UIToggle : MonoBehaviour
         try { EventDelegate.Execute(onChange); }
         finally { current = null; }
     }
+}
+
+/// <summary>A choice among items; choosing one (setting value) runs onChange.</summary>
+public partial class UIPopupList : MonoBehaviour
+{
+    public static UIPopupList current;
+    public List<string> items = new List<string>();
+    public List<EventDelegate> onChange = new List<EventDelegate>();
+    string mSelected;
+
+    public string value
+    {
+        get { return mSelected; }
+        set
+        {
+            mSelected = value;
+            if (value == null) return;
+            UIPopupList old = current;
+            current = this;
+            try { EventDelegate.Execute(onChange); }
+            finally { current = old; }
+        }
+    }
+}
+
+/// <summary>Scrolls its content by moving; ResetPosition goes back to the start.</summary>
+public partial class UIScrollView : MonoBehaviour
+{
+    public void ResetPosition() { transform.localPosition = Vector3.zero; }
 }
 
 public partial class UIEventListener : MonoBehaviour

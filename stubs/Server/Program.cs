@@ -2,7 +2,8 @@
 // client's packets from a small state held in memory, and the web server (WebServer) serves a
 // folder. Usage: Server [game port] [web port] [web folder]; the ports default to the ones in the
 // shipped client config, the folder to www beside the program. Typing "intro <id> ..." pushes an intro
-// notice with those ids to every connected client.
+// notice with those ids to every connected client, "guild info|kick|acp" a club notice, and
+// "invite <nick> <club id>" an invitation into a club.
 using System;
 using System.Linq;
 using System.Threading;
@@ -21,6 +22,12 @@ state.questProcess[103] = 1;
 state.achProcess[201] = 1;
 state.growProcess[1002] = 2;
 state.growProcess[2001] = 3;
+state.SetPlayer(10001, "Player", BELROREN.GENDER.GENDER_MALE, 12, 1, 5000, 3000);
+state.bag[5001] = 2;
+state.zhekou.Add(new BELROREN.ZhekouShopItem { id = 1, itemcode = 3006, price = 50, num = 3 });
+state.zhekou.Add(new BELROREN.ZhekouShopItem { id = 2, itemcode = 3004, type = BELROREN.ZHEKOU_SHOPTYPE.ZHEKOU_TUANGOU, price = 400, num = 1 });
+state.babies.Add(new BELROREN.BabyInfo { babyid = 1, gender = BELROREN.GENDER.GENDER_MALE, evol = 3 });
+state.AddGuild(7, "Stars", 2, 1000, false, "Ann");
 
 GameServer game = new GameServer(state, Console.WriteLine);
 game.Start(port);
@@ -34,5 +41,9 @@ while ((line = Console.ReadLine()) != null)
     string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
     if (words.Length > 1 && words[0] == "intro")
         game.PushIntro(words.Skip(1).Select(int.Parse));
+    else if (words.Length > 1 && words[0] == "guild")
+        game.PushGuildNotice(words[1] == "kick" ? BELROREN.GUILD_UPDATE_TYPE.GUILD_UPDATE_KICK : words[1] == "acp" ? BELROREN.GUILD_UPDATE_TYPE.GUILD_UPDATE_ACP : BELROREN.GUILD_UPDATE_TYPE.GUILD_UPDATE_INFO);
+    else if (words.Length > 2 && words[0] == "invite")
+        game.PushGuildInvite(words[1], int.Parse(words[2]));
 }
 Thread.Sleep(Timeout.Infinite);

@@ -8,7 +8,9 @@ namespace UnityEngine
     public static class Time
     {
         static readonly Stopwatch clock = Stopwatch.StartNew();
-        public static float time { get; internal set; }
+        /// <summary>Seconds since the start, kept as a double as Unity does, so that steps add up exactly enough.</summary>
+        internal static double now;
+        public static float time { get { return (float)now; } }
         public static float deltaTime { get; internal set; }
         public static float realtimeSinceStartup { get { return (float)clock.Elapsed.TotalSeconds; } }
     }

@@ -42,7 +42,7 @@ namespace UnityEngine
         internal MonoBehaviour owner;
         internal IEnumerator routine;
         internal object waitFor;
-        internal float resumeAt;
+        internal double resumeAt;
         internal bool done;
     }
 }

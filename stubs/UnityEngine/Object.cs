@@ -17,7 +17,7 @@ namespace UnityEngine
 
         public static void Destroy(Object obj, float t)
         {
-            if (obj != null) PlayerLoop.DestroyLater(obj, Time.time + t);
+            if (obj != null) PlayerLoop.DestroyLater(obj, Time.now + t);
         }
 
         public static void DestroyImmediate(Object obj)

@@ -11,12 +11,12 @@ namespace UnityEngine
 {
     public static class PlayerLoop
     {
-        class InvokeEntry { public MonoBehaviour owner; public string method; public float at, rate; }
+        class InvokeEntry { public MonoBehaviour owner; public string method; public double at; public float rate; }
 
         static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
         static readonly List<Coroutine> coroutines = new List<Coroutine>();
         static readonly List<InvokeEntry> invokes = new List<InvokeEntry>();
-        static readonly List<KeyValuePair<Object, float>> destroys = new List<KeyValuePair<Object, float>>();
+        static readonly List<KeyValuePair<Object, double>> destroys = new List<KeyValuePair<Object, double>>();
         static readonly List<Action> nextFrame = new List<Action>();
         const BindingFlags Flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
@@ -24,7 +24,7 @@ namespace UnityEngine
         public static void Step(float deltaTime)
         {
             Time.deltaTime = deltaTime;
-            Time.time += deltaTime;
+            Time.now += deltaTime;
             foreach (Action a in nextFrame.ToArray()) { nextFrame.Remove(a); a(); }
             foreach (MonoBehaviour mb in behaviours.ToArray())
             {
@@ -35,7 +35,7 @@ namespace UnityEngine
             Broadcast("Update");
             foreach (InvokeEntry e in invokes.ToArray())
             {
-                if (e.at > Time.time || !invokes.Contains(e)) continue;
+                if (!Due(e.at) || !invokes.Contains(e)) continue;
                 if (e.rate < 0f) invokes.Remove(e); else e.at += e.rate > 0f ? e.rate : deltaTime;
                 if (!e.owner.destroyed) Send(e.owner, e.method);
             }
@@ -49,7 +49,7 @@ namespace UnityEngine
             Broadcast("LateUpdate");
             foreach (var d in destroys.ToArray())
             {
-                if (d.Value > Time.time) continue;
+                if (!Due(d.Value)) continue;
                 destroys.Remove(d);
                 DestroyNow(d.Key);
             }
@@ -137,13 +137,13 @@ namespace UnityEngine
             if (!more) { Finish(c); return; }
             object y = c.routine.Current;
             c.waitFor = y;
-            if (y is WaitForSeconds w) c.resumeAt = Time.time + w.seconds;
+            if (y is WaitForSeconds w) c.resumeAt = Time.now + w.seconds;
             else if (y is IEnumerator inner) c.waitFor = StartCoroutine(c.owner, inner);
         }
 
         static bool Waiting(Coroutine c)
         {
-            if (c.waitFor is WaitForSeconds) return Time.time < c.resumeAt;
+            if (c.waitFor is WaitForSeconds) return !Due(c.resumeAt);
             if (c.waitFor is Coroutine inner) return !inner.done;
             if (c.waitFor is AsyncOperation op) return !op.isDone;
             return false;
@@ -163,7 +163,7 @@ namespace UnityEngine
 
         internal static void AddInvoke(MonoBehaviour owner, string method, float time, float rate)
         {
-            invokes.Add(new InvokeEntry { owner = owner, method = method, at = Time.time + time, rate = rate });
+            invokes.Add(new InvokeEntry { owner = owner, method = method, at = Time.now + time, rate = rate });
         }
 
         internal static void CancelInvoke(MonoBehaviour owner, string method)
@@ -178,7 +178,10 @@ namespace UnityEngine
 
         internal static void NextFrame(Action action) { nextFrame.Add(action); }
 
-        internal static void DestroyLater(Object obj, float at) { destroys.Add(new KeyValuePair<Object, float>(obj, at)); }
+        internal static void DestroyLater(Object obj, double at) { destroys.Add(new KeyValuePair<Object, double>(obj, at)); }
+
+        /// <summary>Whether a time is reached, allowing for the rounding of the steps that led to it.</summary>
+        static bool Due(double at) { return at <= Time.now + 1e-9; }
 
         internal static void DestroyNow(Object obj)
         {

@@ -17,6 +17,9 @@ public static class Engine
     static Engine()
     {
         Application.logMessageReceived += (message, stack, type) => { lock (Log) Log.Add(message); };
+        Reset();
+        DataManager.Instance.Init();
+        ClientConfigs.Instance.Init();
     }
 
     public static string Reset()

@@ -47,6 +47,7 @@ public static class ResourceFiles
         manager.mUseAssetBundle = true;
         manager.mResourceConfig.GetUnits().Clear();
         manager.mResourceList.GetUnits().Clear();
+        manager.mTempAssetBundles.Clear();
         return manager;
     }
 

@@ -1,14 +1,65 @@
 using BELROREN;
 using UnityEngine;
+using Object = UnityEngine.Object;
 using XLua;
 using Xunit;
 
-public class WindowTests
+/// <summary>Runs the client against the server stand-in as the windows' tests need it.</summary>
+public static class Play
 {
-    internal static void Press(UIWindow window, string path)
+    static readonly string[] Windows = { "ShopWindow", "CartWindow", "CartSaveWindow", "MessageBoxWindow", "GiftGiving", "AskForGift", "GoToWishWindow", "BagWindow", "ConstellationShopWindow", "MysteryShopWindow" };
+
+    public static ServerState Player(int gold, int diamond, int vip = 0)
+    {
+        ServerState state = new ServerState();
+        DataManager.Instance.Init();
+        state.SetPlayer(10001, "Bo", GENDER.GENDER_MALE, 12, vip, gold, diamond);
+        return state;
+    }
+
+    /// <summary>Closes the windows earlier tests left, empties the client's cart, bag and preview, and starts against a server of this state.</summary>
+    public static GameServer Start(ServerState state)
+    {
+        foreach (string window in Windows) UIManager.CloseWindow(window);
+        ClientMsgDispatcher.Instance.Dispatch(MsgHandle.MH_RESET, MsgAction.MA_RESET);
+        RoleManager.Instance.Cart.ClearCart();
+        RoleManager.Instance.Cart.ClearSave();
+        ShopDataManager.Instance.SelectShopItemNums.Clear();
+        ShopDataManager.Instance.GermCutoffCost = ShopDataManager.Instance.GoldCutoffCost = 0;
+        GameServer server = NetworkTests.StartWithServer(state);
+        Sync();
+        Object.DestroyImmediate(RoleManager.Instance.Extra.gameObject);
+        return server;
+    }
+
+    /// <summary>Runs frames until a ping sent now comes back: by then the replies to all sent before are handled.</summary>
+    public static void Sync()
+    {
+        bool back = false;
+        HandleMsgCallback pong = ms => back = true;
+        Client.Instance._tcpClient.Dispatcher.Register(PacketID.LOGIN_PROTOCOL, PacketID2.LOGIN_PING, pong);
+        Client.Instance._tcpClient.Channel.Send(new CS_PacketLoginPingReq { id1 = PacketID.LOGIN_PROTOCOL, id2 = PacketID2.LOGIN_PING });
+        Engine.Until(() => back);
+        Client.Instance._tcpClient.Dispatcher.Unregister(PacketID.LOGIN_PROTOCOL, PacketID2.LOGIN_PING, pong);
+    }
+
+    public static void Press(UIWindow window, string path)
     {
         EventDelegate.Execute(window.GetChildComponent<UIButton>(path).onClick);
     }
+
+    public static string Text(UIWindow window, string path)
+    {
+        return window.GetChildComponent<UILabel>(path).text;
+    }
+
+    public static string Tip { get { return Text(TopUI.Instance, "Tip"); } }
+
+    public static UIWindow Box { get { return UIManager.GetWindow("MessageBoxWindow"); } }
+}
+
+public class WindowTests
+{
 
     static bool[] Backgrounds(UIWindow window)
     {
@@ -49,11 +100,11 @@ public class WindowTests
         bool? answer = null;
         UIWindow box = UIManager.OpenWindow(UINames.MessageBoxWindow.ToString(), "Leave?", new OnBoolChange(b => answer = b));
         Assert.Equal("Leave?", box.GetChildComponent<UILabel>("Text").text);
-        Press(box, "Cancel");
+        Play.Press(box, "Cancel");
         Assert.False(answer);
         Assert.Null(UIManager.GetWindow(UINames.MessageBoxWindow.ToString()));
         box = UIManager.OpenWindow(UINames.MessageBoxWindow.ToString(), "Buy?", new OnBoolChange(b => answer = b));
-        Press(box, "OK");
+        Play.Press(box, "OK");
         Assert.True(answer);
         Assert.False(box._root);
     }

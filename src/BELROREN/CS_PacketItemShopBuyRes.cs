@@ -1,0 +1,61 @@
+using System;
+using ProtoBuf;
+
+namespace BELROREN
+{
+    /// <summary>
+    /// The result of a shop purchase; the bag and the money follow in their own packets.
+    /// </summary>
+    [ProtoContract(Name="CS_PacketItemShopBuyRes")]
+    [Serializable]
+    public class CS_PacketItemShopBuyRes : IExtensible
+    {
+        private BELROREN.PacketID _id1;
+        [ProtoMember(1, IsRequired=true, DataFormat=DataFormat.TwosComplement, Name="id1")]
+        public BELROREN.PacketID id1
+        {
+            get
+            {
+                return this._id1;
+            }
+            set
+            {
+                this._id1 = value;
+            }
+        }
+
+        private BELROREN.PacketID2 _id2;
+        [ProtoMember(2, IsRequired=true, DataFormat=DataFormat.TwosComplement, Name="id2")]
+        public BELROREN.PacketID2 id2
+        {
+            get
+            {
+                return this._id2;
+            }
+            set
+            {
+                this._id2 = value;
+            }
+        }
+
+        private ErrorCode _res;
+        [ProtoMember(3, IsRequired=true, DataFormat=DataFormat.TwosComplement, Name="res")]
+        public ErrorCode res
+        {
+            get
+            {
+                return this._res;
+            }
+            set
+            {
+                this._res = value;
+            }
+        }
+
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using ProtoBuf;
+
+namespace BELROREN
+{
+    /// <summary>
+    /// A row of the VIP table (Install/Data/VipLevel.ab): the shop price multiplier of a VIP level
+    /// (1: no discount).
+    /// </summary>
+    [ProtoContract]
+    public class VipLevelInfo
+    {
+        [ProtoMember(1)]
+        public int level;
+        [ProtoMember(2)]
+        public float shopAllreduce;
+    }
+}
