@@ -4,14 +4,16 @@ using ProtoBuf;
 namespace BELROREN
 {
     /// <summary>
-    /// One item of the discount shop: its id, the kind of discount and the sex it is sold to.
+    /// One entry of the discount shop: the item it sells, its kind, its price in diamonds, how many
+    /// are left and the sex it is sold to.
     /// </summary>
     [ProtoContract(Name="ZhekouShopItem")]
     [Serializable]
     public class ZhekouShopItem : IExtensible
     {
         private int _id;
-        [ProtoMember(1, IsRequired=true, DataFormat=DataFormat.TwosComplement, Name="id")]
+        [ProtoMember(1, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="id")]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int id
         {
             get
@@ -24,8 +26,23 @@ namespace BELROREN
             }
         }
 
+        private int _itemcode;
+        [ProtoMember(2, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="itemcode")]
+        [System.ComponentModel.DefaultValue((int) 0)]
+        public int itemcode
+        {
+            get
+            {
+                return this._itemcode;
+            }
+            set
+            {
+                this._itemcode = value;
+            }
+        }
+
         private ZHEKOU_SHOPTYPE _type;
-        [ProtoMember(2, IsRequired=true, DataFormat=DataFormat.TwosComplement, Name="type")]
+        [ProtoMember(3, IsRequired=true, DataFormat=DataFormat.TwosComplement, Name="type")]
         public ZHEKOU_SHOPTYPE type
         {
             get
@@ -38,8 +55,38 @@ namespace BELROREN
             }
         }
 
+        private int _price;
+        [ProtoMember(4, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="price")]
+        [System.ComponentModel.DefaultValue((int) 0)]
+        public int price
+        {
+            get
+            {
+                return this._price;
+            }
+            set
+            {
+                this._price = value;
+            }
+        }
+
+        private int _num;
+        [ProtoMember(5, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="num")]
+        [System.ComponentModel.DefaultValue((int) 0)]
+        public int num
+        {
+            get
+            {
+                return this._num;
+            }
+            set
+            {
+                this._num = value;
+            }
+        }
+
         private Gender _sex;
-        [ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="sex")]
+        [ProtoMember(6, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="sex")]
         public Gender sex
         {
             get

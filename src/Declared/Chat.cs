@@ -12,8 +12,6 @@ public class PrivateChatData { }
 public class RecordPermission { }
 public class EmailManager { }
 public enum EmailTabType { }
-public class NoticeMsgMgr { }
-public class NoticeClassName { }
 public class ExpressionManager { }
 public class Expression { }
 public class ChatCellBg { }

@@ -7,12 +7,10 @@ public class CameraAnimationManager { }
 public class BlendManager { }
 public class MusicBox { }
 public class AvatarCameras { }
-public class Mount { }
 public class WeddingSceneBuild { }
 public class BmsNote { }
 public class SingNote { }
 public class AnimRandTimeCell { }
-public class RoleData { }
 public class Pet { }
 public class Pet2 { }
 public class DanceMovieConfigCell
@@ -22,8 +20,6 @@ public class DanceMovieConfigCell
 public struct BlendModeData { }
 public enum BlendMode { }
 public enum GUIDE_INDEX { }
-public enum Gender { Default, Boy, Girl, Both }
-public enum RolePart { }
 public enum IndependentPart { }
 public class DancingEditorController { }
 public class GartatiaMaterial { }
@@ -86,7 +82,6 @@ public class VosDanceController { }
 public class EffectTarget { }
 public class SoundEffect { }
 public enum SoundEffectType { }
-public class GameNetHandler { }
 public class SingBgSetMixer { }
 public class SingNoteBag { }
 public class SingNoteCon { }

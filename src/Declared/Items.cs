@@ -1,21 +1,15 @@
 // The bag, shop, badges, gifts, pay, VIP and activities, as the hotfix hooks, bridges and the Lua register name them; they only need to exist.
-public class BagDataManager { }
-public class Item { }
 public class BadgeMgr { }
-public struct BagData { }
 public class ActivityMgr { }
 public class GiftManager { }
 public class GiftItem { }
 public class GiftEffectData { }
 public enum GiftType { }
-public enum BagType { }
-public class ItemDataManager { }
 public class ItemID { }
 public class FirstPayLevel { }
 public class FirstPayReward { }
 public class NormalPayLevel { }
 public class PayManager { }
-public class CartData { }
 public enum CostType { }
 public enum SaleStatus { }
 public enum QuestRewardType { }
@@ -41,12 +35,9 @@ public class RewardItem { }
 public class Pay { }
 public class FirstPaySurprise { }
 public class FirstPayItemInfo { }
-public class AskForGift { }
 public class BagItem { }
 public class BagClassification { }
-public class CartItem { }
 public class FragmentItem { }
-public class GiftGiving { }
 public class ItemTip { }
 public class ItemTip2 { }
 public class ItemTipCenter { }
@@ -55,8 +46,6 @@ public class PresentChoosePlayerWindowPlayerInfo { }
 public class PresentWindowItemInfo { }
 public class ShopItemInfo { }
 public enum ShopClassification { }
-public class ShopNormal : UnityEngine.MonoBehaviour { }
-public class ShopSale { }
 public class ShopSaleItemInfo { }
 public class UsePropInfo { }
 public class RechargeWindowItemInfo { }

@@ -10,8 +10,8 @@ namespace BELROREN
     public enum FLY_STATE { }
     public enum GAMEMODE { }
     public enum GENDER { GENDER_MALE = 1, GENDER_FEMALE = 2 }
-    public enum GUILD_OPER { }
-    public enum GUILD_UPDATE_TYPE { }
+    public enum GUILD_OPER { GUILD_OPER_JOIN = 0, GUILD_OPER_LEAVE = 1, GUILD_OPER_ENLARGE = 2 }
+    public enum GUILD_UPDATE_TYPE { GUILD_UPDATE_INFO = 0, GUILD_UPDATE_KICK = 1, GUILD_UPDATE_ACP = 2 }
     public enum GlobalConfigEnum { }
     public enum HENGFU_TYPE { }
     public enum LOCATION { }
@@ -20,7 +20,7 @@ namespace BELROREN
     public enum MEDIA_MODE { }
     public enum MEDIA_RECORD_TYPE { }
     public enum MEDIA_TYPE { }
-    public enum MONEYTYPE { }
+    public enum MONEYTYPE { MONEYTYPE_GOLD = 1, MONEYTYPE_DIAMOND = 2 }
     public enum MessageType { }
     public enum NOTE_TYPE { }
     public enum NO_WARNING_CLIENT2 { }
@@ -31,17 +31,16 @@ namespace BELROREN
     public enum RANK_PANDING { }
     public enum RANK_TYPE { }
     public enum REDPOINT { }
-    public enum ROOMKIND { ROOMKIND_NORMAL = 0 }
+    public enum ROOMKIND { ROOMKIND_NORMAL = 0, ROOMKIND_KTV = 1, ROOMKIND_SNS = 2 }
     public enum SLOT_STATE { }
     public enum SMALLTYPE { }
     public enum SOCIAL_ROOM_POS { }
     public enum TEAMIDX { }
     public enum USER_STATUS { }
     public enum WEDDING_STAFF { }
-    public enum ZHEKOU_SHOPTYPE { }
-    public enum ret_error_code { }
+    public enum ZHEKOU_SHOPTYPE { ZHEKOU_NORMAL = 0, ZHEKOU_TUANGOU = 1 }
     public enum UPDATE_CONFIG { }
-    public enum GUILDDUTY { }
+    public enum GUILDDUTY { GUILDDUTY_MEMBER = 0, GUILDDUTY_LEADER = 254 }
     public enum ITEMCODE { }
     public enum MEDIA_SEARCH_TYPE { }
     public enum OPERATION { }

@@ -25,7 +25,6 @@ public enum ProgressDirection { }
 public enum DragDirection { }
 public class EncodingManager { }
 public class PathManager { }
-public class PrefabManager { }
 public class CopyStreamingAssetFile { }
 public class CopyStreamingAssets { }
 public class CopyStreamingAssetsThread { }

@@ -1,5 +1,4 @@
 // The game's own UI parts and helpers, as the Lua register names them; they only need to exist.
-public class Helper { }
 public class uv_donghua { }
 public class uv_donghua1 { }
 public class LightProjector { }

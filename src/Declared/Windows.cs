@@ -1,6 +1,4 @@
 // Windows and their parts that the hotfix hooks, bridges and the Lua register name; they only need to exist.
-public class UIWindow { }
-public class TopUI { }
 public class TopTouchEffect { }
 public class ThreeDUI { }
 public class CoupleChangeRingWindow : UIWindow
@@ -11,20 +9,12 @@ public class UIScrollViewLoop
 {
     public class LoopItemInfo { }
 }
-public enum UINames { }
-public enum TopName { }
 public enum TraceWindowType { }
 public class BrocastBannerWindow { }
 public class EmailGiftWindow { }
 public class EmailTextWindow { }
 public class GuideMaskWindow { }
-public class BagWindow { }
-public class CartSaveWindow { }
-public class CartWindow { }
-public class ConstellationShopWindow { }
-public class MysteryShopWindow { }
 public class PartyDanceShopWindow { }
-public class ShopWindow { }
 public class TaskWindow { }
 public class NotesTestSettingWindow { }
 public class WaWaJiWindow { }
@@ -161,7 +151,6 @@ public class ReplyQualityWindow { }
 public class GameBadgeCell { }
 public class GameMsgWindow { }
 public class GoToFriendRoomWindow { }
-public class GoToWishWindow { }
 public class Guide2Window { }
 public class GuideStartWindow { }
 public class GuideWindow { }
@@ -198,7 +187,6 @@ public class GuildShopWindow { }
 public class GuildShopInfo { }
 public class GuildSofaPosition { }
 public class GuildWindow { }
-public class HallBackgroundWindow { }
 public class HallWindow { }
 public class SingHallWindow { }
 public class DanceHallWindow { }
@@ -267,7 +255,6 @@ public class LuckyDrawWindow { }
 public class LotteryRollBorad { }
 public class MarryHelpWindow { }
 public class MaskWindow { }
-public class MessageBoxWindow { }
 public class MessageBoxCountDownWindow { }
 public class MessageBoxWindow2 { }
 public class MessageBoxWindowEquipmentWarning { }
@@ -312,7 +299,6 @@ public class ChangeNameBoardWindow { }
 public class EmptyWindowForReOpen { }
 public class PetChooseWindow { }
 public class PetLevelUpWindow { }
-public class PetResolveWindow { }
 public class PetWindow { }
 public class ItemPetInfo { }
 public class PetFoodInfo { }
@@ -336,7 +322,6 @@ public class RepeatActionDone { }
 public class CountDownClock { }
 public class CountDownLabel { }
 public class RewardWindow { }
-public class RoleBoardWindow { }
 public class DragRoleBoardWindow { }
 public class DragRoleBoard2Window { }
 public class PetAvatarBoardWindow { }
@@ -407,11 +392,6 @@ public class WishPoolWindow { }
 public class WishTip { }
 public class WishTipBox { }
 public class yybLoginWindow { }
-
-namespace BELROREN
-{
-    public class UIManager { }
-}
 
 namespace WorkLead
 {

@@ -4,7 +4,6 @@ using UnityEngine;
 
 public class LanguageSelection : MonoBehaviour { }
 public class TypewriterEffect : MonoBehaviour { }
-public class UIButton : MonoBehaviour { }
 public class UIButtonActivate : MonoBehaviour { }
 public class UIButtonColor : MonoBehaviour { }
 public class UIButtonKeys : MonoBehaviour { }
@@ -24,17 +23,14 @@ public class UIDragScrollView : MonoBehaviour { }
 public class UIDraggableCamera : MonoBehaviour { }
 public class UIEventTrigger : MonoBehaviour { }
 public class UIForwardEvents : MonoBehaviour { }
-public class UIGrid : MonoBehaviour { }
 public class UIImageButton : MonoBehaviour { }
 public class UIKeyBinding : MonoBehaviour { }
 public class UIKeyNavigation : MonoBehaviour { }
 public class UIPlayAnimation : MonoBehaviour { }
 public class UIPlaySound : MonoBehaviour { }
 public class UIPlayTween : MonoBehaviour { }
-public class UIPopupList : MonoBehaviour { }
 public class UISavedOption : MonoBehaviour { }
 public class UIScrollBar : MonoBehaviour { }
-public class UIScrollView : MonoBehaviour { }
 public class UISlider : MonoBehaviour { }
 public class UISoundVolume : MonoBehaviour { }
 public class UITable : MonoBehaviour { }
@@ -47,7 +43,6 @@ public class BMGlyph { }
 public class Localization { }
 public class NGUIDebug : MonoBehaviour { }
 public class NGUIMath { }
-public class NGUITools { }
 public class PropertyBinding : MonoBehaviour { }
 public class PropertyReference { }
 public class RealTime : MonoBehaviour { }
@@ -61,20 +56,16 @@ public class TweenColor : UITweener { }
 public class TweenFOV : UITweener { }
 public class TweenHeight : UITweener { }
 public class TweenOrthoSize : UITweener { }
-public class TweenPosition : UITweener { }
 public class TweenRotation : UITweener { }
-public class TweenScale : UITweener { }
 public class TweenTransform : UITweener { }
 public class TweenVolume : UITweener { }
 public class TweenWidth : UITweener { }
-public class UITweener : MonoBehaviour { }
 public class UI2DSprite : UIWidget { }
 public class UI2DSpriteAnimation : MonoBehaviour { }
 public class UIAnchor : MonoBehaviour { }
 public class UIAtlas : MonoBehaviour { }
 public class UICamera : MonoBehaviour { }
 public class UIFont : MonoBehaviour { }
-public class UILabel : UIWidget { }
 public class UILocalize : MonoBehaviour { }
 public class UIOrthoCamera : MonoBehaviour { }
 public class UISpriteAnimation : MonoBehaviour { }

@@ -3,7 +3,7 @@
 // Euler angles) to the given value over its time along the easing curve, then removes itself.
 using UnityEngine;
 
-public class iTween : MonoBehaviour
+public partial class iTween : MonoBehaviour
 {
     public enum EasingType { linear, easeOutQuad, easeInQuart, easeOutQuart }
     public enum LoopType { }

@@ -44,13 +44,21 @@ public class BindingTests
         Assert.Same(shops.SelectShopItemNums, got[9]);
         Assert.Equal(Gender.Girl, shops.GetItem(102).Gender);
         ClearShop();
+        DataManager.Instance.Init();
     }
 
     [Fact]
     public void LuaMakesTheShopPagesRecorderAndBannerAndTurnsTheBoutiquePage()
     {
+        Engine.Start();
+        GameObject view = UnityEngine.Object.Instantiate(Common.ResourceManager.Load<GameObject>("UI/ShopWindow.prefab"));
+        Transform grid = view.transform.Find("Mask/BottomRight/ShopBoutique/Grid");
+        grid.parent.gameObject.SetActive(true);
+        int before = System.Linq.Enumerable.Count(grid.gameObject.GetComponentsInChildren<UILabel>());
         object[] got = Run("pages(2)");
-        Assert.Equal((TraceWindowType)2, ((ShopBoutique)got[0]).Page);
+        UnityEngine.Object.Destroy(view);
+        Assert.NotEqual(before, System.Linq.Enumerable.Count(grid.gameObject.GetComponentsInChildren<UILabel>()));
+        Assert.IsType<ShopBoutique>(got[0]);
         Assert.IsType<ShopFineItem>(got[1]);
         Assert.IsType<MusicDanceRecorder>(got[2]);
         Assert.IsType<BrocastBannerWindow>(got[3]);
@@ -130,6 +138,7 @@ public class BindingRuleTests
             Assert.True(shops.HasShowCutOffTips);
             Assert.Null(env.DoString("return shops:GetItem(77)")[0]);
         }
+        DataManager.Instance.Init();
         shops.Clear();
         shops.HasShowCutOffTips = false;
     }

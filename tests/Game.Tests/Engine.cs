@@ -17,7 +17,7 @@ public static class Engine
     static Engine()
     {
         Application.logMessageReceived += (message, stack, type) => { lock (Log) Log.Add(message); };
-        Application.dataPath = AppContext.BaseDirectory;
+        Reset();
         DataManager.Instance.Init();
         ClientConfigs.Instance.Init();
     }

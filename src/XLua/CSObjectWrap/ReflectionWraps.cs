@@ -482,7 +482,7 @@ namespace XLua.CSObjectWrap
     class AutoHideWrap : ReflectionWrap<AutoHide> { }
     class AvatarCamerasWrap : ReflectionWrap<AvatarCameras> { }
     class BabyNameBoardWrap : ReflectionWrap<BabyNameBoard> { }
-    class CWUIManagerWrap : ReflectionWrap<BELROREN.UIManager> { }
+    public class CWUIManagerWrap { public static void __Register(System.IntPtr L) { Utils.RegisterType(L, typeof(BELROREN.UIManager)); } }
     class BuildingNameWrap : ReflectionWrap<BuildingName> { }
     class BuildingNameBoardWrap : ReflectionWrap<BuildingNameBoard> { }
     class CallBackAndExcuWrap : ReflectionWrap<CallBackAndExcu> { }

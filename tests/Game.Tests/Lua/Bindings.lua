@@ -19,9 +19,9 @@ function shop()
 end
 
 function pages(page)
-    local boutique = CS.ShopBoutique()
+    local boutique = CS.UnityEngine.GameObject.Find('ShopBoutique'):GetComponent('ShopBoutique')
     boutique:DoChangePage(page)
-    return boutique, CS.ShopFineItem(), CS.MusicDanceRecorder(), CS.BrocastBannerWindow(), pcall(CS.BrocastBannerWindow, 1)
+    return CS.ShopBoutique(), CS.ShopFineItem(), CS.MusicDanceRecorder(), CS.BrocastBannerWindow(), pcall(CS.BrocastBannerWindow, 1)
 end
 
 function tweens()
