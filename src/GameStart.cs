@@ -75,6 +75,7 @@ public class GameStart : MonoBehaviour
         if (client._tcpClient == null)
             client._tcpClient = new BELROREN.TCPClient();
         client._tcpClient.Connect(configs.server_ips[0], configs.server_ports[0]);
+        Room.Init();
         TaskManager.Instance.Init();
         TaskManager.Instance.GetTaskInfos();
     }

@@ -1,7 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Lookups the windows share: children of a view, and texts of the language table.
+/// Lookups the windows share: children of a view, texts of the language table and numbers of the
+/// global config table.
 /// </summary>
 public static partial class Helper
 {
@@ -22,5 +23,12 @@ public static partial class Helper
     {
         LanguageData row = DataManager.Instance._languageDatas.GetUnit(id);
         return row == null ? string.Empty : row.text;
+    }
+
+    /// <summary>A number of the global config table; 0 when it has none.</summary>
+    public static int GetGlobalConfig(string key)
+    {
+        BELROREN.GlobalConfigInfo row = DataManager.Instance._globalConfigDatas.GetUnit(key);
+        return row == null ? 0 : row.value;
     }
 }

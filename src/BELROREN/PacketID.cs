@@ -11,5 +11,6 @@ namespace BELROREN
         SOCIAL_PROTOCOL = 4,
         GUILD_PROTOCOL = 5,
         QUEST_PROTOCOL = 6,
+        ROOM_PROTOCOL = 7,
     }
 }

@@ -8,6 +8,7 @@ namespace BELROREN
     {
         LOGIN_PING = 101,
         GAME_GROWTASK_INFO = 201,
+        GAME_SELF_USERINFO = 202,
         ITEM_EQUIP = 301,
         ITEM_SHOP_BUY = 302,
         ITEM_SHOP_ZHEKOU_INFO = 303,
@@ -23,5 +24,13 @@ namespace BELROREN
         QUEST_INFO = 601,
         QUEST_ACH_INFO = 602,
         QUEST_INTRO_PUSH = 603,
+        ROOM_CREATE = 701,
+        ROOM_INFO = 702,
+        ROOM_START = 703,
+        ROOM_LEAVE = 704,
+        ROOM_GAME_SYNC = 705,
+        ROOM_GAME_SCORE = 706,
+        ROOM_GAME_END = 707,
+        ROOM_GAME_EXPRESSION = 708,
     }
 }

@@ -37,6 +37,17 @@ namespace CWUtils
             return unit;
         }
 
+        /// <summary>The row of the key; when there is none and breakWhenException is set, a KeyNotFoundException.</summary>
+        public T GetUnit(object key, bool breakWhenException)
+        {
+            T unit = GetUnit(key);
+            if (unit == null && breakWhenException)
+            {
+                throw new KeyNotFoundException("DataHash<" + typeof(T).Name + "> has no row " + key);
+            }
+            return unit;
+        }
+
         public bool ContainsKey(object key)
         {
             return mUnits.ContainsKey(key);

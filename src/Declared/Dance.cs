@@ -1,8 +1,5 @@
 // The dance, its roles, notes and camera, as the hotfix hooks and bridges name them; they only need to exist.
-public class DanceAnimator { }
 public class RoleController { }
-public class NotesTest { }
-public class ChallengeDaceMgr { }
 public class CameraAnimationManager { }
 public class BlendManager { }
 public class MusicBox { }
@@ -12,7 +9,6 @@ public class WeddingSceneBuild { }
 public class BmsNote { }
 public class SingNote { }
 public class AnimRandTimeCell { }
-public class RoleData { }
 public class Pet { }
 public class Pet2 { }
 public class DanceMovieConfigCell
@@ -21,7 +17,7 @@ public class DanceMovieConfigCell
 }
 public struct BlendModeData { }
 public enum BlendMode { }
-public enum GUIDE_INDEX { }
-public enum Gender { }
+public enum GUIDE_INDEX { Classic_Guide_Start, Vos_Guide_Start, Taigu_Guide_Start, Bubble_Guide_Start }
+public enum Gender { Boy = 1, Girl = 2 }
 public enum RolePart { }
 public enum IndependentPart { }

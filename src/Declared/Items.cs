@@ -1,6 +1,5 @@
 // The bag, shop and badges, as the hotfix hooks and bridges name them; they only need to exist.
 public class BagDataManager { }
-public class Item { }
 public class ShopItem { }
 public class BadgeMgr { }
 public struct BagData { }

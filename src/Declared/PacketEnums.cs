@@ -8,7 +8,7 @@ namespace BELROREN
     public enum EVALUATE_TYPE { }
     public enum FIELD_STATE { }
     public enum FLY_STATE { }
-    public enum GAMEMODE { }
+    public enum GAMEMODE { SINGLE_GAMEMODE_CLASSIC = 1, SINGLE_GAMEMODE_VOS = 2, SINGLE_GAMEMODE_TAIKO = 3, SINGLE_GAMEMODE_PAOPAO = 4 }
     public enum GENDER { GENDER_MALE = 1, GENDER_FEMALE = 2 }
     public enum GUILD_OPER { }
     public enum GUILD_UPDATE_TYPE { }
@@ -26,16 +26,16 @@ namespace BELROREN
     public enum NO_WARNING_CLIENT2 { }
     public enum NO_WARNING_PROTOCOL2 { }
     public enum NUMTYPE { }
-    public enum PANJUNG { }
+    public enum PANJUNG { DECISION_PERFECT = 0, DECISION_GREAT = 1, DECISION_GOOD = 2, DECISION_BAD = 3, DECISION_MISS = 4, DECISION_COUNT = 5 }
     public enum PENBG_TYPE { }
-    public enum RANK_PANDING { }
+    public enum RANK_PANDING { RANK_SSS = 0, RANK_SS = 1, RANK_S = 2, RANK_A = 3, RANK_B = 4, RANK_C = 5, RANK_D = 6 }
     public enum RANK_TYPE { }
     public enum REDPOINT { }
-    public enum ROOMKIND { ROOMKIND_NORMAL = 0, ROOMKIND_KTV = 1, ROOMKIND_SNS = 2 }
+    public enum ROOMKIND { ROOMKIND_NORMAL = 0, ROOMKIND_KTV = 1, ROOMKIND_SNS = 2, ROOMKIND_LADDER = 3, ROOMKIND_GUILDBATTLE = 4 }
     public enum SLOT_STATE { }
     public enum SMALLTYPE { }
     public enum SOCIAL_ROOM_POS { }
-    public enum TEAMIDX { }
+    public enum TEAMIDX { TEAM_SINGLE = 0, TEAM_RED = 1, TEAM_BLUE = 2 }
     public enum USER_STATUS { }
     public enum WEDDING_STAFF { }
     public enum ZHEKOU_SHOPTYPE { }

@@ -23,7 +23,6 @@ namespace BELROREN
     public class BuyTiliInfo { }
     public class CS_PacketChatDalabaRes { }
     public class CS_PacketChatPrivateRes { }
-    public class CS_PacketRoomCreateReq { }
     public class ChallengeBuff { }
     public class ChatSettingInfo { }
     public class ClassicsDanceUICtrl { }
@@ -34,13 +33,7 @@ namespace BELROREN
     public class CoupleBlessInfo { }
     public class CoupleInfoLite { }
     public class DanceChallengeInfo { }
-    public class DanceIntIntIntRecord { }
-    public class DanceIntIntIntRecords { }
-    public class DanceIntIntRecord { }
-    public class DanceIntIntRecords { }
     public class DanceIntRecords { }
-    public class DanceSongInfo { }
-    public class DanceTouchRecord { }
     public class DanceTouchRecords { }
     public class EffectMosicInfo { }
     public class ExchangeShopInfo { }
@@ -49,7 +42,6 @@ namespace BELROREN
     public class FriendGift { }
     public class FriendPointInfo { }
     public class FriendTask { }
-    public class GlobalConfigInfo { }
     public class GrowTaskInfo { }
     public class GuildBadge { }
     public class GuildBattleSignedGuild { }
@@ -69,7 +61,6 @@ namespace BELROREN
     public class ItemDetail { }
     public class ItemPresent { }
     public class KSongInfo { }
-    public class LadderInfo { }
     public class LadderLevellist { }
     public class LadderRes { }
     public class LadderRewardlist { }
@@ -78,15 +69,10 @@ namespace BELROREN
     public class LotteryShopInfo { }
     public class MessageBoxInfo { }
     public class NpcInfo { }
-    public class PacketBaseInfo { }
     public class PacketChannelInfo { }
     public class PacketInGameEcho { }
     public class PacketItemInfo { }
-    public class PacketNoteInfoLite { }
     public class PacketPlanetInfo { }
-    public class PacketRecord { }
-    public class PacketRoomInfo { }
-    public class PacketSlotUserInfo { }
     public class PacketSongInfo { }
     public class PacketUpdateInfo { }
     public class PacketUserInfo { }
@@ -115,7 +101,6 @@ namespace BELROREN
     public class UserBlessInfo { }
     public class UserListInfo { }
     public class UserStatusInfo { }
-    public class VipLevelInfo { }
     public class WawaRewardInfo { }
     public class WeddingPlanning { }
     public class WishInfo { }

@@ -1,6 +1,5 @@
 // Windows and their parts that the hotfix hooks and bridges name; they only need to exist.
 public class TopTouchEffect { }
-public class ThreeDUI { }
 public class CoupleChangeRingWindow : UIWindow
 {
     public enum ClickType { }

@@ -79,7 +79,7 @@ public partial class UIButton : MonoBehaviour
 
     void OnClick()
     {
-        if (current != null) return;
+        if (current != null || !enabled) return;
         current = this;
         try { EventDelegate.Execute(onClick); }
         finally { current = null; }

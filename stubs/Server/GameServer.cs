@@ -10,7 +10,7 @@ using System.Threading;
 using BELROREN;
 using ProtoBuf;
 
-public class GameServer
+public partial class GameServer
 {
     private readonly ServerState mState;
     private readonly Action<string> mLog;
@@ -77,6 +77,7 @@ public class GameServer
         Stream stream = client.GetStream();
         PBChannel channel = new PBChannel(stream);
         MsgDispatcher dispatcher = new MsgDispatcher();
+        AnswerRoom(dispatcher, channel);
         Answer(dispatcher, PacketID.LOGIN_PROTOCOL, PacketID2.LOGIN_PING, () =>
             channel.Send(new CS_PacketLoginPingReq { id1 = PacketID.LOGIN_PROTOCOL, id2 = PacketID2.LOGIN_PING }));
         Answer(dispatcher, PacketID.QUEST_PROTOCOL, PacketID2.QUEST_INFO, () =>

@@ -8,9 +8,22 @@ namespace UnityEngine
     public static class Time
     {
         static readonly Stopwatch clock = Stopwatch.StartNew();
+        static double ahead, lastFrame;
         public static float time { get; internal set; }
         public static float deltaTime { get; internal set; }
-        public static float realtimeSinceStartup { get { return (float)clock.Elapsed.TotalSeconds; } }
+
+        /// <summary>The real clock, moved on where frames are stepped faster than it runs (a test
+        /// steps many frames at once), so that it never falls behind the frames.</summary>
+        public static float realtimeSinceStartup { get { return (float)(clock.Elapsed.TotalSeconds + ahead); } }
+
+        internal static void Step(float delta)
+        {
+            double now = clock.Elapsed.TotalSeconds;
+            ahead += Math.Max(0.0, delta - (now - lastFrame));
+            lastFrame = now;
+            deltaTime = delta;
+            time += delta;
+        }
     }
 
     public enum LogType { Error, Assert, Warning, Log, Exception }

@@ -9,7 +9,7 @@ namespace UnityEngine
     public struct Bounds { }
     public struct Matrix4x4 { }
     public class Camera : Behaviour { }
-    public class AudioSource : Behaviour { }
+    public partial class AudioSource : Behaviour { }
     public class Shader : Object { }
     public class WWWForm { }
 }

@@ -200,17 +200,40 @@ namespace UnityEngine
             foreach (Component c in components.ToArray()) PlayerLoop.Send(c, methodName, value);
         }
 
+        /// <summary>Copies the tree; fields of the copies that point into the tree point at the copies, as in Unity.</summary>
         internal override Object Clone(Transform parent)
         {
-            GameObject copy = CloneTree(parent);
+            Dictionary<Object, Object> copies = new Dictionary<Object, Object>();
+            GameObject copy = CloneTree(parent, copies);
+            foreach (Object c in copies.Values)
+                if (c is MonoBehaviour) Repoint(c, copies);
             if (copy.activeInHierarchy)
                 foreach (Component c in copy.GetComponentsInChildren<Component>()) PlayerLoop.Awaken(c);
             return copy;
         }
 
-        GameObject CloneTree(Transform parent)
+        static void Repoint(Object c, Dictionary<Object, Object> copies)
+        {
+            for (Type t = c.GetType(); t != typeof(MonoBehaviour); t = t.BaseType)
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    object v = f.GetValue(c);
+                    if (v is Object o && copies.TryGetValue(o, out Object found)) f.SetValue(c, found);
+                    else if (v is Object[] array && f.FieldType.IsArray)
+                    {
+                        Array moved = (Array)array.Clone();
+                        for (int i = 0; i < array.Length; i++)
+                            if (array[i] != null && copies.TryGetValue(array[i], out found)) moved.SetValue(found, i);
+                        f.SetValue(c, moved);
+                    }
+                }
+        }
+
+        GameObject CloneTree(Transform parent, Dictionary<Object, Object> copies)
         {
             GameObject copy = new GameObject(name);
+            copies[this] = copy;
+            copies[transform] = copy.transform;
             copy._active = _active;
             copy.tag = tag;
             copy.layer = layer;
@@ -222,9 +245,10 @@ namespace UnityEngine
                 cc.gameObject = copy;
                 cc.destroyed = false;
                 copy.components.Add(cc);
+                copies[c] = cc;
             }
             foreach (Transform child in transform.children)
-                child.gameObject.CloneTree(copy.transform);
+                child.gameObject.CloneTree(copy.transform, copies);
             if (parent != null) copy.transform.SetParent(parent, false);
             return copy;
         }

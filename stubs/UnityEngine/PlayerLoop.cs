@@ -23,8 +23,7 @@ namespace UnityEngine
         /// <summary>Runs one frame of the given length in seconds.</summary>
         public static void Step(float deltaTime)
         {
-            Time.deltaTime = deltaTime;
-            Time.time += deltaTime;
+            Time.Step(deltaTime);
             foreach (Action a in nextFrame.ToArray()) { nextFrame.Remove(a); a(); }
             foreach (MonoBehaviour mb in behaviours.ToArray())
             {
@@ -53,6 +52,7 @@ namespace UnityEngine
                 destroys.Remove(d);
                 DestroyNow(d.Key);
             }
+            Input.EndFrame();
         }
 
         /// <summary>Steps frames at about the given rate by the real clock until Application.Quit.</summary>

@@ -17,7 +17,7 @@ public class NetworkTests
     static readonly List<string> served = new List<string>();
 
     /// <summary>Starts the server stand-in on a free loopback port, then the client against it.</summary>
-    static GameServer StartWithServer(ServerState state)
+    internal static GameServer StartWithServer(ServerState state)
     {
         lock (served) served.Clear();
         GameServer server = new GameServer(state, line => { lock (served) served.Add(line); });
@@ -36,7 +36,7 @@ public class NetworkTests
         ClientConfigs.Instance.Init();
     }
 
-    static int Served(string text)
+    internal static int Served(string text)
     {
         lock (served) return served.Count(l => l.Contains(text));
     }

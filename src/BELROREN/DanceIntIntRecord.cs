@@ -1,0 +1,49 @@
+using System;
+using ProtoBuf;
+
+namespace BELROREN
+{
+    /// <summary>
+    /// A recorded score: the user and the score.
+    /// </summary>
+    [ProtoContract(Name="DanceIntIntRecord")]
+    [Serializable]
+    public class DanceIntIntRecord : IExtensible
+    {
+        private int _id;
+        [ProtoMember(1, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="id")]
+        [System.ComponentModel.DefaultValue((int) 0)]
+        public int id
+        {
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                this._id = value;
+            }
+        }
+
+        private int _value;
+        [ProtoMember(2, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="value")]
+        [System.ComponentModel.DefaultValue((int) 0)]
+        public int value
+        {
+            get
+            {
+                return this._value;
+            }
+            set
+            {
+                this._value = value;
+            }
+        }
+
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+    }
+}
