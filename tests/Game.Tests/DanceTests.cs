@@ -116,4 +116,237 @@ public class DanceTests
         }
         finally { EndRound(server); }
     }
+
+    static int Score(UIGrid grid)
+    {
+        return grid.transform.Cast<Transform>().Sum(row => int.Parse(row.GetComponent<DanceRankInfo>().m_Score.text));
+    }
+
+    [Fact]
+    public void TeamRoundsFillTheScoreBarAndCoupleRoundsTheCoupleScores()
+    {
+        GameServer server = StartRound(1);
+        try
+        {
+            DanceGame game = Room.CurrentRoom.Game;
+            Assert.True(game.m_RankTeam.activeSelf);
+            Assert.False(game.m_RankGridSingle.gameObject.activeSelf);
+            Assert.Equal("BeginningTeam1", CameraControl.Instance.Shot);
+            Run(() => CameraControl.Instance.Shot == "Team");
+            Assert.Equal(SceneManager.Instance.CurrentController.positionsTeam[2].position, game.m_Roles[GameServer.SecondDancer].transform.position);
+            Dance(game, game.m_SongData, 0, () => Ranking(game.m_RankGridTeamBlue).SequenceEqual(new[] { "1 Dancer 400" }) && game.m_AllComboEffect.Showing);
+            Assert.Equal(new[] { "1 Me 800" }, Ranking(game.m_RankGridTeamRed));
+            // base 1000, ratio 3: (800 + 1000 - 3200 / 4) / (3200 * (1 - 2 / 4)) = 0.625, eased in over
+            // half a second of music in steps that stop one frame short of it.
+            Engine.Frames(20, Dt);
+            Assert.InRange(game.m_TeamScoreBar.value, 0.6f, 0.625f);
+            Assert.Equal(-150f + game.m_TeamScoreBar.value * 300f, game.m_TeamScoreBarEffect.transform.localPosition.x);
+            Run(() => UIManager.GetWindow("DanceResultTeamWindow") != null);
+            Assert.Equal(1, ((DanceResultWindow)UIManager.GetWindow("DanceResultTeamWindow")).TeamMode);
+        }
+        finally { EndRound(server); }
+
+        server = StartRound(2);
+        try
+        {
+            DanceGame game = Room.CurrentRoom.Game;
+            Assert.True(game.m_ScoreCouple.activeSelf);
+            Assert.True(game.m_RankGridCouple.gameObject.activeSelf);
+            Dance(game, game.m_SongData, 4, () => Ranking(game.m_RankGridCouple).Length == 2 && Score(game.m_RankGridCouple) == 800);
+            Assert.Equal("400", game.m_ScoreCoupleRed.text);
+            Assert.Equal("400", game.m_ScoreCoupleBlue.text);
+            Assert.Equal(new[] { 0, 1 }, game.m_RankGridCouple.transform.Cast<Transform>().Select(row => row.GetComponent<DanceRankInfo>().Side));
+        }
+        finally { EndRound(server); }
+    }
+
+    /// <summary>A recording of a round of song 1001 by the player and the second dancer, with the scores given as (music time, user, score).</summary>
+    static DanceRecorder Recording(int teammode, params (float time, int id, int score)[] scores)
+    {
+        Engine.Reset();
+        DanceRecorder recorder = new DanceRecorder();
+        recorder.roomInfo.self = Player;
+        recorder.roomInfo.roominfo = new PacketRoomInfo { musicid = 1001, teammode = teammode, mastersn = Player };
+        TEAMIDX red = teammode > 0 ? TEAMIDX.TEAM_RED : TEAMIDX.TEAM_SINGLE, blue = teammode > 0 ? TEAMIDX.TEAM_BLUE : TEAMIDX.TEAM_SINGLE;
+        recorder.roomInfo.players.Add(new PacketSlotUserInfo { usersn = Player, slot = 0, teamidx = red, gender = GENDER.GENDER_MALE, nick = "Me" });
+        recorder.roomInfo.players.Add(new PacketSlotUserInfo { usersn = GameServer.SecondDancer, slot = 1, teamidx = blue, gender = GENDER.GENDER_FEMALE, nick = "Dancer" });
+        recorder.SetDanceSongData(MusicManager.Instance.GetDanceSongInfo(1001));
+        foreach ((float time, int id, int score) in scores) recorder.AddPlayerScore(time, new DanceIntIntRecord { id = id, value = score });
+        return recorder;
+    }
+
+    /// <summary>Replays the recording until its music reaches the time.</summary>
+    static DanceGame Replay(DanceRecorder recorder, float until)
+    {
+        DanceGame game = Singleton<GameRecordManager>.Instance.PlayRecord(recorder);
+        Run(() => game.m_SongData != null && MusicTime(game) >= until);
+        return game;
+    }
+
+    static void EndReplay()
+    {
+        SceneManager.Instance.ChangeScene("Community", null, 0);
+        Singleton<GameRecordManager>.Instance.SetRecorder(null);
+    }
+
+    [Theory]
+    [InlineData(0, 0.5f)]
+    [InlineData(1, 7f)]
+    [InlineData(2, 7f)]
+    [InlineData(4, 0.5f)]
+    public void TheCountInIsHalfASecondAndTeamAndCoupleRoundsAddTheirOpening(int teammode, float countIn)
+    {
+        DanceGame game = Replay(Recording(teammode), -100f);
+        try
+        {
+            Run(() => !game.m_Controller.gameObject.activeSelf);
+            Assert.Equal(-countIn - 0.08f, MusicTime(game), 4);
+        }
+        finally { EndReplay(); }
+    }
+
+    [Fact]
+    public void TiedScoresRankByRoomSlot()
+    {
+        DanceGame game = Replay(Recording(0, (0.1f, GameServer.SecondDancer, 100), (0.2f, Player, 100), (0.3f, GameServer.SecondDancer, 150)), 0.2f);
+        try
+        {
+            Assert.Equal(new[] { "1 Me 100", "2 Dancer 100" }, Ranking(game.m_RankGridSingle));
+            Run(() => MusicTime(game) >= 0.3f);
+            Assert.Equal(new[] { "1 Dancer 150", "2 Me 100" }, Ranking(game.m_RankGridSingle));
+        }
+        finally { EndReplay(); }
+    }
+
+    [Fact]
+    public void TheLeadingTeamTakesTheFrontPlacesAndATieKeepsRedInFront()
+    {
+        DanceGame game = Replay(Recording(1, (1.5f, GameServer.SecondDancer, 100), (3f, Player, 100)), 2.5f);
+        try
+        {
+            Transform[] places = SceneManager.Instance.CurrentController.positionsTeam;
+            Role me = game.m_Roles[Player], second = game.m_Roles[GameServer.SecondDancer];
+            Assert.Equal(places[2].position, me.transform.position);
+            Assert.Equal(places[0].position, second.transform.position);
+            Run(() => MusicTime(game) >= 4f);
+            Assert.Equal(places[0].position, me.transform.position);
+            Assert.Equal(places[2].position, second.transform.position);
+        }
+        finally { EndReplay(); }
+    }
+
+    /// <summary>Adds to the log, at the music time, each score and combo that has changed since the last look.</summary>
+    static void Changes(DanceGame game, List<(float time, string change)> log, Dictionary<string, string> seen)
+    {
+        Dictionary<int, int> scores = (Dictionary<int, int>)typeof(DanceGame).GetField("m_RoleScores", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(game);
+        foreach ((string key, string value) in scores.Select(p => ("score " + p.Key, p.Value.ToString())).Concat(game.m_Roles.Select(p => ("combo " + p.Key, p.Value.Combo.ToString()))).OrderBy(p => p.Item1))
+        {
+            if (seen.TryGetValue(key, out string old) && old != value) log.Add((MusicTime(game), key + "=" + value));
+            seen[key] = value;
+        }
+    }
+
+    [Fact]
+    public void AReplayOfTheRoundJustPlayedShowsItsScoresAndCombosAtTheirMusicTimesAndEndsInItsResults()
+    {
+        GameServer server = StartRound(0);
+        try
+        {
+            DanceGame game = Room.CurrentRoom.Game;
+            List<(float time, string change)> live = new List<(float, string)>(), replayed = new List<(float, string)>();
+            Dictionary<string, string> seen = new Dictionary<string, string>();
+            Dance(game, game.m_SongData, 0, () =>
+            {
+                Changes(game, live, seen);
+                return UIManager.GetWindow("DanceResultWindow") != null;
+            });
+            Assert.True(game.m_AllComboEffect.Showing);
+            Assert.Equal(8 + 16, live.Count);
+            DanceRecorder recorder = (DanceRecorder)Singleton<GameRecordManager>.Instance.CurRecorder;
+            UIManager.CloseWindow("DanceResultWindow");
+
+            DanceGame replay = Singleton<GameRecordManager>.Instance.PlayRecord(recorder);
+            seen.Clear();
+            Run(() =>
+            {
+                Changes(replay, replayed, seen);
+                return UIManager.GetWindow("DanceResultWindow") != null;
+            });
+            Assert.False(game);
+            Assert.True(replay.m_AllComboEffect.Showing);
+            Assert.Equal(live.Select(c => c.change), replayed.Select(c => c.change));
+            Assert.All(live.Zip(replayed), p => Assert.InRange(p.Second.time - p.First.time, -Dt - 0.01f, Dt + 0.01f));
+            Assert.Same(recorder.baseInfo.results, ((DanceResultWindow)UIManager.GetWindow("DanceResultWindow")).Results);
+            Assert.Equal("m_win01", replay.m_Roles[Player].Animation);
+        }
+        finally { EndRound(server); }
+    }
+
+    [Fact]
+    public void ATestRunPlaysTheChartWithoutARoomAndEndsInTheNotesTestSettings()
+    {
+        Engine.Reset();
+        try
+        {
+            DanceGame game = new NotesTest { musicid = 1001 }.Play();
+            Run(() => game.m_SongData != null);
+            Assert.Equal(new[] { 16, 24, 32, 40 }, game.m_SongData.Notes.Select(n => n.line));
+            Assert.Equal(new[] { 0, 1, 2, 3 }, game.m_SongData.Notes.Select(n => n.key));
+            Assert.Equal(3, game.m_SongData.Time);
+            Assert.Empty(game.m_Roles);
+            Assert.True(game.m_Back.gameObject.activeSelf);
+            Dance(game, game.m_SongData, 0, () => UIManager.GetWindow("NotesTestSettingWindow") != null);
+            Assert.True(game.m_AllComboEffect.Showing);
+            Assert.False(game.m_Controller);
+            Assert.Null(Room.CurrentRoom);
+            Assert.Null(Singleton<GameRecordManager>.Instance.CurRecorder);
+            Assert.False(SoundController.Instance.MusicAudioOrigin.isPlaying);
+        }
+        finally
+        {
+            NotesTest.Instance = null;
+            UIManager.CloseWindow("NotesTestSettingWindow");
+            EndReplay();
+        }
+    }
+
+    [Fact]
+    public void ExpressionsAreSentAndShownAndBackLeavesTheRoomOnceConfirmed()
+    {
+        GameServer server = StartRound(0);
+        try
+        {
+            DanceGame game = Room.CurrentRoom.Game;
+            Role me = game.m_Roles[Player], second = game.m_Roles[GameServer.SecondDancer];
+            game.m_btnExpresssions[1].gameObject.SendMessage("OnClick");
+            game.m_btnExpresssions[2].gameObject.SendMessage("OnClick");
+            Assert.Equal(2, me.Expression);
+            Run(() => game.m_btnExpresssions[2].enabled);
+            game.m_btnExpresssions[2].gameObject.SendMessage("OnClick");
+            Assert.Equal(3, me.Expression);
+            Run(() => NetworkTests.Served("ROOM_GAME_EXPRESSION") == 2);
+            NetworkTests.Receive(new CS_PacketGameExpressionReq { id1 = PacketID.ROOM_PROTOCOL, id2 = PacketID2.ROOM_GAME_EXPRESSION, usersn = GameServer.SecondDancer, expression = 4 });
+            Assert.Equal(4, second.Expression);
+
+            Assert.False(game.m_Back.gameObject.activeSelf);
+            EventDelegate.Execute(game.m_Back.onClick);
+            UIWindow box = UIManager.GetWindow(UINames.MessageBoxWindow.ToString());
+            Assert.Equal(Helper.GetLanguage(268), box.GetChildComponent<UILabel>("Text").text);
+            WindowTests.Press(box, "Cancel");
+            Assert.NotNull(Singleton<GameRecordManager>.Instance.CurRecorder);
+            EventDelegate.Execute(game.m_Back.onClick);
+            WindowTests.Press(UIManager.GetWindow(UINames.MessageBoxWindow.ToString()), "OK");
+            Assert.Null(Singleton<GameRecordManager>.Instance.CurRecorder);
+            Assert.True(Room.AutoReady);
+            Run(() => Room.CurrentRoom == null);
+            Assert.Equal(1, NetworkTests.Served("ROOM_LEAVE"));
+            Assert.False(game);
+            Assert.Equal(1, SoundController.Instance.Background);
+        }
+        finally
+        {
+            Room.AutoReady = false;
+            EndRound(server);
+        }
+    }
 }

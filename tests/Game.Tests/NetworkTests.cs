@@ -41,7 +41,7 @@ public class NetworkTests
         lock (served) return served.Count(l => l.Contains(text));
     }
 
-    static void Receive<T>(T packet)
+    internal static void Receive<T>(T packet)
     {
         MemoryStream body = new MemoryStream();
         Serializer.Serialize(body, packet);
