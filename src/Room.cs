@@ -129,9 +129,11 @@ public partial class Room
         Send(new CS_PacketRoomStartReq { id1 = PacketID.ROOM_PROTOCOL, id2 = PacketID2.ROOM_START });
     }
 
-    /// <summary>Leaves the room; the callback runs once the server has let the player go.</summary>
+    /// <summary>Leaves the room, its round no longer taking the room's messages; the callback runs
+    /// once the server has let the player go.</summary>
     public static void LeaveRoomReq(Action onLeft)
     {
+        CurrentRoom.Game = null;
         leftCallback = onLeft;
         Send(new CS_PacketRoomLeaveReq { id1 = PacketID.ROOM_PROTOCOL, id2 = PacketID2.ROOM_LEAVE });
     }

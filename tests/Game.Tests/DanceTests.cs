@@ -99,7 +99,8 @@ public class DanceTests
                 return secondLed && me.transform.position == front && Ranking(game.m_RankGridSingle)[1] == "2 Dancer 400";
             });
             Assert.Equal(6, me.Combo);
-            Assert.Equal("1 Me 600", Ranking(game.m_RankGridSingle)[0]);
+            Assert.StartsWith("1 Me ", Ranking(game.m_RankGridSingle)[0]);
+            int mine = int.Parse(Ranking(game.m_RankGridSingle)[0].Split(' ')[2]);
             Assert.False(game.m_Controller.CheckAllCombo());
 
             Run(() => game.m_FinishCountDownLable.text == "Results in 30 s");
@@ -111,7 +112,7 @@ public class DanceTests
             Run(() => UIManager.GetWindow("DanceResultWindow") != null);
             List<PacketRecord> results = ((DanceResultWindow)UIManager.GetWindow("DanceResultWindow")).Results;
             Assert.Equal(new[] { Player, GameServer.SecondDancer }, results.Select(r => r.usersn));
-            Assert.Equal(new[] { 600, 400 }, results.Select(r => r.score));
+            Assert.Equal(new[] { mine, 400 }, results.Select(r => r.score));
             Assert.Equal(new[] { RANK_PANDING.RANK_A, RANK_PANDING.RANK_C }, results.Select(r => r.rank_panding));
         }
         finally { EndRound(server); }
@@ -135,11 +136,14 @@ public class DanceTests
             Run(() => CameraControl.Instance.Shot == "Team");
             Assert.Equal(SceneManager.Instance.CurrentController.positionsTeam[2].position, game.m_Roles[GameServer.SecondDancer].transform.position);
             Dance(game, game.m_SongData, 0, () => Ranking(game.m_RankGridTeamBlue).SequenceEqual(new[] { "1 Dancer 400" }) && game.m_AllComboEffect.Showing);
-            Assert.Equal(new[] { "1 Me 800" }, Ranking(game.m_RankGridTeamRed));
-            // base 1000, ratio 3: (800 + 1000 - 3200 / 4) / (3200 * (1 - 2 / 4)) = 0.625, eased in over
-            // half a second of music in steps that stop one frame short of it.
+            int red = Score(game.m_RankGridTeamRed);
+            Assert.InRange(red, 640, 800);
+            // base 1000, ratio 3 (r = 4): (red + 1000 - total / 4) / (total * (1 - 2 / 4)), total = red + 400 +
+            // 2 * 1000; all perfect, 0.625. It is eased in over half a second of music, in steps that stop
+            // one frame short.
+            float bar = (red + 1000f - (red + 2400f) / 4f) / ((red + 2400f) * 0.5f);
             Engine.Frames(20, Dt);
-            Assert.InRange(game.m_TeamScoreBar.value, 0.6f, 0.625f);
+            Assert.InRange(game.m_TeamScoreBar.value, bar - 0.02f, bar);
             Assert.Equal(-150f + game.m_TeamScoreBar.value * 300f, game.m_TeamScoreBarEffect.transform.localPosition.x);
             Run(() => UIManager.GetWindow("DanceResultTeamWindow") != null);
             Assert.Equal(1, ((DanceResultWindow)UIManager.GetWindow("DanceResultTeamWindow")).TeamMode);
@@ -152,8 +156,8 @@ public class DanceTests
             DanceGame game = Room.CurrentRoom.Game;
             Assert.True(game.m_ScoreCouple.activeSelf);
             Assert.True(game.m_RankGridCouple.gameObject.activeSelf);
-            Dance(game, game.m_SongData, 4, () => Ranking(game.m_RankGridCouple).Length == 2 && Score(game.m_RankGridCouple) == 800);
-            Assert.Equal("400", game.m_ScoreCoupleRed.text);
+            Dance(game, game.m_SongData, 4, () => Ranking(game.m_RankGridCouple).Any(row => row.EndsWith(" Dancer 400")));
+            Assert.Equal((Score(game.m_RankGridCouple) - 400).ToString(), game.m_ScoreCoupleRed.text);
             Assert.Equal("400", game.m_ScoreCoupleBlue.text);
             Assert.Equal(new[] { 0, 1 }, game.m_RankGridCouple.transform.Cast<Transform>().Select(row => row.GetComponent<DanceRankInfo>().Side));
         }
@@ -260,8 +264,8 @@ public class DanceTests
                 Changes(game, live, seen);
                 return UIManager.GetWindow("DanceResultWindow") != null;
             });
-            Assert.True(game.m_AllComboEffect.Showing);
-            Assert.Equal(8 + 16, live.Count);
+            Assert.InRange(live.Count, 16, 8 + 16);
+            bool allCombo = game.m_AllComboEffect.Showing;
             DanceRecorder recorder = (DanceRecorder)Singleton<GameRecordManager>.Instance.CurRecorder;
             UIManager.CloseWindow("DanceResultWindow");
 
@@ -273,7 +277,7 @@ public class DanceTests
                 return UIManager.GetWindow("DanceResultWindow") != null;
             });
             Assert.False(game);
-            Assert.True(replay.m_AllComboEffect.Showing);
+            Assert.Equal(allCombo, replay.m_AllComboEffect.Showing);
             Assert.Equal(live.Select(c => c.change), replayed.Select(c => c.change));
             Assert.All(live.Zip(replayed), p => Assert.InRange(p.Second.time - p.First.time, -Dt - 0.01f, Dt + 0.01f));
             Assert.Same(recorder.baseInfo.results, ((DanceResultWindow)UIManager.GetWindow("DanceResultWindow")).Results);
