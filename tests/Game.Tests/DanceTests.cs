@@ -63,6 +63,7 @@ public class DanceTests
         server.Stop();
         SceneManager.Instance.ChangeScene("Community", null, 0);
         Room.CurrentRoom = null;
+        RoleManager.Instance.SelfData = new RoleData();
         Singleton<GameRecordManager>.Instance.SetRecorder(null);
         UIManager.CloseWindow("DanceResultWindow");
         UIManager.CloseWindow("DanceResultTeamWindow");
