@@ -19,6 +19,7 @@ public class DataManager : Singleton<DataManager>
     public CWUtils.DataHash<BELROREN.GuildRight> _guildRightDatas = new CWUtils.DataHash<BELROREN.GuildRight>("duty");
     public CWUtils.DataHash<BELROREN.GuildGiftOpen> _guildGiftOpenDatas = new CWUtils.DataHash<BELROREN.GuildGiftOpen>("gift_level");
     public CWUtils.DataList<int> _contributeLevelExpDatas = new CWUtils.DataList<int>();
+    public CWUtils.DataHash<BELROREN.DanceSongInfo> _danceSongDatas = new CWUtils.DataHash<BELROREN.DanceSongInfo>("id");
 
     public void Init()
     {
@@ -38,6 +39,7 @@ public class DataManager : Singleton<DataManager>
         Load(_guildRightDatas.Load, "GuildRight");
         Load(_guildGiftOpenDatas.Load, "GuildGiftOpen");
         Load(_contributeLevelExpDatas.Load, "ContributeLevelExp");
+        Load(_danceSongDatas.Load, "DanceSong");
     }
 
     private static void Load(System.Func<byte[], bool> load, string name)

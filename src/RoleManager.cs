@@ -12,6 +12,11 @@ public partial class RoleManager
     private Role mExtra;
 
     public RoleData SelfData = new RoleData();
+
+    public int UID
+    {
+        get { return SelfData.ID; }
+    }
     public CartData Cart = new CartData();
 
     public static RoleManager Instance

@@ -37,13 +37,13 @@ namespace CWUtils
             return unit;
         }
 
-        /// <summary>The row of the key; when there is none and logMissing is set, an error is logged.</summary>
-        public T GetUnit(object key, bool logMissing)
+        /// <summary>The row of the key; when there is none and breakWhenException is set, a KeyNotFoundException.</summary>
+        public T GetUnit(object key, bool breakWhenException)
         {
             T unit = GetUnit(key);
-            if (unit == null && logMissing)
+            if (unit == null && breakWhenException)
             {
-                Debugger.LogError("DataHash<" + typeof(T).Name + "> has no row " + key);
+                throw new KeyNotFoundException("DataHash<" + typeof(T).Name + "> has no row " + key);
             }
             return unit;
         }

@@ -29,7 +29,6 @@ public class WaveHeader { }
 public class WaveData { }
 public class ChatChannelPop { }
 public class LotteryHorseLamp { }
-public class TrottingHorseLamp { }
 
 namespace ChatInfo
 {

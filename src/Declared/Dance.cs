@@ -1,8 +1,6 @@
 // The dance, its roles, notes and camera, as the hotfix hooks, bridges and the Lua register name them; they only need to exist.
-public class DanceAnimator { }
+
 public class RoleController { }
-public class NotesTest { }
-public class ChallengeDaceMgr { }
 public class CameraAnimationManager { }
 public class BlendManager { }
 public class MusicBox { }
@@ -19,16 +17,15 @@ public class DanceMovieConfigCell
 }
 public struct BlendModeData { }
 public enum BlendMode { }
-public enum GUIDE_INDEX { }
+public enum GUIDE_INDEX { Classic_Guide_Start, Vos_Guide_Start, Taigu_Guide_Start, Bubble_Guide_Start }
+
 public enum IndependentPart { }
 public class DancingEditorController { }
 public class GartatiaMaterial { }
 public class GartatiaTransform { }
-public class DanceSongData { }
 public enum DanceKeyIndex { }
 public class DancingManager { }
 public class MotionData { }
-public class MusicManager { }
 public class SingSongData { }
 public class Lyric { }
 public class SongData { }
@@ -39,47 +36,33 @@ public enum BmsType { }
 public class SingBmsChannel { }
 public class DanceBmsChannel { }
 public class BpmLevel { }
-public class BpmCoefficient { }
 public class NotesInfo { }
 public enum NOTESTATE { }
 public class ShortNote { }
 public class LongNote { }
 public class BpmNote { }
 public class Bones { }
-public class CameraControl { }
 public class SongPlayerChartInfo { }
 public class SongPlayerChartData { }
 public class EffectSource { }
-public class SoundController { }
 public class BubbleDanceController { }
 public class BubbleDanceGame { }
 public class GameState { }
 public class ReadyGoState { }
-public class ClassicDanceGame { }
 public class ClassicsDanceBeatBar { }
 public class ClassicsDanceController { }
 public class ClassicDanceKey { }
-public class DanceController { }
-public class DanceScore { }
-public class DanceGame { }
 public class DanceKey { }
-public class DanceRankInfo { }
-public class DanceRankInfoTeam { }
-public class GameRecorder { }
-public class DanceRecorder { }
 public class ClassicsDanceRecoder { }
 public class TaiguDanceRecorder { }
 public class BubbleDanceRecorder { }
 public class SingGameRecorder { }
-public class GameRecordManager { }
 public class MusicDanceGame { }
-public class SongInfoItem { }
 public class TaiguDanceController { }
 public class TaiguKey { }
 public enum TaiguKeyType { }
 public class TaiguDanceGame { }
 public class VosDanceController { }
-public class EffectTarget { }
 public class SoundEffect { }
 public enum SoundEffectType { }
 public class SingBgSetMixer { }

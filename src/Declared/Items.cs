@@ -1,4 +1,5 @@
 // The bag, shop, badges, gifts, pay, VIP and activities, as the hotfix hooks, bridges and the Lua register name them; they only need to exist.
+
 public class BadgeMgr { }
 public class ActivityMgr { }
 public class GiftManager { }

@@ -24,8 +24,6 @@ public class RankingData { }
 public class RichesRankingData { }
 public class PopularityRankingData { }
 public class RoleInitialItem { }
-public class SceneManager { }
-public class Scene { }
 public class SocialSystemMgr { }
 public class CommunityOverlook { }
 public class Overlook { }
@@ -50,7 +48,6 @@ public class BabyData { }
 public class CoupleHouse { }
 public class RoleMotion { }
 public class PersonalInformation { }
-public class SceneController { }
 public class BabyBagItem { }
 public class ConstellationShopItemInfo { }
 public class SingRoomPosition { }

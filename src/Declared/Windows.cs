@@ -1,6 +1,5 @@
 // Windows and their parts that the hotfix hooks, bridges and the Lua register name; they only need to exist.
 public class TopTouchEffect { }
-public class ThreeDUI { }
 public class CoupleChangeRingWindow : UIWindow
 {
     public enum ClickType { }
@@ -16,7 +15,6 @@ public class EmailTextWindow { }
 public class GuideMaskWindow { }
 public class PartyDanceShopWindow { }
 public class TaskWindow { }
-public class NotesTestSettingWindow { }
 public class WaWaJiWindow { }
 public class Activity { }
 public class ActivityNewWindow { }
@@ -112,17 +110,13 @@ public class DanceControllerWindow { }
 public class ClassicsDanceWindow { }
 public class TaiguDanceWindow { }
 public class BubbleDanceWindow { }
-public class DanceGuideWindow { }
-public class DanceMovieMgr { }
 public class DanceMoviePrefixWindow { }
 public class DanceMovieSelWindow { }
 public class DanceMovieSuffixWindow { }
 public class DanceMovieWindow { }
 public class CountDown { }
 public class MovePipeLine { }
-public class DanceResultWindow { }
 public class ResultItem { }
-public class DanceResultTeamWindow { }
 public class ResultItemTeam { }
 public class DanceSettingWindow { }
 public class DanceSongItem { }
@@ -160,7 +154,6 @@ public class GuildBattleEnteredWindow { }
 public class GuildBattleGamersListWindow { }
 public class GuildBattleItemTip { }
 public class GuildBattleMaskWindow { }
-public class GuildBattleMgr { }
 public class GuildBattleRankWindow { }
 public class GuildBattleRuleWindow { }
 public class GuildBattleSelectSoldiersWindow { }
@@ -221,7 +214,6 @@ public class ItemPurchaseMessageBox { }
 public class LadderCrazykillingAnim { }
 public class LadderHelper { }
 public class LadderHelperEnter { }
-public class LadderMgr { }
 public class LadderOKMask { }
 public class LaunchWindow { }
 public class LaunchMsg { }
@@ -362,7 +354,6 @@ public class SongDownTip { }
 public class SpaceEdgeClose { }
 public class StarRewardWindow { }
 public class StarRewardItem { }
-public class SuperHorn { }
 public class SuperHorn2 { }
 public class TakePhotoWindow { }
 public class GameResultTakePhotoWindow { }

@@ -51,7 +51,6 @@ public class UISnapshotPoint : MonoBehaviour { }
 public class AnimatedAlpha : MonoBehaviour { }
 public class AnimatedColor : MonoBehaviour { }
 public class SpringPosition : MonoBehaviour { }
-public class TweenAlpha : UITweener { }
 public class TweenColor : UITweener { }
 public class TweenFOV : UITweener { }
 public class TweenHeight : UITweener { }

@@ -10,9 +10,22 @@ namespace UnityEngine
         static readonly Stopwatch clock = Stopwatch.StartNew();
         /// <summary>Seconds since the start, kept as a double as Unity does, so that steps add up exactly enough.</summary>
         internal static double now;
+        static double ahead, lastFrame;
         public static float time { get { return (float)now; } }
         public static float deltaTime { get; internal set; }
-        public static float realtimeSinceStartup { get { return (float)clock.Elapsed.TotalSeconds; } }
+
+        /// <summary>The real clock, moved on where frames are stepped faster than it runs (a test
+        /// steps many frames at once), so that it never falls behind the frames.</summary>
+        public static float realtimeSinceStartup { get { return (float)(clock.Elapsed.TotalSeconds + ahead); } }
+
+        internal static void Step(float delta)
+        {
+            double real = clock.Elapsed.TotalSeconds;
+            ahead += Math.Max(0.0, delta - (real - lastFrame));
+            lastFrame = real;
+            deltaTime = delta;
+            now += delta;
+        }
     }
 
     public enum LogType { Error, Assert, Warning, Log, Exception }

@@ -63,7 +63,7 @@ public class GuildTests
         GameServer server = Start(state);
         try
         {
-            Room.CurrentRoom = new Room { Gaming = true };
+            Room.CurrentRoom = new Room(new PacketRoomInfo(), new System.Collections.Generic.List<PacketSlotUserInfo>()) { Gaming = true };
             server.PushGuildInvite("Ann", 9);
             Sync();
             Assert.Null(Box);
