@@ -16,9 +16,16 @@ public class TraverseDictionaryInThread<K, V>
         mOnFinish = onFinish;
         mThread = new Thread(() =>
         {
-            foreach (KeyValuePair<K, V> item in dictionary)
+            try
             {
-                onItem(item);
+                foreach (KeyValuePair<K, V> item in dictionary)
+                {
+                    onItem(item);
+                }
+            }
+            catch (Exception exc)
+            {
+                Debugger.LogError("TraverseDictionaryInThread: " + exc.Message);
             }
         });
         mThread.Start();

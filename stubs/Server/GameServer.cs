@@ -75,6 +75,18 @@ public partial class GameServer
 
     private void Serve(TcpClient client)
     {
+        try
+        {
+            Talk(client);
+        }
+        catch (Exception exc)
+        {
+            mLog("client failed: " + exc.Message);
+        }
+    }
+
+    private void Talk(TcpClient client)
+    {
         Stream stream = client.GetStream();
         PBChannel channel = new PBChannel(stream);
         MsgDispatcher dispatcher = new MsgDispatcher();

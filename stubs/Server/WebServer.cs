@@ -41,17 +41,24 @@ public class WebServer
             HttpListenerContext context;
             try { context = mListener.GetContext(); }
             catch (Exception) { return; }
-            string file = Path.GetFullPath(Path.Combine(mFolder, Uri.UnescapeDataString(context.Request.Url.AbsolutePath).TrimStart('/')));
-            bool found = file.StartsWith(mFolder + Path.DirectorySeparatorChar) && File.Exists(file);
-            mLog("GET " + context.Request.Url.AbsolutePath + (found ? "" : " 404"));
-            context.Response.StatusCode = found ? 200 : 404;
-            if (found)
+            try
             {
-                byte[] data = File.ReadAllBytes(file);
-                context.Response.ContentLength64 = data.Length;
-                context.Response.OutputStream.Write(data, 0, data.Length);
+                string file = Path.GetFullPath(Path.Combine(mFolder, Uri.UnescapeDataString(context.Request.Url.AbsolutePath).TrimStart('/')));
+                bool found = file.StartsWith(mFolder + Path.DirectorySeparatorChar) && File.Exists(file);
+                mLog("GET " + context.Request.Url.AbsolutePath + (found ? "" : " 404"));
+                context.Response.StatusCode = found ? 200 : 404;
+                if (found)
+                {
+                    byte[] data = File.ReadAllBytes(file);
+                    context.Response.ContentLength64 = data.Length;
+                    context.Response.OutputStream.Write(data, 0, data.Length);
+                }
+                context.Response.Close();
             }
-            context.Response.Close();
+            catch (Exception exc)
+            {
+                mLog("GET failed: " + exc.Message);
+            }
         }
     }
 }
