@@ -25,10 +25,10 @@ public static partial class Helper
         return row == null ? string.Empty : row.text;
     }
 
-    /// <summary>A number of the global config table; 0 (and an error logged) when it has none.</summary>
+    /// <summary>A number of the global config table; 0 when it has none.</summary>
     public static int GetGlobalConfig(string key)
     {
-        BELROREN.GlobalConfigInfo row = DataManager.Instance._globalConfigDatas.GetUnit(key, true);
+        BELROREN.GlobalConfigInfo row = DataManager.Instance._globalConfigDatas.GetUnit(key);
         return row == null ? 0 : row.value;
     }
 

@@ -2,8 +2,8 @@ using System.Collections;
 using UnityEngine;
 
 /// <summary>
-/// Loads a scene over the next frames, loading its bundle first as ResourceManager.LoadLevel does;
-/// isDone and progress tell how far it is.
+/// Loads a scene over the next frames, with its bundle loaded first and dropped once the scene is
+/// in, as ResourceManager.LoadLevel does; isDone and progress tell how far it is.
 /// </summary>
 public class SceneLoader : MonoBehaviour
 {
@@ -24,13 +24,19 @@ public class SceneLoader : MonoBehaviour
 
     IEnumerator Start()
     {
+        Common.ResourceManager resources = Singleton<Common.ResourceManager>.Instance;
         string sFile = mLevel.ToLower() + ".unity";
-        if (Singleton<Common.ResourceManager>.Instance.mUseAssetBundle && Singleton<Common.ResourceManager>.Instance.mResourceConfig.ContainsKey(sFile))
+        string key = resources.mUseAssetBundle && resources.mResourceConfig.ContainsKey(sFile) ? resources.mResourceConfig.GetUnit(sFile).key : null;
+        if (key != null)
         {
-            Common.ResourceManager.LoadAssetBundleDepends(Singleton<Common.ResourceManager>.Instance.mResourceConfig.GetUnit(sFile).key);
+            Common.ResourceManager.LoadAssetBundleDepends(key);
         }
         AsyncOperation op = mAdditive ? Application.LoadLevelAdditiveAsync(mLevel) : Application.LoadLevelAsync(mLevel);
         yield return op;
+        if (key != null)
+        {
+            resources.RemoveTempAssetBundle(key);
+        }
         progress = 1f;
         isDone = true;
         Object.Destroy(gameObject);

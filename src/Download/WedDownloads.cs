@@ -22,8 +22,7 @@ public class WedDownloads
     private long mTotalSize;
     private long mDoneSize;
     private float mLastProgress = -1;
-    private bool mDone;
-    private bool mStop;
+    private volatile bool mDone;
 
     public WedDownloads(DownloadFile[] files, ParamCallBack onFinish, ParamCallBack onProgress, ParamCallBack onSingleFinish, object[] pars)
     {
@@ -40,27 +39,10 @@ public class WedDownloads
         Singleton<TimerManager>.Instance.AddFarmeTimer(1, Poll, null);
     }
 
-    public bool isDone
-    {
-        get { return mDone; }
-    }
-
-    /// <summary>
-    /// Stops after the file being fetched; the finish is not called.
-    /// </summary>
-    public void Stop()
-    {
-        mStop = true;
-    }
-
     private void Run()
     {
         foreach (DownloadFile file in mFiles)
         {
-            if (mStop)
-            {
-                return;
-            }
             try
             {
                 HttpResponseMessage response = mClient.GetAsync(file._url).Result;
@@ -103,10 +85,6 @@ public class WedDownloads
         if (mOnSingleFinish != null && finished.Count > 0)
         {
             mOnSingleFinish(finished);
-        }
-        if (mStop)
-        {
-            return;
         }
         if (!done)
         {

@@ -115,6 +115,11 @@ public class ResourceTests
         Engine.Frames(3, 0.02f);
         Assert.True(loader.isDone);
         Assert.Equal("Hall", Application.loadedLevelName);
+        loader = ResourceManager.LoadLevelAdditiveAsync("Dance");
+        Engine.Frames(3, 0.02f);
+        Assert.True(loader.isDone);
+        Assert.Equal("Hall", Application.loadedLevelName);
+        Assert.False(rm.mTempAssetBundles.ContainsKey("dance.ab"));
         Object.Destroy(kept);
     }
 
