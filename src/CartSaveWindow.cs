@@ -111,6 +111,8 @@ public class CartSaveWindow : UIWindow
     private void Init()
     {
         _ShopList.Clear();
+        ShopDataManager.Instance.GermCutoffCost = 0;
+        ShopDataManager.Instance.GoldCutoffCost = 0;
         _SelectItems.Clear();
         _CanUseCutoff.Clear();
         _AskSelectItems.Clear();

@@ -125,6 +125,8 @@ public class CartWindow : UIWindow
     void Init()
     {
         _ShopList.Clear();
+        ShopDataManager.Instance.GermCutoffCost = 0;
+        ShopDataManager.Instance.GoldCutoffCost = 0;
         _SelectItems.Clear();
         _CanUseCutoff.Clear();
         _AskSelectItems.Clear();

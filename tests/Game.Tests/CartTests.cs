@@ -134,10 +134,18 @@ public class CartTests
         finally { server.Stop(); }
     }
 
+    /// <summary>The one-coat cart opened again: it totals its own row alone, however it was left.</summary>
+    static UIWindow Reopened()
+    {
+        UIWindow cart = Open("CartWindow");
+        Assert.Equal("300", Text(cart, List + "OnCost/Price/Label_dengji"));
+        return cart;
+    }
+
     [Fact]
     public void SendingAskingAndWishingCheckTheCartThenOpenTheirWindows()
     {
-        GameServer server = Start(Player(5000, 3000));
+        GameServer server = Start(Player(5000, 3000, 1));
         try
         {
             UIWindow cart = Open("CartWindow", 3001, 5002);
@@ -155,10 +163,13 @@ public class CartTests
             Press(Box, "OK");
             Assert.NotNull(UIManager.GetWindow("GiftGiving"));
             Assert.Null(UIManager.GetWindow("CartWindow"));
-            Press(Open("CartWindow"), "Mask/Button/Get");
+            Press(Reopened(), "Mask/Button/Get");
             Assert.NotNull(UIManager.GetWindow("AskForGift"));
-            Press(Open("CartWindow"), "Mask/Button/Pray");
+            Press(Reopened(), "Mask/Button/Pray");
             Assert.NotNull(UIManager.GetWindow("GoToWishWindow"));
+            Press(Reopened(), "Mask/Button/Pay");
+            Sync();
+            Assert.Equal(3000 - 270, RoleManager.Instance.SelfData.Diamond);
         }
         finally { server.Stop(); }
     }

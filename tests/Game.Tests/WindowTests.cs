@@ -25,7 +25,6 @@ public static class Play
         RoleManager.Instance.Cart.ClearCart();
         RoleManager.Instance.Cart.ClearSave();
         ShopDataManager.Instance.SelectShopItemNums.Clear();
-        ShopDataManager.Instance.GermCutoffCost = ShopDataManager.Instance.GoldCutoffCost = 0;
         GameServer server = NetworkTests.StartWithServer(state);
         Sync();
         Object.DestroyImmediate(RoleManager.Instance.Extra.gameObject);
