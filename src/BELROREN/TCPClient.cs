@@ -83,6 +83,7 @@ namespace BELROREN
             if (socket != mSocket)
                 return;
             Debugger.LogError("TCPClient: connection lost: " + reason);
+            Channel = new PBChannel(null);
             mConnected = false;
         }
     }

@@ -39,11 +39,18 @@ string line;
 while ((line = Console.ReadLine()) != null)
 {
     string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-    if (words.Length > 1 && words[0] == "intro")
-        game.PushIntro(words.Skip(1).Select(int.Parse));
-    else if (words.Length > 1 && words[0] == "guild")
-        game.PushGuildNotice(words[1] == "kick" ? BELROREN.GUILD_UPDATE_TYPE.GUILD_UPDATE_KICK : words[1] == "acp" ? BELROREN.GUILD_UPDATE_TYPE.GUILD_UPDATE_ACP : BELROREN.GUILD_UPDATE_TYPE.GUILD_UPDATE_INFO);
-    else if (words.Length > 2 && words[0] == "invite")
-        game.PushGuildInvite(words[1], int.Parse(words[2]));
+    try
+    {
+        if (words.Length > 1 && words[0] == "intro")
+            game.PushIntro(words.Skip(1).Select(int.Parse));
+        else if (words.Length > 1 && words[0] == "guild")
+            game.PushGuildNotice(words[1] == "kick" ? BELROREN.GUILD_UPDATE_TYPE.GUILD_UPDATE_KICK : words[1] == "acp" ? BELROREN.GUILD_UPDATE_TYPE.GUILD_UPDATE_ACP : BELROREN.GUILD_UPDATE_TYPE.GUILD_UPDATE_INFO);
+        else if (words.Length > 2 && words[0] == "invite")
+            game.PushGuildInvite(words[1], int.Parse(words[2]));
+    }
+    catch (Exception exc)
+    {
+        Console.WriteLine("not taken: " + line + ": " + exc.Message);
+    }
 }
 Thread.Sleep(Timeout.Infinite);

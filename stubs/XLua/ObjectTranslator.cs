@@ -1,8 +1,10 @@
 // Stand-in for xLua's ObjectTranslator: moves values between C# and Lua. C# objects (enums and
 // structs boxed) live in Lua as userdata holding an id into this translator's table of objects,
 // with the metatable a wrap registered for their type (its loader runs when the type is first
-// reached); a Lua function becomes a C# delegate through the generated DelegateBridge method of
-// its shape, a Lua table an interface through the bridge creator added for it.
+// reached); an object, or an enum value, pushed again while its userdata lives is that same
+// userdata, kept in a weak table by id. A Lua function becomes a C# delegate through the
+// generated DelegateBridge method of its shape, a Lua table an interface through the bridge
+// creator added for it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -19,18 +21,23 @@ namespace XLua
 
         readonly LuaEnv luaEnv;
         readonly Dictionary<int, object> objects = new Dictionary<int, object>();
+        readonly Dictionary<object, int> objectIds = new Dictionary<object, int>(ReferenceEqualityComparer.Instance);
+        readonly Dictionary<object, int> enumIds = new Dictionary<object, int>();
         readonly List<KeraLua.LuaFunction> functions = new List<KeraLua.LuaFunction>();
         readonly Dictionary<Type, Action<IntPtr>> loaders = new Dictionary<Type, Action<IntPtr>>();
         readonly Dictionary<Type, Func<int, LuaEnv, LuaBase>> interfaceBridgeCreators = new Dictionary<Type, Func<int, LuaEnv, LuaBase>>();
         internal readonly Dictionary<Type, int> objectMetas = new Dictionary<Type, int>();
         internal readonly Dictionary<Type, int> classes = new Dictionary<Type, int>();
         int nextId = 1;
+        readonly int cacheRef;
 
         public ObjectTranslator(LuaEnv luaenv, IntPtr L)
         {
             luaEnv = luaenv;
             NewObjectMeta(L);
             KeraLua.Lua.FromIntPtr(L).SetField(LuaAPI.LUA_REGISTRYINDEX, ObjectMeta);
+            KeraLua.Lua.FromIntPtr(L).DoString("return setmetatable({}, {__mode = 'v'})");
+            cacheRef = LuaAPI.luaL_ref(L);
         }
 
         public void DelayWrapLoader(Type type, Action<IntPtr> loader) { loaders[type] = loader; }
@@ -100,9 +107,18 @@ namespace XLua
             KeraLua.Lua.FromIntPtr(L).PushCFunction(call);
         }
 
+        /// <summary>The ids of the objects that push as one userdata: enum values by value, classes by reference; null for structs.</summary>
+        Dictionary<object, int> Ids(object o)
+        {
+            return o is Enum ? enumIds : o.GetType().IsValueType ? null : objectIds;
+        }
+
         int Collect(IntPtr L)
         {
-            objects.Remove(Marshal.ReadInt32(LuaAPI.lua_touserdata(L, 1)));
+            int id = Marshal.ReadInt32(LuaAPI.lua_touserdata(L, 1));
+            object o;
+            if (objects.Remove(id, out o))
+                ((ICollection<KeyValuePair<object, int>>)Ids(o))?.Remove(new KeyValuePair<object, int>(o, id));
             return 0;
         }
 
@@ -120,12 +136,25 @@ namespace XLua
             else if (o.GetType().IsPrimitive) LuaAPI.lua_pushint64(L, Convert.ToInt64(o));
             else
             {
-                int id = nextId++;
-                objects[id] = o;
                 KeraLua.Lua state = KeraLua.Lua.FromIntPtr(L);
+                LuaAPI.lua_getref(L, cacheRef);
+                int cache = state.GetTop(), id;
+                Dictionary<object, int> ids = Ids(o);
+                if (ids != null && ids.TryGetValue(o, out id) && state.RawGetInteger(cache, id) == KeraLua.LuaType.UserData)
+                {
+                    state.Remove(cache);
+                    return;
+                }
+                state.SetTop(cache);
+                id = nextId++;
+                objects[id] = o;
+                if (ids != null) ids[o] = id;
                 Marshal.WriteInt32(state.NewUserData(4), id);
                 PushObjectMeta(L, o.GetType());
                 state.SetMetaTable(-2);
+                state.PushCopy(-1);
+                state.RawSetInteger(cache, id);
+                state.Remove(cache);
             }
         }
 

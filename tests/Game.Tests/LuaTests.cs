@@ -98,6 +98,27 @@ public class HotfixTests
     }
 
     [Fact]
+    public void AHotfixMatchesThePushedRoomKindWithTheEnumValue()
+    {
+        Engine.Reset();
+        DataManager.Instance.Init();
+        using (LuaEnv env = new LuaEnv())
+        {
+            env.DoString("xlua.hotfix(CS.HallBackgroundWindow, 'OnOpen', function(self, kind) ktv = kind == CS.BELROREN.ROOMKIND.ROOMKIND_KTV end)");
+            try
+            {
+                UIManager.OpenWindow("HallBackgroundWindow", ROOMKIND.ROOMKIND_KTV);
+                Assert.True(env.Global.Get<bool>("ktv"));
+                UIManager.OpenWindow("HallBackgroundWindow", ROOMKIND.ROOMKIND_SNS);
+                Assert.False(env.Global.Get<bool>("ktv"));
+                Assert.Equal(true, env.DoString("return CS.ShopDataManager.Instance == CS.ShopDataManager.Instance")[0]);
+            }
+            finally { env.DoString("xlua.hotfix(CS.HallBackgroundWindow, 'OnOpen', nil)"); }
+        }
+        UIManager.CloseWindow("HallBackgroundWindow");
+    }
+
+    [Fact]
     public void AScriptErrorInAPatchIsAnExceptionAndLeavesTheStack()
     {
         using (LuaEnv env = new LuaEnv())

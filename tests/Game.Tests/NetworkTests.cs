@@ -79,6 +79,43 @@ public class NetworkTests
     }
 
     [Fact]
+    public void AfterTheConnectionIsLostRequestsAreNotSent()
+    {
+        GameServer server = StartWithServer(new ServerState());
+        Play.Sync();
+        server.Stop();
+        Until(() => Engine.Logged("TCPClient: connection lost"));
+        TaskManager.Instance.GetTaskInfos();
+        Assert.True(Engine.Logged("CS_PacketQuestInfoReq not sent"));
+        Assert.True(Engine.Logged("CS_PacketAchInfoReq not sent"));
+    }
+
+    [Fact]
+    public void TheServerLogsATypedCommandItCannotTakeAndGoesOn()
+    {
+        ResetApp();
+        int port = FreePort();
+        ProcessStartInfo info = new ProcessStartInfo(Path.Combine(AppContext.BaseDirectory, "Server"), port + " " + FreePort()) { RedirectStandardInput = true, RedirectStandardOutput = true };
+        using (Process server = Process.Start(info))
+        {
+            try
+            {
+                while (!server.StandardOutput.ReadLine().StartsWith("web server")) { }
+                StartAgainst(port);
+                Play.Sync();
+                server.StandardInput.WriteLine("intro 5 x\ninvite Eve 99\nintro 5");
+                Until(() => TaskManager.Instance.canGetTasks.Contains(5));
+                Assert.Contains(5, TaskManager.Instance.canGetTasks);
+                Assert.True(Client.Instance._tcpClient.Connected);
+            }
+            finally { server.Kill(); }
+            string output = server.StandardOutput.ReadToEnd();
+            Assert.Contains("not taken: intro 5 x", output);
+            Assert.Contains("not taken: invite Eve 99", output);
+        }
+    }
+
+    [Fact]
     public void ServerTimeAdvancesWithTheEngineClock()
     {
         Client.Instance.ServerTime = 1000;
