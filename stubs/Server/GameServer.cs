@@ -68,8 +68,9 @@ public partial class GameServer
                 new Thread(() => Serve(client)) { IsBackground = true }.Start();
             }
         }
-        catch (SocketException)
+        catch (Exception exc) when (exc is SocketException || exc is InvalidOperationException)
         {
+            // Stop ends the listener, also before the loop is back in AcceptTcpClient ("Not listening").
         }
     }
 
