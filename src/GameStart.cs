@@ -6,8 +6,9 @@ using UnityEngine;
 using XLua;
 
 /// <summary>
-/// The game's start, on a GameObject of the first scene: loads the data tables, fills
-/// ClientConfigs, sets up the thrones, runs the resource update, then fetches the platform
+/// The game's start, on a GameObject of the first scene: installs the resource list, loads the
+/// data tables through it, fills ClientConfigs, runs the resource update (reading the tables and
+/// ClientConfigs again from what it downloaded), sets up the thrones, then fetches the platform
 /// switches, starts Lua, connects to the game server, makes the managers that take its packets and
 /// asks for the tasks, the player's record, bag and children. Every frame it ticks the
 /// timers and the client.
@@ -17,9 +18,10 @@ public class GameStart : MonoBehaviour
     void Start()
     {
         Object.DontDestroyOnLoad(gameObject);
+        ResourceManager resources = Singleton<ResourceManager>.Instance;
+        resources.Install();
         DataManager.Instance.Init();
         ClientConfigs configs = ClientConfigs.Instance;
-        ThroneManager.Instance.Initialize();
         for (int i = 0; i < configs.server_ips.Count; i++)
         {
             Debugger.Log("server: " + configs.server_ips[i] + ":" + configs.server_ports[i]);
@@ -28,8 +30,6 @@ public class GameStart : MonoBehaviour
         Debugger.Log("resourceUrl: " + configs.resourceUrl);
         Debugger.Log("globalSwitchUrl: " + configs.globalSwitchUrl);
 
-        ResourceManager resources = Singleton<ResourceManager>.Instance;
-        resources.Install();
         resources.Init();
         resources.CheckVersion(OnCheckVersion);
     }
@@ -46,7 +46,7 @@ public class GameStart : MonoBehaviour
         if (update != null && (int)update[0] == 2)
         {
             Debugger.Log("update size: " + update[1]);
-            Singleton<ResourceManager>.Instance.StartUpdate(OnUpdateFinish, OnUpdateProgress);
+            Singleton<ResourceManager>.Instance.StartUpdate(OnUpdateDownloaded, OnUpdateProgress);
             return;
         }
         if (result is int && (int)result == 1)
@@ -61,9 +61,17 @@ public class GameStart : MonoBehaviour
         Debugger.Log("update progress: " + progress);
     }
 
+    private void OnUpdateDownloaded(object result)
+    {
+        DataManager.Instance.Init();
+        ClientConfigs.Instance.Init();
+        OnUpdateFinish(result);
+    }
+
     private void OnUpdateFinish(object result)
     {
         Debugger.Log("update finish: " + result);
+        ThroneManager.Instance.Initialize();
         string url = ClientConfigs.Instance.globalSwitchUrl;
         int slash = url.LastIndexOf('/') + 1;
         DownloadFile file = new DownloadFile(url.Substring(0, slash), url.Substring(slash), 1, Singleton<ResourceManager>.Instance.mDataPath, 0, false);

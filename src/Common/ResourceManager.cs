@@ -255,6 +255,7 @@ public class ResourceManager : Singleton<ResourceManager>
         }
 
         PlayerPrefs.SetString("VERSION", mNowVersion);
+        mLastVersion = mNowVersion;
         Debugger.Log("SetVersion : " + mNowVersion);
     }
 
@@ -1138,10 +1139,10 @@ public class ResourceManager : Singleton<ResourceManager>
             if (Singleton<ResourceManager>.Instance.mResourceConfig.ContainsKey(sFile))
             {
                 ResourceKey config = Singleton<ResourceManager>.Instance.mResourceConfig.GetUnit(sFile);
-                string filePath = Singleton<ResourceManager>.Instance.mStreamingAssetsPath + config.key;
+                string filePath = Singleton<ResourceManager>.Instance.mDataPath + config.key;
                 if (!File.Exists(filePath))
                 {
-                    filePath = Singleton<ResourceManager>.Instance.mDataPath + config.key;
+                    filePath = Singleton<ResourceManager>.Instance.mStreamingAssetsPath + config.key;
                 }
                 byte[] buffer = null;
 

@@ -89,6 +89,17 @@ public class ResourceTests
     }
 
     [Fact]
+    public void ListedBuffersReadTheDownloadedCopyElseTheStreamingAssetsOne()
+    {
+        ResourceManager rm = Fresh();
+        Write(Streaming, Row("mini.ab", "Assets/Mini.txt"));
+        rm.mResourceConfig.GetUnits()["mini.txt"] = new ResourceKey { name = "mini.txt", key = "mini.ab" };
+        Assert.Equal(File.ReadAllBytes(Path.Combine(Streaming, "mini.ab")), ResourceManager.LoadBuffer("Mini.txt"));
+        Write(rm.mDataPath, Row("mini.ab", "Assets/Mini2.txt"));
+        Assert.Equal(File.ReadAllBytes(rm.mDataPath + "mini.ab"), ResourceManager.LoadBuffer("Mini.txt"));
+    }
+
+    [Fact]
     public void LevelsReplaceTheSceneOrAddToItAndDropTheirTempBundles()
     {
         ResourceManager rm = Fresh();

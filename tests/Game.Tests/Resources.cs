@@ -38,6 +38,14 @@ public static class ResourceFiles
         ResourceManager.SaveProtoBin(Path.Combine(folder, "ResourceList.ab"), new List<ResourceData>(rows));
     }
 
+    /// <summary>Saves table rows into a folder as a listed file; its row of the list.</summary>
+    public static ResourceData Table<T>(string folder, string key, IEnumerable<T> rows)
+    {
+        ResourceManager.SaveProtoBin(Path.Combine(folder, key), new List<T>(rows));
+        byte[] bytes = File.ReadAllBytes(Path.Combine(folder, key));
+        return new ResourceData { key = key, path = "Assets/Install/Data/" + key, crc = SevenZip.CRC.CalculateDigest(bytes, 0, (uint)bytes.Length), size = bytes.Length };
+    }
+
     /// <summary>A fresh data folder and streaming folder; the resource manager is pointed at them.</summary>
     public static ResourceManager Fresh()
     {

@@ -83,6 +83,56 @@ public class UpdateTests
         server.Stop();
     }
 
+    /// <summary>Runs the start on the folders as they are (Engine.Start makes fresh ones) until its update has finished.</summary>
+    static void StartHere()
+    {
+        lock (Log) Log.Clear();
+        GameObject start = new GameObject("GameStart");
+        start.AddComponent<GameStart>();
+        Until(() => Logged("update finish"));
+        Object.DestroyImmediate(start);
+    }
+
+    [Fact]
+    public void TheStartRunsOnTheTablesThatTheUpdateBrings()
+    {
+        ResourceManager rm = StartWeb(out WebServer server);
+        CWUtils.DataHash<ClientConfigData> config = new CWUtils.DataHash<ClientConfigData>("key");
+        CWUtils.DataHash<ShopItem> shop = new CWUtils.DataHash<ShopItem>("ShopID");
+        config.Load(Resources.Load<TextAsset>("Install/Data/ClientConfig").bytes);
+        shop.Load(Resources.Load<TextAsset>("Install/Data/Shop").bytes);
+        ClientConfigs.Instance.resourceUrl = config.GetUnit("resourceUrl").value = rm.mDownloadURL.Replace("Android/", "");
+        ResourceManager.SaveProtoBin(Path.Combine(Streaming, "ResourceConfig.ab"), new List<ResourceKey> { new ResourceKey { name = "install/data/clientconfig.ab", key = "c.ab" }, new ResourceKey { name = "install/data/shop.ab", key = "s.ab" } });
+        byte[] List(string folder)
+        {
+            ResourceManager.SaveProtoBin(Path.Combine(folder, "ResourceList.ab"), new List<ResourceData> { Table(folder, "c.ab", config.GetUnits().Values), Table(folder, "s.ab", shop.GetUnits().Values) });
+            return File.ReadAllBytes(Path.Combine(folder, "ResourceList.ab"));
+        }
+        List(Streaming);
+        config.GetUnit("versionTag").value = "X";
+        ShopItem entry = new List<ShopItem>(shop.GetUnits().Values)[0];
+        entry.Price += 1;
+        byte[] listBytes = List(Path.Combine(web, "resources/Android"));
+        Serve("ResourceList.ab", Ionic.Zlib.ZlibStream.CompressBuffer(listBytes));
+        Serve("version.txt", "1.5.6 " + SevenZip.CRC.CalculateDigest(listBytes, 0, (uint)listBytes.Length));
+        try
+        {
+            StartHere();
+            Assert.Equal("X", ClientConfigs.Instance.versionTag);
+            Assert.Equal(entry.Price, ShopDataManager.Instance.GetItem(entry.ShopID).Price);
+            server.Stop();
+            StartHere();
+            Assert.Equal("X", ClientConfigs.Instance.versionTag);
+            Assert.Equal(entry.Price, ShopDataManager.Instance.GetItem(entry.ShopID).Price);
+        }
+        finally
+        {
+            Reset();
+            DataManager.Instance.Init();
+            ClientConfigs.Instance.Init();
+        }
+    }
+
     [Fact]
     public void VersionAnswers()
     {
