@@ -43,6 +43,7 @@ public partial class RoleData
     public void SetUserInfo(PacketUserInfo info)
     {
         ID = info.usersn;
+        Name = info.nick;
         Gender = (Gender)info.gender;
         Level = info.level;
         VIPLevel = info.viplevel;

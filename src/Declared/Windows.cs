@@ -100,7 +100,6 @@ public class DanceGame1v1FightRankReward { }
 public class DanceGame1v1MineRank { }
 public class DanceGame1v1RealTimeFight { }
 public class DanceGame1v1Record { }
-public class DanceGame1v1ResultWindow { }
 public class DanceGame1v1Upgrade { }
 public class DanceGame1v1Window { }
 public class DanceGameArenaStageWindow { }

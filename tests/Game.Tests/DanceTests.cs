@@ -45,7 +45,7 @@ public class DanceTests
         return note;
     }
 
-    /// <summary>The player (as the login would name them) creates a room of song 1001 against the server stand-in and starts its round.</summary>
+    /// <summary>The player (named by the server's record) creates a room of song 1001 against the server stand-in and starts its round.</summary>
     static GameServer StartRound(int teammode)
     {
         Engine.Reset();
@@ -53,7 +53,6 @@ public class DanceTests
         state.SetPlayer(Player, "Me", GENDER.GENDER_MALE, 1, 0, 0, 0);
         GameServer server = NetworkTests.StartWithServer(state);
         Run(() => RoleManager.Instance.SelfData.ID == Player);
-        RoleManager.Instance.SelfData.Name = "Me";
         Room.CreateRoomReq(1001, teammode);
         Run(() => Room.CurrentRoom != null);
         CameraControl.Instance.Shot = "";
@@ -68,7 +67,6 @@ public class DanceTests
         SceneManager.Instance.ChangeScene("Community", null, 0);
         Room.CurrentRoom = null;
         RoleManager.Instance.SelfData = new RoleData();
-        Singleton<GameRecordManager>.Instance.SetRecorder(null);
         UIManager.CloseWindow("DanceResultWindow");
         UIManager.CloseWindow("DanceResultTeamWindow");
     }
@@ -119,6 +117,15 @@ public class DanceTests
             Assert.Equal(new[] { Player, GameServer.SecondDancer }, results.Select(r => r.usersn));
             Assert.Equal(new[] { mine, 400 }, results.Select(r => r.score));
             Assert.Equal(new[] { RANK_PANDING.RANK_A, RANK_PANDING.RANK_C }, results.Select(r => r.rank_panding));
+
+            // A second round in the room, once the results are closed, records afresh.
+            UIManager.CloseWindow("DanceResultWindow");
+            Room.StartGameReq();
+            Run(() => NetworkTests.Served("ROOM_GAME_SYNC") == 2 && SoundController.Instance.MusicAudioOrigin.isPlaying);
+            game = Room.CurrentRoom.Game;
+            Dance(game, song, 0, () => UIManager.GetWindow("DanceResultWindow") != null);
+            Assert.Equal(2, NetworkTests.Served("ROOM_GAME_END"));
+            Assert.NotSame(results, ((DanceResultWindow)UIManager.GetWindow("DanceResultWindow")).Results);
         }
         finally { EndRound(server); }
     }
@@ -313,10 +320,21 @@ public class DanceTests
         }
         finally
         {
-            NotesTest.Instance = null;
             UIManager.CloseWindow("NotesTestSettingWindow");
             EndReplay();
         }
+
+        // Once the tester is left, a round is live again.
+        GameServer server = StartRound(0);
+        try
+        {
+            DanceGame live = Room.CurrentRoom.Game;
+            Assert.Equal(1, NetworkTests.Served("ROOM_GAME_SYNC"));
+            Assert.Same(MusicManager.Instance.GetDanceSongInfo(1001).notes, live.m_SongData.Notes);
+            Dance(live, live.m_SongData, 0, () => UIManager.GetWindow("DanceResultWindow") != null);
+            Assert.True(NetworkTests.Served("ROOM_GAME_SCORE") > 0);
+        }
+        finally { EndRound(server); }
     }
 
     [Fact]
