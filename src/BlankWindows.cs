@@ -8,4 +8,3 @@ public class MysteryShopWindow : UIWindow { }
 public class GiftGiving : UIWindow { }
 public class AskForGift : UIWindow { }
 public class GoToWishWindow : UIWindow { }
-public class PetResolveWindow : UIWindow { }

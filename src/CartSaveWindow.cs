@@ -119,6 +119,8 @@ public class CartSaveWindow : UIWindow
         _CutoffItems.Clear();
         popUpList.items.Clear();
         buyItems.Clear();
+        _CutOfItem = null;
+        CutoffCardValue = 0;
         SortedList<int, int> emailItemId = new SortedList<int, int>();
         _CutoffItems = BagDataManager.Instance.GetCutoffItems();
         int i = 0;
@@ -284,6 +286,7 @@ public class CartSaveWindow : UIWindow
         // Switching option replaces the old ShopID with the new one and resets its quantity to 1.
         // Add throws if the new ShopID is already in the cart.
         _SelectItems.Add(_ShopList[itemId][index].ShopID, 1);
+        buyItems[itemId] = 1;
         string askValue = (string)pars[2];
         Dictionary<int, string> itemValue = new Dictionary<int, string>();
         itemValue.Add(1, askValue);
@@ -318,6 +321,7 @@ public class CartSaveWindow : UIWindow
         // The quantity arrives as uint and is stored as int. The option text is dropped and only
         // the count is kept as the key.
         _SelectItems[item.ShopID] = (int)num;
+        buyItems[item.ID] = (int)num;
         Dictionary<int, string> itemValue = new Dictionary<int, string>();
         itemValue.Add((int)num, string.Empty);
         _AskSelectItems[item.ShopID] = itemValue;
@@ -472,6 +476,7 @@ public class CartSaveWindow : UIWindow
             if (_CostDiamond != 0)
             {
                 costLabel.text = _CostDiamond.ToString();
+                costLabel.gameObject.SetActive(true);
                 germ_sp.gameObject.SetActive(true);
                 gold_sp.gameObject.SetActive(false);
             }
@@ -919,7 +924,6 @@ public class CartSaveWindow : UIWindow
         BabyManager.Instance.ClearSavedItems(babyid);
 
         TopUI.Instance.ShowTip(Helper.GetLanguage(9072), 0.5f);
-        RoleManager.Instance.Cart.SaveItems.Clear();
         ShopDataManager.Instance.SelectShopItemNums.Clear();
         UIManager.CloseWindow(ConfigData.winName);
         _CutoffItems = ItemDataManager.Instance.GetItems((int)SubType.Insurance, (int)ItemType.CUTOFFCARD);

@@ -133,6 +133,8 @@ public class CartWindow : UIWindow
         _CutoffItems.Clear();
         popUpList.items.Clear();
 		buyItems.Clear ();
+        _CutOfItem = null;
+        CutoffCardValue = 0;
        
         SortedList<int, int> tempShopID = new SortedList<int, int>();
 
@@ -272,6 +274,7 @@ public class CartWindow : UIWindow
         _SelectItems.Remove(shopItem.ShopID);
 
         _SelectItems.Add(_ShopList[itemID][tag].ShopID, 1);
+        buyItems[itemID] = 1;
 
         string askfor = (string)pars[2];
 
@@ -313,6 +316,7 @@ public class CartWindow : UIWindow
 
         // The quantity becomes the key of the ask-for entry and its text is cleared.
         _SelectItems[shopItem.ShopID] = (int)num;
+        buyItems[shopItem.ID] = (int)num;
         Dictionary<int, string> askFor = new Dictionary<int, string>();
         askFor.Add((int)num, string.Empty);
         _AskSelectItems[shopItem.ShopID] = askFor;
@@ -342,6 +346,7 @@ public class CartWindow : UIWindow
     {
         ShopItem shopItem = (ShopItem)obj;
         _SelectItems.Remove(shopItem.ShopID);
+        buyItems.Remove(shopItem.ID);
         _ShopList.Remove(shopItem.ID);
         _AskSelectItems.Remove(shopItem.ShopID);
 
@@ -399,6 +404,7 @@ public class CartWindow : UIWindow
             if (_CostDiamond != 0)
             {
                 price.text = _CostDiamond.ToString();
+                price.gameObject.SetActive(true);
                 dSpr.gameObject.SetActive(true);
                 gSpr.gameObject.SetActive(false);
             }
@@ -853,8 +859,8 @@ public class CartWindow : UIWindow
             itemCodes.Add(kvp.Key);
             nums.Add(kvp.Value);
         }
-        // Pet handling gets the item codes and counts from buyItems, which is filled in Init only
-        // and not updated by quantity changes or deletes.
+        // Pet handling gets the item codes and counts from buyItems, which follows the rows'
+        // quantity changes and deletes.
         PetManager.Instance.openPetResolve(itemCodes, nums);
 
         Singleton<AliCollection>.Instance.Pop("shop");

@@ -672,11 +672,11 @@ public class DanceGame : LuaBehaviour
 					{
 						iTween.moveTo(m_Roles[m_SlotSn[j]].gameObject, 0.5f, 0f, mRoom.Scene.positionsTeamShowTime[1].position, iTween.EasingType.easeOutQuad);
 					}
-					else if (m_Roles[m_SlotSn[j]] && m_RoleDatas[m_SlotSn[j]].Gender == Gender.Boy)
+					else if (m_SlotSn[j] != 0 && m_Roles[m_SlotSn[j]] && m_RoleDatas[m_SlotSn[j]].Gender == Gender.Boy)
 					{
 						iTween.moveTo(m_Roles[m_SlotSn[j]].gameObject, 0.5f, 0f, mRoom.Scene.positionsTeamShowTime[2].position, iTween.EasingType.easeOutQuad);
 					}
-					else if (m_Roles[m_SlotSn[j]] && m_RoleDatas[m_SlotSn[j]].Gender == Gender.Girl)
+					else if (m_SlotSn[j] != 0 && m_Roles[m_SlotSn[j]] && m_RoleDatas[m_SlotSn[j]].Gender == Gender.Girl)
 					{
 						iTween.moveTo(m_Roles[m_SlotSn[j]].gameObject, 0.5f, 0f, mRoom.Scene.positionsTeamShowTime[3].position, iTween.EasingType.easeOutQuad);
 					}
@@ -781,9 +781,8 @@ public class DanceGame : LuaBehaviour
 				int blueIndex = 0;
 				for (int k = 0; k < 4; k++)
 				{
-					// An empty slot does not skip here, so the couple branch below can reach
-					// m_SlotSn[k] == 0.
-					if (m_SlotSn[k] != 0 && !teamshowtime[index].ContainsKey(m_RoleDatas[m_SlotSn[k]].mTeamIdx))
+					// An empty slot is skipped here, as is a team with no showtime state.
+					if (m_SlotSn[k] == 0 || !teamshowtime[index].ContainsKey(m_RoleDatas[m_SlotSn[k]].mTeamIdx))
 					{
 						continue;
 					}
@@ -1543,8 +1542,7 @@ public class DanceGame : LuaBehaviour
 		int roleId = (int)pars[0];
 		if (m_RoleDatas.ContainsKey(roleId))
 		{
-			// Add throws if the same role is reported leaving twice.
-			m_RoleOffline.Add(roleId, true);
+			m_RoleOffline[roleId] = true;
 		}
 		m_labWatchCount.text = Room.CurrentRoom.GetWatchPlayerCount().ToString();
 	}

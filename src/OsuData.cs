@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 
 
@@ -54,14 +55,14 @@ public class OsuData
 							state = OSUParseState.OSUParseState_Timing;
 						}else if(line.StartsWith("SliderMultiplier")){
 							string[] ss12 = line.Split(':');
-							sd = float.Parse(ss12[1]);
+							sd = float.Parse(ss12[1], CultureInfo.InvariantCulture);
 						}
 						break;
 					}
 				case OSUParseState.OSUParseState_Timing:
 					{
 						string[] ss = line.Split(',');
-						qz = float.Parse(ss[1]);
+						qz = float.Parse(ss[1], CultureInfo.InvariantCulture);
 						// qz is milliseconds per beat; qz = 500 gives 60000 / 500 = 120 bpm.
 						float bpm = 60000 / qz;
 						osu.mBpm = bpm;
@@ -130,7 +131,7 @@ public class OsuData
 								int bn = int.Parse(datas[6]);
 								// Slider length times repeat count over the multiplier; length
 								// 100, 2 repeats, sd 1.4 gives about 142.9.
-								float jquekok = float.Parse(datas[7]) * bn / sd;
+								float jquekok = float.Parse(datas[7], CultureInfo.InvariantCulture) * bn / sd;
 								int endLine = sline + (int)((jquekok * 8 / 100.0f) + 0.5f);
 								// Repeating sliders keep no path points; only single-pass sliders
 								// store their curve.

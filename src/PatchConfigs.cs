@@ -14,13 +14,12 @@ internal partial class PatchChannel
     public List<Patch> patchs;
 
     /// <summary>
-    /// Picks the patch with the highest oldVersion not above ClientConfigs.clientVersion, compared
-    /// via GetVersionValue. Returns null when none qualifies, and a patch whose value is zero or
+    /// Picks the patch with the highest oldVersion not above oldVer, compared via GetVersionValue. Returns null when none qualifies, and a patch whose value is zero or
     /// less is never picked.
     /// </summary>
     public Patch GetTargetPatch(string oldVer)
     {
-        int oldVerValue = ResourceManager.GetVersionValue(ClientConfigs.clientVersion);
+        int oldVerValue = ResourceManager.GetVersionValue(oldVer);
         Patch resPatch = null;
         int resPatchValue = 0;
         for (int i = 0; i < patchs.Count; i++)

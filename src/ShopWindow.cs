@@ -412,7 +412,7 @@ public class ShopWindow : UIWindow
 			return;
 		}
 		this._maskOtherShop.SetActive(false);
-		iTween.stop(this._maskOtherShop);
+		iTween.stop(this._layerOtherShop);
 		iTween.moveTo(this._layerOtherShop, 0.3f, 0f, new Vector3(-120f, 0f, 0f), iTween.EasingType.easeInQuart);
 	}
 
@@ -1134,7 +1134,7 @@ public class ShopWindow : UIWindow
 				}
 				else if (wasFlying && !RoleManager.Instance.Extra.Data.CanFly())
 				{
-					RoleManager.Instance.Extra.PlayAnimation("daiji009", true, 0f, 1f);
+					RoleManager.Instance.Extra.PlayAnimation("daiji001", true, 0f, 1f);
 				}
 				this.AddSaveItem(item);
 				break;

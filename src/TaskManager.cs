@@ -186,11 +186,16 @@ class TaskManager : Singleton<TaskManager>
                 preId = Singleton<DataManager>.Instance._growTaskDatas.GetUnit(preId).preid;
             }
         }
-        // A type absent from the reply counts as fully done, so all its ids are marked finished;
-        // AddRange does not skip ids already in the list.
+        // A type absent from the reply counts as fully done, so all its ids are marked finished.
         for (int i = 0; i < keys.Count; i++)
         {
-            finishiTasks.AddRange(growTaskInfos[keys[i]]);
+            foreach (int id in growTaskInfos[keys[i]])
+            {
+                if (!finishiTasks.Contains(id))
+                {
+                    finishiTasks.Add(id);
+                }
+            }
         }
     }
     /// <summary>

@@ -61,14 +61,15 @@ public class ResourceManager : Singleton<ResourceManager>
         mUncompressDonwloadFile = false;
         mUseAssetBundle = true;
 
-        if (StreamingAssetLoad.GetFile(mStreamingAssetsPath + "ResourceList.ab") == null)
+        using Stream streamingList = StreamingAssetLoad.GetFile(mStreamingAssetsPath + "ResourceList.ab");
+        if (streamingList == null)
         {
             mUseAssetBundle = false;
         }
 
         if (StreamingAssetLoad.ExistsFile(mStreamingAssetsPath + "info.dat"))
         {
-            Stream stream = StreamingAssetLoad.GetFile(mStreamingAssetsPath + "info.dat");
+            using Stream stream = StreamingAssetLoad.GetFile(mStreamingAssetsPath + "info.dat");
             if (stream != null)
             {
                 mDecodeKey = new byte[stream.Length];
@@ -470,8 +471,8 @@ public class ResourceManager : Singleton<ResourceManager>
                     lock (lockobj)
                     {
                         mUpdateList.Add(resourceData.key);
+                        totalSize += resourceData.size;
                     }
-                    totalSize += resourceData.size;
                 }
             }
         }, () =>
@@ -570,8 +571,8 @@ public class ResourceManager : Singleton<ResourceManager>
                         lock (lockobj)
                         {
                             mUpdateList.Add(resourceData.key);
+                            totalSize += resourceData.size;
                         }
-                        totalSize += resourceData.size;
                     }
                 }
             }
@@ -597,8 +598,8 @@ public class ResourceManager : Singleton<ResourceManager>
                         lock (lockobj)
                         {
                             mUpdateList.Add(resourceData.key);
+                            totalSize += resourceData.size;
                         }
-                        totalSize += resourceData.size;
                     }
                 }
                 else
@@ -606,8 +607,8 @@ public class ResourceManager : Singleton<ResourceManager>
                     lock (lockobj)
                     {
                         mUpdateList.Add(resourceData.key);
+                        totalSize += resourceData.size;
                     }
-                    totalSize += resourceData.size;
                 }
             }
         }, () =>
@@ -1150,7 +1151,7 @@ public class ResourceManager : Singleton<ResourceManager>
                 {
                     if (filePath.Contains(Singleton<ResourceManager>.Instance.mStreamingAssetsPath))
                     {
-                        Stream stream = GetStreamingOrObbFile(filePath);
+                        using Stream stream = GetStreamingOrObbFile(filePath);
                         if (stream != null)
                         {
                             buffer = new byte[stream.Length];
@@ -1600,7 +1601,7 @@ public class ResourceManager : Singleton<ResourceManager>
             {
                 AssetBundle ab = null;
 
-                Stream stream = GetStreamingOrObbFile(fullName);
+                using Stream stream = GetStreamingOrObbFile(fullName);
                 if (stream != null)
                 {
                     byte[] buffer = new byte[stream.Length];
@@ -1770,7 +1771,7 @@ public class ResourceManager : Singleton<ResourceManager>
     {
         try
         {
-            Stream stream = GetStreamingOrObbFile(srcFile);
+            using Stream stream = GetStreamingOrObbFile(srcFile);
             if (stream != null)
             {
                 byte[] buffer = new byte[stream.Length];
@@ -1900,14 +1901,13 @@ public class ResourceManager : Singleton<ResourceManager>
             stream.Flush();
             stream.Close();
 
-            if (updating && Singleton<ResourceManager>.Instance.updateFinish)
-            {
-                DeleteFile(temp);
-                return;
-            }
-
             lock (locker)
             {
+                if (updating && Singleton<ResourceManager>.Instance.updateFinish)
+                {
+                    DeleteFile(temp);
+                    return;
+                }
                 CopyFile(temp, path);
             }
             DeleteFile(temp);

@@ -134,6 +134,66 @@ public class CartTests
         finally { server.Stop(); }
     }
 
+    [Fact]
+    public void BoughtPetsGoToTheResolveWindowWithTheRowsAsTheyWerePaid()
+    {
+        GameServer server = Start(Player(5000, 3000));
+        try
+        {
+            UIWindow cart = Open("CartWindow", 6001);
+            PressRow(cart, 0, "Add");
+            Press(cart, "Mask/Button/Pay");
+            Sync();
+            Assert.Equal(new[] { 2 }, ((PetResolveWindow)UIManager.GetWindow("PetResolveWindow")).Counts);
+            UIManager.CloseWindow("PetResolveWindow");
+
+            cart = Open("CartWindow", 6001, 3001);
+            PressRow(cart, 0, "Delete");
+            Press(cart, "Mask/Button/Pay");
+            Sync();
+            Assert.Null(UIManager.GetWindow("PetResolveWindow"));
+
+            UIWindow save = Open("CartSaveWindow", 6001);
+            PressRow(save, 0, "Add");
+            PressRow(save, 0, "Add");
+            Press(save, "Mask/Button/Pay");
+            Sync();
+            Assert.Equal(new[] { 3 }, ((PetResolveWindow)UIManager.GetWindow("PetResolveWindow")).Counts);
+        }
+        finally { server.Stop(); }
+    }
+
+    [Fact]
+    public void ACartOpenedAgainShowsItsDiamondPriceAndHasNoCardUntilOneIsChosen()
+    {
+        ServerState state = Player(5000, 3000, 1);
+        state.bag[5001] = 2;
+        GameServer server = Start(state);
+        try
+        {
+            UIWindow save = Open("CartSaveWindow");
+            Assert.False(save.GetChild(List + "OnCost/Price/Label_dengji").activeSelf);
+            save = Open("CartSaveWindow", 3001);
+            Assert.True(save.GetChild(List + "OnCost/Price/Label_dengji").activeSelf);
+            Assert.Equal("300", Text(save, List + "OnCost/Price/Label_dengji"));
+            Press(save, "Mask/Button/Close");
+
+            UIWindow cart = Open("CartWindow");
+            Assert.False(cart.GetChild(List + "OnCost/Price/Label_dengji").activeSelf);
+            cart = Open("CartWindow", 3004);
+            Assert.True(cart.GetChild(List + "OnCost/Price/Label_dengji").activeSelf);
+            ChooseCard(cart, 1);
+            Assert.Equal("750", Text(cart, List + "OnCost/Price/Label_dengji"));
+            cart = Open("CartWindow");
+            Assert.Equal("800", Text(cart, List + "OnCost/Price/Label_dengji"));
+            Press(cart, "Mask/Button/Pay");
+            Sync();
+            Assert.Equal(3000 - 720, RoleManager.Instance.SelfData.Diamond);
+            Assert.Equal(2, BagDataManager.Instance.GetItemNum(5001));
+        }
+        finally { server.Stop(); }
+    }
+
     /// <summary>The one-coat cart opened again: it totals its own row alone, however it was left.</summary>
     static UIWindow Reopened()
     {
@@ -218,11 +278,13 @@ public class CartTests
             Press(save, "Mask/Button/Close");
 
             Refresh(server, s => s.babies[0].evol = 3, state);
+            RoleManager.Instance.Cart.SaveItems.Add(3001);
             save = UIManager.OpenWindow("CartSaveWindow", 1, 1, BabyManager.Instance.GetSavedItems(1));
             Press(save, "Mask/Button/Pay");
             Sync();
             Assert.Equal(2800, RoleManager.Instance.SelfData.Diamond);
             Assert.Empty(BabyManager.Instance.GetSavedItems(1));
+            Assert.Equal(new[] { 3001 }, RoleManager.Instance.Cart.SaveItems);
             Assert.Equal("Outfit bought.", ShownTip);
 
             Refresh(server, s => { }, state);

@@ -74,7 +74,8 @@ public class ConfigTests
         PatchChannel pc = config.GetChannel("pc");
         Assert.Null(config.GetChannel("ios"));
         Assert.Equal(10, pc.size_all);
-        Assert.Equal("p156", pc.GetTargetPatch("1.0.0").patch_all);
+        Assert.Equal("p156", pc.GetTargetPatch("1.5.8").patch_all);
+        Assert.Null(pc.GetTargetPatch("1.0.0"));
 
         PatchConfigs again = PatchConfigs.Parse(config.ToJson());
         Assert.Equal("1.6.0", again.newVersion);

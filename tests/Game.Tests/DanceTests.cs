@@ -251,6 +251,21 @@ public class DanceTests
         finally { EndReplay(); }
     }
 
+    [Fact]
+    public void ACoupleShowtimeWithAnEmptySlotStagesTheDancersPresent()
+    {
+        DanceRecorder recorder = Recording(2);
+        recorder.roomInfo.players[1].slot = 2;
+        recorder.AddPlayerAction(2f, new DanceIntIntIntRecord { id = Player, type = 2, value = 1 });
+        DanceGame game = Replay(recorder, 2.5f);
+        try
+        {
+            Assert.Contains("showtime_couple_", game.m_Roles[Player].DanceAnimator.Clip);
+            Assert.Contains("showtime_couple_", game.m_Roles[GameServer.SecondDancer].DanceAnimator.Clip);
+        }
+        finally { EndReplay(); }
+    }
+
     /// <summary>Adds to the log, at the music time, each score and combo that has changed since the last look.</summary>
     static void Changes(DanceGame game, List<(float time, string change)> log, Dictionary<string, string> seen)
     {

@@ -7,7 +7,7 @@ using Xunit;
 /// <summary>Runs the client against the server stand-in as the windows' tests need it.</summary>
 public static class Play
 {
-    static readonly string[] Windows = { "ShopWindow", "CartWindow", "CartSaveWindow", "MessageBoxWindow", "GiftGiving", "AskForGift", "GoToWishWindow", "BagWindow", "ConstellationShopWindow", "MysteryShopWindow" };
+    static readonly string[] Windows = { "ShopWindow", "CartWindow", "CartSaveWindow", "MessageBoxWindow", "GiftGiving", "AskForGift", "GoToWishWindow", "BagWindow", "ConstellationShopWindow", "MysteryShopWindow", "PetResolveWindow" };
 
     public static ServerState Player(int gold, int diamond, int vip = 0)
     {
