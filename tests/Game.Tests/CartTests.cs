@@ -144,7 +144,9 @@ public class CartTests
             PressRow(cart, 0, "Add");
             Press(cart, "Mask/Button/Pay");
             Sync();
-            Assert.Equal(new[] { 2 }, ((PetResolveWindow)UIManager.GetWindow("PetResolveWindow")).Counts);
+            PetResolveWindow pets = (PetResolveWindow)UIManager.GetWindow("PetResolveWindow");
+            Assert.Equal(new[] { 6001 }, pets.Pets);
+            Assert.Equal(new[] { 2 }, pets.Counts);
             UIManager.CloseWindow("PetResolveWindow");
 
             cart = Open("CartWindow", 6001, 3001);

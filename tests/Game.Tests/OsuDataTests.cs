@@ -19,8 +19,9 @@ public class OsuDataTests
     {
         CultureInfo culture = CultureInfo.CurrentCulture;
         CultureInfo.CurrentCulture = new CultureInfo("de-DE");
-        OsuData osu = OsuData.Parse(Chart);
-        CultureInfo.CurrentCulture = culture;
+        OsuData osu;
+        try { osu = OsuData.Parse(Chart); }
+        finally { CultureInfo.CurrentCulture = culture; }
         Assert.Equal(120f, osu.Bpm);
         Assert.Equal(3, osu.Notes.Length);
 
