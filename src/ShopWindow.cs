@@ -66,77 +66,77 @@ public class ShopWindow : UIWindow
 
 	protected int times;
 
-	private XLua.LuaTable __Hitfix_xluaStateTable;
+	private XLua.LuaTable __Hotfix_xluaStateTable;
 
-	private static XLua.__Gen_Hotfix_Delegate50 _c__Hitfix0_ctor;
+	private static XLua.__Gen_Hotfix_Delegate50 _c__Hotfix0_ctor;
 
-	private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_OnInit;
+	private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_OnInit;
 
-	private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_OnDestroy;
+	private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_OnDestroy;
 
-	private static XLua.__Gen_Hotfix_Delegate118 __Hitfix0_OnRefreshItem;
+	private static XLua.__Gen_Hotfix_Delegate118 __Hotfix0_OnRefreshItem;
 
-	private static XLua.__Gen_Hotfix_Delegate584 __Hitfix0_OnOpen;
+	private static XLua.__Gen_Hotfix_Delegate584 __Hotfix0_OnOpen;
 
-	private static XLua.__Gen_Hotfix_Delegate54 __Hitfix0_DoChangePage;
+	private static XLua.__Gen_Hotfix_Delegate54 __Hotfix0_DoChangePage;
 
-	private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_OnClose;
+	private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_OnClose;
 
-	private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_OnOterShopClicked;
+	private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_OnOterShopClicked;
 
-	private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_OnShopChange;
+	private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_OnShopChange;
 
-	private static XLua.__Gen_Hotfix_Delegate54 __Hitfix0_HideShopSelect;
+	private static XLua.__Gen_Hotfix_Delegate54 __Hotfix0_HideShopSelect;
 
-	private static XLua.__Gen_Hotfix_Delegate53 __Hitfix0_SwitchZhekouShop;
+	private static XLua.__Gen_Hotfix_Delegate53 __Hotfix0_SwitchZhekouShop;
 
-	private static XLua.__Gen_Hotfix_Delegate102 __Hitfix0_SwitchShop;
+	private static XLua.__Gen_Hotfix_Delegate102 __Hotfix0_SwitchShop;
 
-	private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_OnConstellation;
+	private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_OnConstellation;
 
-	private static XLua.__Gen_Hotfix_Delegate53 __Hitfix0_GoConstellation;
+	private static XLua.__Gen_Hotfix_Delegate53 __Hotfix0_GoConstellation;
 
-	private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_OnMysterious;
+	private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_OnMysterious;
 
-	private static XLua.__Gen_Hotfix_Delegate53 __Hitfix0_GoMysterious;
+	private static XLua.__Gen_Hotfix_Delegate53 __Hotfix0_GoMysterious;
 
-	private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_OnReturn;
+	private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_OnReturn;
 
-	private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_OnBag;
+	private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_OnBag;
 
-	private static XLua.__Gen_Hotfix_Delegate53 __Hitfix0_ReturnCallBack;
+	private static XLua.__Gen_Hotfix_Delegate53 __Hotfix0_ReturnCallBack;
 
-	private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_OnBtnCartClicked;
+	private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_OnBtnCartClicked;
 
-	private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_onBtnSaveClicked;
+	private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_onBtnSaveClicked;
 
-	private static XLua.__Gen_Hotfix_Delegate54 __Hitfix0_OnRefreshCartNum;
+	private static XLua.__Gen_Hotfix_Delegate54 __Hotfix0_OnRefreshCartNum;
 
-	private static XLua.__Gen_Hotfix_Delegate54 __Hitfix0_OnSelectItem;
+	private static XLua.__Gen_Hotfix_Delegate54 __Hotfix0_OnSelectItem;
 
-	private static XLua.__Gen_Hotfix_Delegate54 __Hitfix0_AddSaveItem;
+	private static XLua.__Gen_Hotfix_Delegate54 __Hotfix0_AddSaveItem;
 
-	private static XLua.__Gen_Hotfix_Delegate49 __Hitfix0_GetZhekouItemsReq;
+	private static XLua.__Gen_Hotfix_Delegate49 __Hotfix0_GetZhekouItemsReq;
 
-	private static XLua.__Gen_Hotfix_Delegate54 __Hitfix0_OnZhekouItemsRes;
+	private static XLua.__Gen_Hotfix_Delegate54 __Hotfix0_OnZhekouItemsRes;
 
-	private static XLua.__Gen_Hotfix_Delegate54 __Hitfix0_OnZhekouBuyRes;
+	private static XLua.__Gen_Hotfix_Delegate54 __Hotfix0_OnZhekouBuyRes;
 
-	private static XLua.__Gen_Hotfix_Delegate54 __Hitfix0_OnZhekouUpdateRes;
+	private static XLua.__Gen_Hotfix_Delegate54 __Hotfix0_OnZhekouUpdateRes;
 
 	public ShopWindow()
 	{
-		if (_c__Hitfix0_ctor != null)
+		if (_c__Hotfix0_ctor != null)
 		{
-			this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+			this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
 		}
 	}
 
 	protected override void OnInit()
 	{
-		if (__Hitfix0_OnInit != null)
+		if (__Hotfix0_OnInit != null)
 		{
-			__Hitfix0_OnInit(__Hitfix_xluaStateTable);
+			__Hotfix0_OnInit(__Hotfix_xluaStateTable);
 			return;
 		}
 		// Every handler registered here has a matching unregister in OnDestroy. Removal relies on
@@ -157,9 +157,9 @@ public class ShopWindow : UIWindow
 
 	protected override void OnDestroy()
 	{
-		if (__Hitfix0_OnDestroy != null)
+		if (__Hotfix0_OnDestroy != null)
 		{
-			__Hitfix0_OnDestroy(__Hitfix_xluaStateTable);
+			__Hotfix0_OnDestroy(__Hotfix_xluaStateTable);
 			return;
 		}
 		Singleton<ClientMsgDispatcher>.Instance.Unregister(MsgHandle.MH_Shop, MsgAction.MA_Shop, new ClinetMessage(this.OnRefreshCartNum));
@@ -177,9 +177,9 @@ public class ShopWindow : UIWindow
 
 	public virtual void OnRefreshItem(GameObject go, object data)
 	{
-		if (__Hitfix0_OnRefreshItem != null)
+		if (__Hotfix0_OnRefreshItem != null)
 		{
-			__Hitfix0_OnRefreshItem(__Hitfix_xluaStateTable, go, data);
+			__Hotfix0_OnRefreshItem(__Hotfix_xluaStateTable, go, data);
 			return;
 		}
 		// Keeps references to the first two item objects it is called with. The counter is never
@@ -197,9 +197,9 @@ public class ShopWindow : UIWindow
 
 	protected override void OnOpen(params object[] pars)
 	{
-		if (__Hitfix0_OnOpen != null)
+		if (__Hotfix0_OnOpen != null)
 		{
-			__Hitfix0_OnOpen(__Hitfix_xluaStateTable, pars);
+			__Hotfix0_OnOpen(__Hotfix_xluaStateTable, pars);
 			return;
 		}
 		UIManager.OpenWindow("RoleBoardWindow", new object[0]);
@@ -304,9 +304,9 @@ public class ShopWindow : UIWindow
 
 	private void DoChangePage(object[] pars)
 	{
-		if (__Hitfix0_DoChangePage != null)
+		if (__Hotfix0_DoChangePage != null)
 		{
-			__Hitfix0_DoChangePage(__Hitfix_xluaStateTable, pars);
+			__Hotfix0_DoChangePage(__Hotfix_xluaStateTable, pars);
 			return;
 		}
 		TraceWindowType traceType = (TraceWindowType)pars[0];
@@ -326,9 +326,9 @@ public class ShopWindow : UIWindow
 
 	protected override void OnClose()
 	{
-		if (__Hitfix0_OnClose != null)
+		if (__Hotfix0_OnClose != null)
 		{
-			__Hitfix0_OnClose(__Hitfix_xluaStateTable);
+			__Hotfix0_OnClose(__Hotfix_xluaStateTable);
 			return;
 		}
 		NameBoradController2.Instance.Show();
@@ -342,9 +342,9 @@ public class ShopWindow : UIWindow
 
 	private void OnOterShopClicked()
 	{
-		if (__Hitfix0_OnOterShopClicked != null)
+		if (__Hotfix0_OnOterShopClicked != null)
 		{
-			__Hitfix0_OnOterShopClicked(__Hitfix_xluaStateTable);
+			__Hotfix0_OnOterShopClicked(__Hotfix_xluaStateTable);
 			return;
 		}
 		this._maskOtherShop.SetActive(true);
@@ -354,9 +354,9 @@ public class ShopWindow : UIWindow
 
 	private void OnShopChange()
 	{
-		if (__Hitfix0_OnShopChange != null)
+		if (__Hotfix0_OnShopChange != null)
 		{
-			__Hitfix0_OnShopChange(__Hitfix_xluaStateTable);
+			__Hotfix0_OnShopChange(__Hotfix_xluaStateTable);
 			return;
 		}
 		if (this._toggleShopNormal.value)
@@ -406,9 +406,9 @@ public class ShopWindow : UIWindow
 
 	private void HideShopSelect(GameObject _ob)
 	{
-		if (__Hitfix0_HideShopSelect != null)
+		if (__Hotfix0_HideShopSelect != null)
 		{
-			__Hitfix0_HideShopSelect(__Hitfix_xluaStateTable, _ob);
+			__Hotfix0_HideShopSelect(__Hotfix_xluaStateTable, _ob);
 			return;
 		}
 		this._maskOtherShop.SetActive(false);
@@ -418,9 +418,9 @@ public class ShopWindow : UIWindow
 
 	private void SwitchZhekouShop(bool b)
 	{
-		if (__Hitfix0_SwitchZhekouShop != null)
+		if (__Hotfix0_SwitchZhekouShop != null)
 		{
-			__Hitfix0_SwitchZhekouShop(__Hitfix_xluaStateTable, b);
+			__Hotfix0_SwitchZhekouShop(__Hotfix_xluaStateTable, b);
 			return;
 		}
 		if (b)
@@ -437,9 +437,9 @@ public class ShopWindow : UIWindow
 
 	private void SwitchShop(int shoptype)
 	{
-		if (__Hitfix0_SwitchShop != null)
+		if (__Hotfix0_SwitchShop != null)
 		{
-			__Hitfix0_SwitchShop(__Hitfix_xluaStateTable, shoptype);
+			__Hotfix0_SwitchShop(__Hotfix_xluaStateTable, shoptype);
 			return;
 		}
 		// Only one shop panel is active at any time.
@@ -498,9 +498,9 @@ public class ShopWindow : UIWindow
 
 	private void OnConstellation()
 	{
-		if (__Hitfix0_OnConstellation != null)
+		if (__Hotfix0_OnConstellation != null)
 		{
-			__Hitfix0_OnConstellation(__Hitfix_xluaStateTable);
+			__Hotfix0_OnConstellation(__Hotfix_xluaStateTable);
 			return;
 		}
 		if (RoleManager.Instance.Cart.CartItems.Count != 0 && RoleManager.Instance.Cart.SaveItems.Count != 0)
@@ -535,9 +535,9 @@ public class ShopWindow : UIWindow
 
 	private void GoConstellation(bool b)
 	{
-		if (__Hitfix0_GoConstellation != null)
+		if (__Hotfix0_GoConstellation != null)
 		{
-			__Hitfix0_GoConstellation(__Hitfix_xluaStateTable, b);
+			__Hotfix0_GoConstellation(__Hotfix_xluaStateTable, b);
 			return;
 		}
 		if (b)
@@ -551,9 +551,9 @@ public class ShopWindow : UIWindow
 
 	private void OnMysterious()
 	{
-		if (__Hitfix0_OnMysterious != null)
+		if (__Hotfix0_OnMysterious != null)
 		{
-			__Hitfix0_OnMysterious(__Hitfix_xluaStateTable);
+			__Hotfix0_OnMysterious(__Hotfix_xluaStateTable);
 			return;
 		}
 		if (RoleManager.Instance.Cart.CartItems.Count != 0 && RoleManager.Instance.Cart.SaveItems.Count != 0)
@@ -588,9 +588,9 @@ public class ShopWindow : UIWindow
 
 	private void GoMysterious(bool b)
 	{
-		if (__Hitfix0_GoMysterious != null)
+		if (__Hotfix0_GoMysterious != null)
 		{
-			__Hitfix0_GoMysterious(__Hitfix_xluaStateTable, b);
+			__Hotfix0_GoMysterious(__Hotfix_xluaStateTable, b);
 			return;
 		}
 		if (b)
@@ -604,9 +604,9 @@ public class ShopWindow : UIWindow
 
 	private void OnReturn()
 	{
-		if (__Hitfix0_OnReturn != null)
+		if (__Hotfix0_OnReturn != null)
 		{
-			__Hitfix0_OnReturn(__Hitfix_xluaStateTable);
+			__Hotfix0_OnReturn(__Hotfix_xluaStateTable);
 			return;
 		}
 		// While a forced guide is running, leaving skips the confirmation and still clears
@@ -649,9 +649,9 @@ public class ShopWindow : UIWindow
 
 	private void OnBag()
 	{
-		if (__Hitfix0_OnBag != null)
+		if (__Hotfix0_OnBag != null)
 		{
-			__Hitfix0_OnBag(__Hitfix_xluaStateTable);
+			__Hotfix0_OnBag(__Hotfix_xluaStateTable);
 			return;
 		}
 		UIManager.OpenWindow(UINames.BagWindow.ToString(), new object[0]);
@@ -659,9 +659,9 @@ public class ShopWindow : UIWindow
 
 	private void ReturnCallBack(bool b)
 	{
-		if (__Hitfix0_ReturnCallBack != null)
+		if (__Hotfix0_ReturnCallBack != null)
 		{
-			__Hitfix0_ReturnCallBack(__Hitfix_xluaStateTable, b);
+			__Hotfix0_ReturnCallBack(__Hotfix_xluaStateTable, b);
 			return;
 		}
 		if (b)
@@ -675,9 +675,9 @@ public class ShopWindow : UIWindow
 
 	private void OnBtnCartClicked()
 	{
-		if (__Hitfix0_OnBtnCartClicked != null)
+		if (__Hotfix0_OnBtnCartClicked != null)
 		{
-			__Hitfix0_OnBtnCartClicked(__Hitfix_xluaStateTable);
+			__Hotfix0_OnBtnCartClicked(__Hotfix_xluaStateTable);
 			return;
 		}
 		// An empty cart only shows a tip and does not open the cart window.
@@ -694,9 +694,9 @@ public class ShopWindow : UIWindow
 
 	private void onBtnSaveClicked()
 	{
-		if (__Hitfix0_onBtnSaveClicked != null)
+		if (__Hotfix0_onBtnSaveClicked != null)
 		{
-			__Hitfix0_onBtnSaveClicked(__Hitfix_xluaStateTable);
+			__Hotfix0_onBtnSaveClicked(__Hotfix_xluaStateTable);
 			return;
 		}
 		// Saving is blocked while the other gender is previewed, because the preview does not show
@@ -898,9 +898,9 @@ public class ShopWindow : UIWindow
 
 	private void OnRefreshCartNum(object[] pars)
 	{
-		if (__Hitfix0_OnRefreshCartNum != null)
+		if (__Hotfix0_OnRefreshCartNum != null)
 		{
-			__Hitfix0_OnRefreshCartNum(__Hitfix_xluaStateTable, pars);
+			__Hotfix0_OnRefreshCartNum(__Hotfix_xluaStateTable, pars);
 			return;
 		}
 		this.buyNumLab.transform.parent.gameObject.SetActive(RoleManager.Instance.Cart.CartItems.Count != 0);
@@ -934,9 +934,9 @@ public class ShopWindow : UIWindow
 
 	public virtual void OnSelectItem(object par)
 	{
-		if (__Hitfix0_OnSelectItem != null)
+		if (__Hotfix0_OnSelectItem != null)
 		{
-			__Hitfix0_OnSelectItem(__Hitfix_xluaStateTable, par);
+			__Hotfix0_OnSelectItem(__Hotfix_xluaStateTable, par);
 			return;
 		}
 		if (par != null)
@@ -1154,9 +1154,9 @@ public class ShopWindow : UIWindow
 
 	protected virtual void AddSaveItem(Item item)
 	{
-		if (__Hitfix0_AddSaveItem != null)
+		if (__Hotfix0_AddSaveItem != null)
 		{
-			__Hitfix0_AddSaveItem(__Hitfix_xluaStateTable, item);
+			__Hotfix0_AddSaveItem(__Hotfix_xluaStateTable, item);
 			return;
 		}
 		// Nothing is saved while the other gender is being previewed, while the sale shop is open,
@@ -1225,9 +1225,9 @@ public class ShopWindow : UIWindow
 
 	private void GetZhekouItemsReq()
 	{
-		if (__Hitfix0_GetZhekouItemsReq != null)
+		if (__Hotfix0_GetZhekouItemsReq != null)
 		{
-			__Hitfix0_GetZhekouItemsReq(__Hitfix_xluaStateTable);
+			__Hotfix0_GetZhekouItemsReq(__Hotfix_xluaStateTable);
 			return;
 		}
 		CS_PacketShopZhekouInfoReq infoReq = new CS_PacketShopZhekouInfoReq();
@@ -1238,9 +1238,9 @@ public class ShopWindow : UIWindow
 
 	private void OnZhekouItemsRes(MemoryStream ms)
 	{
-		if (__Hitfix0_OnZhekouItemsRes != null)
+		if (__Hotfix0_OnZhekouItemsRes != null)
 		{
-			__Hitfix0_OnZhekouItemsRes(__Hitfix_xluaStateTable, ms);
+			__Hotfix0_OnZhekouItemsRes(__Hotfix_xluaStateTable, ms);
 			return;
 		}
 		ShopDataManager.Instance.SetZhekouItems(ProtoBuf.Serializer.Deserialize<CS_PacketShopZhekouInfoRes>(ms).items);
@@ -1249,9 +1249,9 @@ public class ShopWindow : UIWindow
 
 	private void OnZhekouBuyRes(MemoryStream ms)
 	{
-		if (__Hitfix0_OnZhekouBuyRes != null)
+		if (__Hotfix0_OnZhekouBuyRes != null)
 		{
-			__Hitfix0_OnZhekouBuyRes(__Hitfix_xluaStateTable, ms);
+			__Hotfix0_OnZhekouBuyRes(__Hotfix_xluaStateTable, ms);
 			return;
 		}
 		// The stream is rewound before deserializing, because the dispatcher may have read from
@@ -1289,9 +1289,9 @@ public class ShopWindow : UIWindow
 
 	private void OnZhekouUpdateRes(MemoryStream ms)
 	{
-		if (__Hitfix0_OnZhekouUpdateRes != null)
+		if (__Hotfix0_OnZhekouUpdateRes != null)
 		{
-			__Hitfix0_OnZhekouUpdateRes(__Hitfix_xluaStateTable, ms);
+			__Hotfix0_OnZhekouUpdateRes(__Hotfix_xluaStateTable, ms);
 			return;
 		}
 		this.GetZhekouItemsReq();

@@ -64,89 +64,89 @@ namespace BELROREN
         /// on this object is handed this table. It stays null unless a constructor hook was
         /// installed when the object was created.
         /// </summary>
-        private LuaTable __Hitfix_xluaStateTable;
+        private LuaTable __Hotfix_xluaStateTable;
         /// <summary>
         /// Every hook is a static field, so installing one changes the behaviour of all instances
         /// of this message at once. Per-instance state is reached only through the table that the
         /// constructor hook returns.
         /// </summary>
-        private static __Gen_Hotfix_Delegate50 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate1238 __Hitfix0_get_id1;
-        private static __Gen_Hotfix_Delegate1239 __Hitfix0_set_id1;
-        private static __Gen_Hotfix_Delegate1240 __Hitfix0_get_id2;
-        private static __Gen_Hotfix_Delegate1241 __Hitfix0_set_id2;
-        private static __Gen_Hotfix_Delegate1256 __Hitfix0_get_type;
-        private static __Gen_Hotfix_Delegate1077 __Hitfix0_set_type;
-        private static __Gen_Hotfix_Delegate1039 __Hitfix0_get_rankinfo;
+        private static __Gen_Hotfix_Delegate50 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate1238 __Hotfix0_get_id1;
+        private static __Gen_Hotfix_Delegate1239 __Hotfix0_set_id1;
+        private static __Gen_Hotfix_Delegate1240 __Hotfix0_get_id2;
+        private static __Gen_Hotfix_Delegate1241 __Hotfix0_set_id2;
+        private static __Gen_Hotfix_Delegate1256 __Hotfix0_get_type;
+        private static __Gen_Hotfix_Delegate1077 __Hotfix0_set_type;
+        private static __Gen_Hotfix_Delegate1039 __Hotfix0_get_rankinfo;
         /// <summary>
         /// All of the int getters share one delegate type, and all of the int setters share
         /// another. One script signature therefore fits every score property, and the hook field
         /// name alone decides which property a function replaces.
         /// </summary>
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_myrank;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_myrank;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_mylabacnt;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_mylabacnt;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_myfriendpoint;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_myfriendpoint;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_mypresentpoint;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_mypresentpoint;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_mywawapoint;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_mywawapoint;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_week_charm;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_week_charm;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_week_couple;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_week_couple;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_week_pop;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_week_pop;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_week_level;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_week_level;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_week_laba;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_week_laba;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_week_consume;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_week_consume;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_week_present;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_week_present;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_week_friend;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_week_friend;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_week_wawapoint;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_week_wawapoint;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_lastweek_charm;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_lastweek_charm;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_lastweek_couple;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_lastweek_couple;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_lastweek_pop;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_lastweek_pop;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_lastweek_level;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_lastweek_level;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_lastweek_laba;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_lastweek_laba;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_lastweek_consume;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_lastweek_consume;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_lastweek_present;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_lastweek_present;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_lastweek_friend;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_lastweek_friend;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_lastweek_wawapoint;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_lastweek_wawapoint;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_day_charm;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_day_charm;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_day_couple;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_day_couple;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_day_pop;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_day_pop;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_day_level;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_day_level;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_day_laba;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_day_laba;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_day_consume;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_day_consume;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_day_present;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_day_present;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_day_friend;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_day_friend;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_my_day_wawapoint;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_my_day_wawapoint;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_myrank;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_myrank;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_mylabacnt;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_mylabacnt;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_myfriendpoint;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_myfriendpoint;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_mypresentpoint;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_mypresentpoint;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_mywawapoint;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_mywawapoint;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_week_charm;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_week_charm;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_week_couple;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_week_couple;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_week_pop;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_week_pop;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_week_level;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_week_level;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_week_laba;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_week_laba;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_week_consume;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_week_consume;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_week_present;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_week_present;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_week_friend;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_week_friend;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_week_wawapoint;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_week_wawapoint;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_lastweek_charm;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_lastweek_charm;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_lastweek_couple;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_lastweek_couple;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_lastweek_pop;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_lastweek_pop;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_lastweek_level;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_lastweek_level;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_lastweek_laba;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_lastweek_laba;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_lastweek_consume;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_lastweek_consume;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_lastweek_present;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_lastweek_present;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_lastweek_friend;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_lastweek_friend;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_lastweek_wawapoint;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_lastweek_wawapoint;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_day_charm;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_day_charm;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_day_couple;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_day_couple;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_day_pop;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_day_pop;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_day_level;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_day_level;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_day_laba;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_day_laba;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_day_consume;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_day_consume;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_day_present;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_day_present;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_day_friend;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_day_friend;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_my_day_wawapoint;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_my_day_wawapoint;
         /// <summary>
         /// This hook replaces extension handling in GetExtensionObject. It receives the instance
         /// state and the createIfMissing flag.
@@ -162,9 +162,9 @@ namespace BELROREN
             // When a constructor hook is installed, the table it returns is stored and passed to
             // every other hook on this instance. Without that hook the table stays null, and any
             // installed accessor hook receives null as its state.
-            if (CS_PacketRankInfoRes._c__Hitfix0_ctor != null)
+            if (CS_PacketRankInfoRes._c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = CS_PacketRankInfoRes._c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = CS_PacketRankInfoRes._c__Hotfix0_ctor(this);
                 return;
             }
         }
@@ -182,8 +182,8 @@ namespace BELROREN
             {
                 // A get hook fully replaces the stored value. The serializer also reads through
                 // this property, so an installed hook decides what gets written on the wire.
-                if (CS_PacketRankInfoRes.__Hitfix0_get_id1 != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_id1.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_id1 != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_id1.Invoke(this.__Hotfix_xluaStateTable);
                 return this._id1;
             }
             set
@@ -191,9 +191,9 @@ namespace BELROREN
                 // When a set hook is present, the backing field is never assigned, and this
                 // includes values that the deserializer writes. If the hook is later removed, the
                 // getter returns whatever the field held before, usually the default.
-                if (CS_PacketRankInfoRes.__Hitfix0_set_id1 != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_id1 != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_id1.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_id1.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._id1 = value;
@@ -208,15 +208,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_id2 != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_id2.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_id2 != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_id2.Invoke(this.__Hotfix_xluaStateTable);
                 return this._id2;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_id2 != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_id2 != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_id2.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_id2.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._id2 = value;
@@ -232,15 +232,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_type != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_type.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_type != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_type.Invoke(this.__Hotfix_xluaStateTable);
                 return this._type;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_type != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_type != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_type.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_type.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._type = value;
@@ -260,8 +260,8 @@ namespace BELROREN
             {
                 // The hook takes precedence over the backing list, both for callers and for the
                 // serializer while reading and writing.
-                if (CS_PacketRankInfoRes.__Hitfix0_get_rankinfo != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_rankinfo.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_rankinfo != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_rankinfo.Invoke(this.__Hotfix_xluaStateTable);
                 return this._rankinfo;
             }
         }
@@ -276,17 +276,17 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_myrank != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_myrank.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_myrank != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_myrank.Invoke(this.__Hotfix_xluaStateTable);
                 return this._myrank;
             }
             // Values pass through without range checks. Any int, including negatives, is stored or
             // handed to the hook as given.
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_myrank != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_myrank != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_myrank.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_myrank.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._myrank = value;
@@ -302,15 +302,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_mylabacnt != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_mylabacnt.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_mylabacnt != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_mylabacnt.Invoke(this.__Hotfix_xluaStateTable);
                 return this._mylabacnt;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_mylabacnt != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_mylabacnt != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_mylabacnt.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_mylabacnt.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._mylabacnt = value;
@@ -322,15 +322,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_myfriendpoint != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_myfriendpoint.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_myfriendpoint != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_myfriendpoint.Invoke(this.__Hotfix_xluaStateTable);
                 return this._myfriendpoint;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_myfriendpoint != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_myfriendpoint != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_myfriendpoint.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_myfriendpoint.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._myfriendpoint = value;
@@ -342,15 +342,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_mypresentpoint != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_mypresentpoint.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_mypresentpoint != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_mypresentpoint.Invoke(this.__Hotfix_xluaStateTable);
                 return this._mypresentpoint;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_mypresentpoint != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_mypresentpoint != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_mypresentpoint.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_mypresentpoint.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._mypresentpoint = value;
@@ -362,15 +362,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_mywawapoint != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_mywawapoint.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_mywawapoint != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_mywawapoint.Invoke(this.__Hotfix_xluaStateTable);
                 return this._mywawapoint;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_mywawapoint != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_mywawapoint != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_mywawapoint.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_mywawapoint.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._mywawapoint = value;
@@ -387,15 +387,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_week_charm != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_week_charm.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_week_charm != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_week_charm.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_week_charm;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_week_charm != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_week_charm != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_week_charm.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_week_charm.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_week_charm = value;
@@ -407,15 +407,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_week_couple != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_week_couple.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_week_couple != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_week_couple.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_week_couple;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_week_couple != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_week_couple != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_week_couple.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_week_couple.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_week_couple = value;
@@ -427,15 +427,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_week_pop != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_week_pop.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_week_pop != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_week_pop.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_week_pop;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_week_pop != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_week_pop != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_week_pop.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_week_pop.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_week_pop = value;
@@ -447,15 +447,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_week_level != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_week_level.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_week_level != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_week_level.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_week_level;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_week_level != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_week_level != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_week_level.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_week_level.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_week_level = value;
@@ -467,15 +467,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_week_laba != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_week_laba.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_week_laba != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_week_laba.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_week_laba;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_week_laba != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_week_laba != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_week_laba.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_week_laba.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_week_laba = value;
@@ -487,15 +487,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_week_consume != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_week_consume.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_week_consume != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_week_consume.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_week_consume;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_week_consume != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_week_consume != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_week_consume.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_week_consume.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_week_consume = value;
@@ -507,15 +507,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_week_present != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_week_present.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_week_present != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_week_present.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_week_present;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_week_present != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_week_present != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_week_present.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_week_present.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_week_present = value;
@@ -527,15 +527,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_week_friend != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_week_friend.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_week_friend != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_week_friend.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_week_friend;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_week_friend != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_week_friend != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_week_friend.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_week_friend.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_week_friend = value;
@@ -547,15 +547,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_week_wawapoint != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_week_wawapoint.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_week_wawapoint != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_week_wawapoint.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_week_wawapoint;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_week_wawapoint != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_week_wawapoint != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_week_wawapoint.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_week_wawapoint.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_week_wawapoint = value;
@@ -570,15 +570,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_lastweek_charm != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_lastweek_charm.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_lastweek_charm != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_lastweek_charm.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_lastweek_charm;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_lastweek_charm != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_lastweek_charm != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_lastweek_charm.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_lastweek_charm.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_lastweek_charm = value;
@@ -590,15 +590,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_lastweek_couple != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_lastweek_couple.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_lastweek_couple != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_lastweek_couple.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_lastweek_couple;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_lastweek_couple != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_lastweek_couple != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_lastweek_couple.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_lastweek_couple.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_lastweek_couple = value;
@@ -610,15 +610,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_lastweek_pop != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_lastweek_pop.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_lastweek_pop != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_lastweek_pop.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_lastweek_pop;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_lastweek_pop != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_lastweek_pop != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_lastweek_pop.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_lastweek_pop.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_lastweek_pop = value;
@@ -630,15 +630,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_lastweek_level != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_lastweek_level.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_lastweek_level != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_lastweek_level.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_lastweek_level;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_lastweek_level != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_lastweek_level != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_lastweek_level.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_lastweek_level.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_lastweek_level = value;
@@ -650,15 +650,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_lastweek_laba != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_lastweek_laba.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_lastweek_laba != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_lastweek_laba.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_lastweek_laba;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_lastweek_laba != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_lastweek_laba != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_lastweek_laba.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_lastweek_laba.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_lastweek_laba = value;
@@ -670,15 +670,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_lastweek_consume != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_lastweek_consume.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_lastweek_consume != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_lastweek_consume.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_lastweek_consume;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_lastweek_consume != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_lastweek_consume != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_lastweek_consume.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_lastweek_consume.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_lastweek_consume = value;
@@ -690,15 +690,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_lastweek_present != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_lastweek_present.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_lastweek_present != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_lastweek_present.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_lastweek_present;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_lastweek_present != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_lastweek_present != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_lastweek_present.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_lastweek_present.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_lastweek_present = value;
@@ -710,15 +710,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_lastweek_friend != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_lastweek_friend.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_lastweek_friend != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_lastweek_friend.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_lastweek_friend;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_lastweek_friend != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_lastweek_friend != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_lastweek_friend.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_lastweek_friend.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_lastweek_friend = value;
@@ -730,15 +730,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_lastweek_wawapoint != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_lastweek_wawapoint.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_lastweek_wawapoint != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_lastweek_wawapoint.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_lastweek_wawapoint;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_lastweek_wawapoint != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_lastweek_wawapoint != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_lastweek_wawapoint.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_lastweek_wawapoint.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_lastweek_wawapoint = value;
@@ -753,15 +753,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_day_charm != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_day_charm.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_day_charm != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_day_charm.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_day_charm;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_day_charm != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_day_charm != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_day_charm.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_day_charm.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_day_charm = value;
@@ -773,15 +773,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_day_couple != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_day_couple.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_day_couple != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_day_couple.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_day_couple;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_day_couple != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_day_couple != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_day_couple.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_day_couple.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_day_couple = value;
@@ -793,15 +793,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_day_pop != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_day_pop.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_day_pop != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_day_pop.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_day_pop;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_day_pop != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_day_pop != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_day_pop.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_day_pop.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_day_pop = value;
@@ -813,15 +813,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_day_level != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_day_level.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_day_level != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_day_level.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_day_level;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_day_level != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_day_level != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_day_level.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_day_level.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_day_level = value;
@@ -833,15 +833,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_day_laba != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_day_laba.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_day_laba != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_day_laba.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_day_laba;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_day_laba != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_day_laba != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_day_laba.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_day_laba.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_day_laba = value;
@@ -853,15 +853,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_day_consume != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_day_consume.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_day_consume != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_day_consume.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_day_consume;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_day_consume != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_day_consume != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_day_consume.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_day_consume.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_day_consume = value;
@@ -873,15 +873,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_day_present != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_day_present.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_day_present != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_day_present.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_day_present;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_day_present != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_day_present != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_day_present.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_day_present.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_day_present = value;
@@ -893,15 +893,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_day_friend != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_day_friend.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_day_friend != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_day_friend.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_day_friend;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_day_friend != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_day_friend != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_day_friend.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_day_friend.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_day_friend = value;
@@ -913,15 +913,15 @@ namespace BELROREN
         {
             get
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_get_my_day_wawapoint != null)
-                    return CS_PacketRankInfoRes.__Hitfix0_get_my_day_wawapoint.Invoke(this.__Hitfix_xluaStateTable);
+                if (CS_PacketRankInfoRes.__Hotfix0_get_my_day_wawapoint != null)
+                    return CS_PacketRankInfoRes.__Hotfix0_get_my_day_wawapoint.Invoke(this.__Hotfix_xluaStateTable);
                 return this._my_day_wawapoint;
             }
             set
             {
-                if (CS_PacketRankInfoRes.__Hitfix0_set_my_day_wawapoint != null)
+                if (CS_PacketRankInfoRes.__Hotfix0_set_my_day_wawapoint != null)
                 {
-                    CS_PacketRankInfoRes.__Hitfix0_set_my_day_wawapoint.Invoke(this.__Hitfix_xluaStateTable, value);
+                    CS_PacketRankInfoRes.__Hotfix0_set_my_day_wawapoint.Invoke(this.__Hotfix_xluaStateTable, value);
                     return;
                 }
                 this._my_day_wawapoint = value;
@@ -938,7 +938,7 @@ namespace BELROREN
             // If this hook is installed, the script owns unknown-field storage and extensionObject
             // is never touched.
             if (CS_PacketRankInfoRes.drw != null)
-                return CS_PacketRankInfoRes.drw.Invoke(this.__Hitfix_xluaStateTable, createIfMissing);
+                return CS_PacketRankInfoRes.drw.Invoke(this.__Hotfix_xluaStateTable, createIfMissing);
             // With createIfMissing false this returns null when no unknown field has been seen,
             // and callers must allow for that. With true, the store is created lazily on first
             // use.

@@ -76,92 +76,92 @@ namespace BELROREN
         /// Per-instance state handed to every hotfix delegate. It is only assigned when a
         /// constructor hotfix exists, so property hotfixes installed without one receive null here.
         /// </summary>
-        private LuaTable __Hitfix_xluaStateTable;
+        private LuaTable __Hotfix_xluaStateTable;
         /// <summary>
         /// The hotfix delegates are static, so installing one changes that accessor for every
         /// CoupleInfo instance at once, including ones that already exist.
         /// </summary>
-        private static __Gen_Hotfix_Delegate50 _c__Hitfix0_ctor;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_coupleid;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_coupleid;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_malesn;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_malesn;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_get_malenick;
-        private static __Gen_Hotfix_Delegate54 __Hitfix0_set_malenick;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_malelevel;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_malelevel;
-        private static __Gen_Hotfix_Delegate1140 __Hitfix0_get_malegender;
-        private static __Gen_Hotfix_Delegate692 __Hitfix0_set_malegender;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_maleicon;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_maleicon;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_get_maleurl;
-        private static __Gen_Hotfix_Delegate54 __Hitfix0_set_maleurl;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_get_malemd5;
-        private static __Gen_Hotfix_Delegate54 __Hitfix0_set_malemd5;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_malepetid;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_malepetid;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_femalesn;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_femalesn;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_get_femalenick;
-        private static __Gen_Hotfix_Delegate54 __Hitfix0_set_femalenick;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_femalelevel;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_femalelevel;
-        private static __Gen_Hotfix_Delegate1140 __Hitfix0_get_femalegender;
-        private static __Gen_Hotfix_Delegate692 __Hitfix0_set_femalegender;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_femaleicon;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_femaleicon;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_get_femaleurl;
-        private static __Gen_Hotfix_Delegate54 __Hitfix0_set_femaleurl;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_get_femalemd5;
-        private static __Gen_Hotfix_Delegate54 __Hitfix0_set_femalemd5;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_femalepetid;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_femalepetid;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_get_name;
-        private static __Gen_Hotfix_Delegate54 __Hitfix0_set_name;
-        private static __Gen_Hotfix_Delegate51 __Hitfix0_get_notice;
-        private static __Gen_Hotfix_Delegate54 __Hitfix0_set_notice;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_rank;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_rank;
-        private static __Gen_Hotfix_Delegate725 __Hitfix0_get_couplestatus;
-        private static __Gen_Hotfix_Delegate726 __Hitfix0_set_couplestatus;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_closelevel;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_closelevel;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_closeexp;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_closeexp;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_ringcode;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_ringcode;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_couplesec;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_couplesec;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_marriagesec;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_marriagesec;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_appmarriagesn;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_appmarriagesn;
-        private static __Gen_Hotfix_Delegate255 __Hitfix0_get_ringid;
-        private static __Gen_Hotfix_Delegate255 __Hitfix0_get_maledefaultavatar;
-        private static __Gen_Hotfix_Delegate255 __Hitfix0_get_maleitemcode;
-        private static __Gen_Hotfix_Delegate255 __Hitfix0_get_femaledefaultavatar;
-        private static __Gen_Hotfix_Delegate255 __Hitfix0_get_femaleitemcode;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_closebuf;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_closebuf;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_bless;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_bless;
-        private static __Gen_Hotfix_Delegate1132 __Hitfix0_get_roomkind;
-        private static __Gen_Hotfix_Delegate1022 __Hitfix0_set_roomkind;
-        private static __Gen_Hotfix_Delegate254 __Hitfix0_get_roomtick;
-        private static __Gen_Hotfix_Delegate253 __Hitfix0_set_roomtick;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_maledefaultskin;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_maledefaultskin;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_maleskin;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_maleskin;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_maleskindate;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_maleskindate;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_femaledefaultskin;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_femaledefaultskin;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_femaleskin;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_femaleskin;
-        private static __Gen_Hotfix_Delegate81 __Hitfix0_get_femaleskindate;
-        private static __Gen_Hotfix_Delegate102 __Hitfix0_set_femaleskindate;
-        private static __Gen_Hotfix_Delegate678 __Hitfix0_get_babyinfo;
+        private static __Gen_Hotfix_Delegate50 _c__Hotfix0_ctor;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_coupleid;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_coupleid;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_malesn;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_malesn;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_get_malenick;
+        private static __Gen_Hotfix_Delegate54 __Hotfix0_set_malenick;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_malelevel;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_malelevel;
+        private static __Gen_Hotfix_Delegate1140 __Hotfix0_get_malegender;
+        private static __Gen_Hotfix_Delegate692 __Hotfix0_set_malegender;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_maleicon;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_maleicon;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_get_maleurl;
+        private static __Gen_Hotfix_Delegate54 __Hotfix0_set_maleurl;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_get_malemd5;
+        private static __Gen_Hotfix_Delegate54 __Hotfix0_set_malemd5;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_malepetid;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_malepetid;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_femalesn;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_femalesn;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_get_femalenick;
+        private static __Gen_Hotfix_Delegate54 __Hotfix0_set_femalenick;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_femalelevel;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_femalelevel;
+        private static __Gen_Hotfix_Delegate1140 __Hotfix0_get_femalegender;
+        private static __Gen_Hotfix_Delegate692 __Hotfix0_set_femalegender;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_femaleicon;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_femaleicon;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_get_femaleurl;
+        private static __Gen_Hotfix_Delegate54 __Hotfix0_set_femaleurl;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_get_femalemd5;
+        private static __Gen_Hotfix_Delegate54 __Hotfix0_set_femalemd5;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_femalepetid;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_femalepetid;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_get_name;
+        private static __Gen_Hotfix_Delegate54 __Hotfix0_set_name;
+        private static __Gen_Hotfix_Delegate51 __Hotfix0_get_notice;
+        private static __Gen_Hotfix_Delegate54 __Hotfix0_set_notice;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_rank;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_rank;
+        private static __Gen_Hotfix_Delegate725 __Hotfix0_get_couplestatus;
+        private static __Gen_Hotfix_Delegate726 __Hotfix0_set_couplestatus;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_closelevel;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_closelevel;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_closeexp;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_closeexp;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_ringcode;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_ringcode;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_couplesec;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_couplesec;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_marriagesec;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_marriagesec;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_appmarriagesn;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_appmarriagesn;
+        private static __Gen_Hotfix_Delegate255 __Hotfix0_get_ringid;
+        private static __Gen_Hotfix_Delegate255 __Hotfix0_get_maledefaultavatar;
+        private static __Gen_Hotfix_Delegate255 __Hotfix0_get_maleitemcode;
+        private static __Gen_Hotfix_Delegate255 __Hotfix0_get_femaledefaultavatar;
+        private static __Gen_Hotfix_Delegate255 __Hotfix0_get_femaleitemcode;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_closebuf;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_closebuf;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_bless;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_bless;
+        private static __Gen_Hotfix_Delegate1132 __Hotfix0_get_roomkind;
+        private static __Gen_Hotfix_Delegate1022 __Hotfix0_set_roomkind;
+        private static __Gen_Hotfix_Delegate254 __Hotfix0_get_roomtick;
+        private static __Gen_Hotfix_Delegate253 __Hotfix0_set_roomtick;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_maledefaultskin;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_maledefaultskin;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_maleskin;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_maleskin;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_maleskindate;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_maleskindate;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_femaledefaultskin;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_femaledefaultskin;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_femaleskin;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_femaleskin;
+        private static __Gen_Hotfix_Delegate81 __Hotfix0_get_femaleskindate;
+        private static __Gen_Hotfix_Delegate102 __Hotfix0_set_femaleskindate;
+        private static __Gen_Hotfix_Delegate678 __Hotfix0_get_babyinfo;
         private static __Gen_Hotfix_Delegate1106 dia;
 
         /// <summary>
@@ -202,9 +202,9 @@ namespace BELROREN
             // The constructor hotfix runs last, after every field has its default, so the script
             // sees a fully initialised object. Whatever table it returns becomes the state passed
             // to all property hotfixes of this instance.
-            if (_c__Hitfix0_ctor != null)
+            if (_c__Hotfix0_ctor != null)
             {
-                this.__Hitfix_xluaStateTable = _c__Hitfix0_ctor(this);
+                this.__Hotfix_xluaStateTable = _c__Hotfix0_ctor(this);
             }
         }
 
@@ -217,9 +217,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_appmarriagesn != null)
+                if (__Hotfix0_get_appmarriagesn != null)
                 {
-                    return __Hitfix0_get_appmarriagesn(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_appmarriagesn(this.__Hotfix_xluaStateTable);
                 }
                 return this._appmarriagesn;
             }
@@ -228,9 +228,9 @@ namespace BELROREN
                 // When a setter hotfix is installed the backing field is not written. A later read
                 // only reflects the new value if a getter hotfix is installed as well, and that
                 // applies to every setter in this class.
-                if (__Hitfix0_set_appmarriagesn != null)
+                if (__Hotfix0_set_appmarriagesn != null)
                 {
-                    __Hitfix0_set_appmarriagesn(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_appmarriagesn(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -248,17 +248,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_closebuf != null)
+                if (__Hotfix0_get_closebuf != null)
                 {
-                    return __Hitfix0_get_closebuf(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_closebuf(this.__Hotfix_xluaStateTable);
                 }
                 return this._closebuf;
             }
             set
             {
-                if (__Hitfix0_set_closebuf != null)
+                if (__Hotfix0_set_closebuf != null)
                 {
-                    __Hitfix0_set_closebuf(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_closebuf(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -280,9 +280,9 @@ namespace BELROREN
             {
                 // This is the only accessor for the list. A getter hotfix therefore controls both
                 // what callers read and where deserialisation stores elements.
-                if (__Hitfix0_get_ringid != null)
+                if (__Hotfix0_get_ringid != null)
                 {
-                    return __Hitfix0_get_ringid(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_ringid(this.__Hotfix_xluaStateTable);
                 }
                 return this._ringid;
             }
@@ -297,17 +297,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_maleskindate != null)
+                if (__Hotfix0_get_maleskindate != null)
                 {
-                    return __Hitfix0_get_maleskindate(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_maleskindate(this.__Hotfix_xluaStateTable);
                 }
                 return this._maleskindate;
             }
             set
             {
-                if (__Hitfix0_set_maleskindate != null)
+                if (__Hotfix0_set_maleskindate != null)
                 {
-                    __Hitfix0_set_maleskindate(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_maleskindate(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -327,7 +327,7 @@ namespace BELROREN
             // extensionObject is then neither read nor created.
             if (dia != null)
             {
-                return dia(this.__Hitfix_xluaStateTable, createIfMissing);
+                return dia(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
@@ -341,9 +341,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_maledefaultavatar != null)
+                if (__Hotfix0_get_maledefaultavatar != null)
                 {
-                    return __Hitfix0_get_maledefaultavatar(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_maledefaultavatar(this.__Hotfix_xluaStateTable);
                 }
                 return this._maledefaultavatar;
             }
@@ -358,9 +358,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_maleitemcode != null)
+                if (__Hotfix0_get_maleitemcode != null)
                 {
-                    return __Hitfix0_get_maleitemcode(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_maleitemcode(this.__Hotfix_xluaStateTable);
                 }
                 return this._maleitemcode;
             }
@@ -374,9 +374,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_femaledefaultavatar != null)
+                if (__Hotfix0_get_femaledefaultavatar != null)
                 {
-                    return __Hitfix0_get_femaledefaultavatar(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_femaledefaultavatar(this.__Hotfix_xluaStateTable);
                 }
                 return this._femaledefaultavatar;
             }
@@ -391,17 +391,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_femalelevel != null)
+                if (__Hotfix0_get_femalelevel != null)
                 {
-                    return __Hitfix0_get_femalelevel(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_femalelevel(this.__Hotfix_xluaStateTable);
                 }
                 return this._femalelevel;
             }
             set
             {
-                if (__Hitfix0_set_femalelevel != null)
+                if (__Hotfix0_set_femalelevel != null)
                 {
-                    __Hitfix0_set_femalelevel(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_femalelevel(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -418,17 +418,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_malesn != null)
+                if (__Hotfix0_get_malesn != null)
                 {
-                    return __Hitfix0_get_malesn(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_malesn(this.__Hotfix_xluaStateTable);
                 }
                 return this._malesn;
             }
             set
             {
-                if (__Hitfix0_set_malesn != null)
+                if (__Hotfix0_set_malesn != null)
                 {
-                    __Hitfix0_set_malesn(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_malesn(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -445,17 +445,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_femalesn != null)
+                if (__Hotfix0_get_femalesn != null)
                 {
-                    return __Hitfix0_get_femalesn(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_femalesn(this.__Hotfix_xluaStateTable);
                 }
                 return this._femalesn;
             }
             set
             {
-                if (__Hitfix0_set_femalesn != null)
+                if (__Hotfix0_set_femalesn != null)
                 {
-                    __Hitfix0_set_femalesn(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_femalesn(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -469,9 +469,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_femaleitemcode != null)
+                if (__Hotfix0_get_femaleitemcode != null)
                 {
-                    return __Hitfix0_get_femaleitemcode(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_femaleitemcode(this.__Hotfix_xluaStateTable);
                 }
                 return this._femaleitemcode;
             }
@@ -485,17 +485,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_femaleicon != null)
+                if (__Hotfix0_get_femaleicon != null)
                 {
-                    return __Hitfix0_get_femaleicon(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_femaleicon(this.__Hotfix_xluaStateTable);
                 }
                 return this._femaleicon;
             }
             set
             {
-                if (__Hitfix0_set_femaleicon != null)
+                if (__Hotfix0_set_femaleicon != null)
                 {
-                    __Hitfix0_set_femaleicon(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_femaleicon(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -512,17 +512,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_femalepetid != null)
+                if (__Hotfix0_get_femalepetid != null)
                 {
-                    return __Hitfix0_get_femalepetid(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_femalepetid(this.__Hotfix_xluaStateTable);
                 }
                 return this._femalepetid;
             }
             set
             {
-                if (__Hitfix0_set_femalepetid != null)
+                if (__Hotfix0_set_femalepetid != null)
                 {
-                    __Hitfix0_set_femalepetid(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_femalepetid(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -540,17 +540,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_femalegender != null)
+                if (__Hotfix0_get_femalegender != null)
                 {
-                    return __Hitfix0_get_femalegender(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_femalegender(this.__Hotfix_xluaStateTable);
                 }
                 return this._femalegender;
             }
             set
             {
-                if (__Hitfix0_set_femalegender != null)
+                if (__Hotfix0_set_femalegender != null)
                 {
-                    __Hitfix0_set_femalegender(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_femalegender(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -568,17 +568,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_femalemd5 != null)
+                if (__Hotfix0_get_femalemd5 != null)
                 {
-                    return __Hitfix0_get_femalemd5(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_femalemd5(this.__Hotfix_xluaStateTable);
                 }
                 return this._femalemd5;
             }
             set
             {
-                if (__Hitfix0_set_femalemd5 != null)
+                if (__Hotfix0_set_femalemd5 != null)
                 {
-                    __Hitfix0_set_femalemd5(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_femalemd5(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -595,17 +595,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_femalenick != null)
+                if (__Hotfix0_get_femalenick != null)
                 {
-                    return __Hitfix0_get_femalenick(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_femalenick(this.__Hotfix_xluaStateTable);
                 }
                 return this._femalenick;
             }
             set
             {
-                if (__Hitfix0_set_femalenick != null)
+                if (__Hotfix0_set_femalenick != null)
                 {
-                    __Hitfix0_set_femalenick(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_femalenick(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -622,17 +622,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_femaleurl != null)
+                if (__Hotfix0_get_femaleurl != null)
                 {
-                    return __Hitfix0_get_femaleurl(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_femaleurl(this.__Hotfix_xluaStateTable);
                 }
                 return this._femaleurl;
             }
             set
             {
-                if (__Hitfix0_set_femaleurl != null)
+                if (__Hotfix0_set_femaleurl != null)
                 {
-                    __Hitfix0_set_femaleurl(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_femaleurl(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -649,17 +649,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_femaleskin != null)
+                if (__Hotfix0_get_femaleskin != null)
                 {
-                    return __Hitfix0_get_femaleskin(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_femaleskin(this.__Hotfix_xluaStateTable);
                 }
                 return this._femaleskin;
             }
             set
             {
-                if (__Hitfix0_set_femaleskin != null)
+                if (__Hotfix0_set_femaleskin != null)
                 {
-                    __Hitfix0_set_femaleskin(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_femaleskin(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -676,17 +676,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_femaledefaultskin != null)
+                if (__Hotfix0_get_femaledefaultskin != null)
                 {
-                    return __Hitfix0_get_femaledefaultskin(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_femaledefaultskin(this.__Hotfix_xluaStateTable);
                 }
                 return this._femaledefaultskin;
             }
             set
             {
-                if (__Hitfix0_set_femaledefaultskin != null)
+                if (__Hotfix0_set_femaledefaultskin != null)
                 {
-                    __Hitfix0_set_femaledefaultskin(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_femaledefaultskin(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -703,17 +703,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_coupleid != null)
+                if (__Hotfix0_get_coupleid != null)
                 {
-                    return __Hitfix0_get_coupleid(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_coupleid(this.__Hotfix_xluaStateTable);
                 }
                 return this._coupleid;
             }
             set
             {
-                if (__Hitfix0_set_coupleid != null)
+                if (__Hotfix0_set_coupleid != null)
                 {
-                    __Hitfix0_set_coupleid(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_coupleid(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -730,17 +730,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_maledefaultskin != null)
+                if (__Hotfix0_get_maledefaultskin != null)
                 {
-                    return __Hitfix0_get_maledefaultskin(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_maledefaultskin(this.__Hotfix_xluaStateTable);
                 }
                 return this._maledefaultskin;
             }
             set
             {
-                if (__Hitfix0_set_maledefaultskin != null)
+                if (__Hotfix0_set_maledefaultskin != null)
                 {
-                    __Hitfix0_set_maledefaultskin(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_maledefaultskin(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -758,17 +758,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_maleskin != null)
+                if (__Hotfix0_get_maleskin != null)
                 {
-                    return __Hitfix0_get_maleskin(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_maleskin(this.__Hotfix_xluaStateTable);
                 }
                 return this._maleskin;
             }
             set
             {
-                if (__Hitfix0_set_maleskin != null)
+                if (__Hotfix0_set_maleskin != null)
                 {
-                    __Hitfix0_set_maleskin(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_maleskin(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -782,17 +782,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_malelevel != null)
+                if (__Hotfix0_get_malelevel != null)
                 {
-                    return __Hitfix0_get_malelevel(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_malelevel(this.__Hotfix_xluaStateTable);
                 }
                 return this._malelevel;
             }
             set
             {
-                if (__Hitfix0_set_malelevel != null)
+                if (__Hotfix0_set_malelevel != null)
                 {
-                    __Hitfix0_set_malelevel(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_malelevel(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -809,17 +809,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_malegender != null)
+                if (__Hotfix0_get_malegender != null)
                 {
-                    return __Hitfix0_get_malegender(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_malegender(this.__Hotfix_xluaStateTable);
                 }
                 return this._malegender;
             }
             set
             {
-                if (__Hitfix0_set_malegender != null)
+                if (__Hotfix0_set_malegender != null)
                 {
-                    __Hitfix0_set_malegender(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_malegender(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -836,17 +836,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_malenick != null)
+                if (__Hotfix0_get_malenick != null)
                 {
-                    return __Hitfix0_get_malenick(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_malenick(this.__Hotfix_xluaStateTable);
                 }
                 return this._malenick;
             }
             set
             {
-                if (__Hitfix0_set_malenick != null)
+                if (__Hotfix0_set_malenick != null)
                 {
-                    __Hitfix0_set_malenick(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_malenick(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -860,17 +860,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_maleicon != null)
+                if (__Hotfix0_get_maleicon != null)
                 {
-                    return __Hitfix0_get_maleicon(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_maleicon(this.__Hotfix_xluaStateTable);
                 }
                 return this._maleicon;
             }
             set
             {
-                if (__Hitfix0_set_maleicon != null)
+                if (__Hotfix0_set_maleicon != null)
                 {
-                    __Hitfix0_set_maleicon(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_maleicon(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -887,17 +887,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_malemd5 != null)
+                if (__Hotfix0_get_malemd5 != null)
                 {
-                    return __Hitfix0_get_malemd5(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_malemd5(this.__Hotfix_xluaStateTable);
                 }
                 return this._malemd5;
             }
             set
             {
-                if (__Hitfix0_set_malemd5 != null)
+                if (__Hotfix0_set_malemd5 != null)
                 {
-                    __Hitfix0_set_malemd5(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_malemd5(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -914,17 +914,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_malepetid != null)
+                if (__Hotfix0_get_malepetid != null)
                 {
-                    return __Hitfix0_get_malepetid(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_malepetid(this.__Hotfix_xluaStateTable);
                 }
                 return this._malepetid;
             }
             set
             {
-                if (__Hitfix0_set_malepetid != null)
+                if (__Hotfix0_set_malepetid != null)
                 {
-                    __Hitfix0_set_malepetid(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_malepetid(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -941,17 +941,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_maleurl != null)
+                if (__Hotfix0_get_maleurl != null)
                 {
-                    return __Hitfix0_get_maleurl(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_maleurl(this.__Hotfix_xluaStateTable);
                 }
                 return this._maleurl;
             }
             set
             {
-                if (__Hitfix0_set_maleurl != null)
+                if (__Hotfix0_set_maleurl != null)
                 {
-                    __Hitfix0_set_maleurl(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_maleurl(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -968,17 +968,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_name != null)
+                if (__Hotfix0_get_name != null)
                 {
-                    return __Hitfix0_get_name(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_name(this.__Hotfix_xluaStateTable);
                 }
                 return this._name;
             }
             set
             {
-                if (__Hitfix0_set_name != null)
+                if (__Hotfix0_set_name != null)
                 {
-                    __Hitfix0_set_name(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_name(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -995,17 +995,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_notice != null)
+                if (__Hotfix0_get_notice != null)
                 {
-                    return __Hitfix0_get_notice(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_notice(this.__Hotfix_xluaStateTable);
                 }
                 return this._notice;
             }
             set
             {
-                if (__Hitfix0_set_notice != null)
+                if (__Hotfix0_set_notice != null)
                 {
-                    __Hitfix0_set_notice(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_notice(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1022,17 +1022,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_ringcode != null)
+                if (__Hotfix0_get_ringcode != null)
                 {
-                    return __Hitfix0_get_ringcode(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_ringcode(this.__Hotfix_xluaStateTable);
                 }
                 return this._ringcode;
             }
             set
             {
-                if (__Hitfix0_set_ringcode != null)
+                if (__Hotfix0_set_ringcode != null)
                 {
-                    __Hitfix0_set_ringcode(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_ringcode(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1049,17 +1049,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_roomkind != null)
+                if (__Hotfix0_get_roomkind != null)
                 {
-                    return __Hitfix0_get_roomkind(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_roomkind(this.__Hotfix_xluaStateTable);
                 }
                 return this._roomkind;
             }
             set
             {
-                if (__Hitfix0_set_roomkind != null)
+                if (__Hotfix0_set_roomkind != null)
                 {
-                    __Hitfix0_set_roomkind(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_roomkind(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1077,17 +1077,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_roomtick != null)
+                if (__Hotfix0_get_roomtick != null)
                 {
-                    return __Hitfix0_get_roomtick(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_roomtick(this.__Hotfix_xluaStateTable);
                 }
                 return this._roomtick;
             }
             set
             {
-                if (__Hitfix0_set_roomtick != null)
+                if (__Hotfix0_set_roomtick != null)
                 {
-                    __Hitfix0_set_roomtick(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_roomtick(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1104,17 +1104,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_rank != null)
+                if (__Hotfix0_get_rank != null)
                 {
-                    return __Hitfix0_get_rank(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_rank(this.__Hotfix_xluaStateTable);
                 }
                 return this._rank;
             }
             set
             {
-                if (__Hitfix0_set_rank != null)
+                if (__Hotfix0_set_rank != null)
                 {
-                    __Hitfix0_set_rank(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_rank(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1131,17 +1131,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_couplestatus != null)
+                if (__Hotfix0_get_couplestatus != null)
                 {
-                    return __Hitfix0_get_couplestatus(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_couplestatus(this.__Hotfix_xluaStateTable);
                 }
                 return this._couplestatus;
             }
             set
             {
-                if (__Hitfix0_set_couplestatus != null)
+                if (__Hotfix0_set_couplestatus != null)
                 {
-                    __Hitfix0_set_couplestatus(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_couplestatus(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1158,17 +1158,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_bless != null)
+                if (__Hotfix0_get_bless != null)
                 {
-                    return __Hitfix0_get_bless(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_bless(this.__Hotfix_xluaStateTable);
                 }
                 return this._bless;
             }
             set
             {
-                if (__Hitfix0_set_bless != null)
+                if (__Hotfix0_set_bless != null)
                 {
-                    __Hitfix0_set_bless(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_bless(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1186,17 +1186,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_couplesec != null)
+                if (__Hotfix0_get_couplesec != null)
                 {
-                    return __Hitfix0_get_couplesec(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_couplesec(this.__Hotfix_xluaStateTable);
                 }
                 return this._couplesec;
             }
             set
             {
-                if (__Hitfix0_set_couplesec != null)
+                if (__Hotfix0_set_couplesec != null)
                 {
-                    __Hitfix0_set_couplesec(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_couplesec(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1213,17 +1213,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_marriagesec != null)
+                if (__Hotfix0_get_marriagesec != null)
                 {
-                    return __Hitfix0_get_marriagesec(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_marriagesec(this.__Hotfix_xluaStateTable);
                 }
                 return this._marriagesec;
             }
             set
             {
-                if (__Hitfix0_set_marriagesec != null)
+                if (__Hotfix0_set_marriagesec != null)
                 {
-                    __Hitfix0_set_marriagesec(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_marriagesec(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1240,17 +1240,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_closelevel != null)
+                if (__Hotfix0_get_closelevel != null)
                 {
-                    return __Hitfix0_get_closelevel(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_closelevel(this.__Hotfix_xluaStateTable);
                 }
                 return this._closelevel;
             }
             set
             {
-                if (__Hitfix0_set_closelevel != null)
+                if (__Hotfix0_set_closelevel != null)
                 {
-                    __Hitfix0_set_closelevel(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_closelevel(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1267,17 +1267,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_closeexp != null)
+                if (__Hotfix0_get_closeexp != null)
                 {
-                    return __Hitfix0_get_closeexp(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_closeexp(this.__Hotfix_xluaStateTable);
                 }
                 return this._closeexp;
             }
             set
             {
-                if (__Hitfix0_set_closeexp != null)
+                if (__Hotfix0_set_closeexp != null)
                 {
-                    __Hitfix0_set_closeexp(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_closeexp(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1294,17 +1294,17 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_femaleskindate != null)
+                if (__Hotfix0_get_femaleskindate != null)
                 {
-                    return __Hitfix0_get_femaleskindate(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_femaleskindate(this.__Hotfix_xluaStateTable);
                 }
                 return this._femaleskindate;
             }
             set
             {
-                if (__Hitfix0_set_femaleskindate != null)
+                if (__Hotfix0_set_femaleskindate != null)
                 {
-                    __Hitfix0_set_femaleskindate(this.__Hitfix_xluaStateTable, value);
+                    __Hotfix0_set_femaleskindate(this.__Hotfix_xluaStateTable, value);
                 }
                 else
                 {
@@ -1322,9 +1322,9 @@ namespace BELROREN
         {
             get
             {
-                if (__Hitfix0_get_babyinfo != null)
+                if (__Hotfix0_get_babyinfo != null)
                 {
-                    return __Hitfix0_get_babyinfo(this.__Hitfix_xluaStateTable);
+                    return __Hotfix0_get_babyinfo(this.__Hotfix_xluaStateTable);
                 }
                 return this._babyinfo;
             }

@@ -289,7 +289,7 @@ namespace XLua
 
         /// <summary>
         /// xlua.hotfix(class, method, fn): sets the class's hook field for the method
-        /// (__Hitfix0_name, _c__Hitfix0_ctor for ".ctor") to fn bound to a delegate bridge;
+        /// (__Hotfix0_name, _c__Hotfix0_ctor for ".ctor") to fn bound to a delegate bridge;
         /// fn nil removes the patch. The class is a Type or a registered class table.
         /// </summary>
         internal int Hotfix(IntPtr L)
@@ -302,7 +302,7 @@ namespace XLua
             Type type = GetObject(L, 1, typeof(Type)) as Type;
             string method = LuaAPI.lua_tostring(L, 2);
             if (type == null || method == null) return LuaAPI.luaL_error(L, "xlua.hotfix needs a class and a method name");
-            string name = method == ".ctor" ? "_c__Hitfix0_ctor" : "__Hitfix0_" + method;
+            string name = method == ".ctor" ? "_c__Hotfix0_ctor" : "__Hotfix0_" + method;
             FieldInfo field = type.GetField(name, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
             if (field == null) return LuaAPI.luaL_error(L, "no hotfix hook for " + method + " in " + type.FullName);
             field.SetValue(null, GetObject(L, 3, field.FieldType));
