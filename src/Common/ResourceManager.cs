@@ -686,8 +686,7 @@ public class ResourceManager : Singleton<ResourceManager>
                 {
                     var tmp = mNewResourceList.GetUnit(mUpdateList[i]);
                     string filefolder = tmp.type == UpdateType.UT_OPTIONAL ? mOptionalPath : mDataPath;
-                    DownloadFile WarriorBaseCommon = new DownloadFile(mDownloadURL, tmp.key, tmp.size, filefolder, tmp.crc, mUncompressDonwloadFile);
-                    updateFiles[i] = WarriorBaseCommon;
+                    updateFiles[i] = new DownloadFile(mDownloadURL, tmp.key, tmp.size, filefolder, tmp.crc, mUncompressDonwloadFile);
                 }
                 else
                 {
