@@ -959,14 +959,13 @@ public class ResourceManager : Singleton<ResourceManager>
 
                     foreach (string key in depenKeys)
                     {
-                        string file = key;
                         if (Singleton<ResourceManager>.Instance.mResourceList.ContainsKey(key))
                         {
                             ResourceData resource = Singleton<ResourceManager>.Instance.mResourceList.GetUnit(key);
                             if (resource.type == UpdateType.UT_OPTIONAL
-                            && !File.Exists(Singleton<ResourceManager>.Instance.mOptionalPath + file))
+                            && !File.Exists(Singleton<ResourceManager>.Instance.mOptionalPath + key))
                             {
-                                DownloadFile df = new DownloadFile(Singleton<ResourceManager>.Instance.mDownloadURL, file, resource.size, Singleton<ResourceManager>.Instance.mOptionalPath, resource.crc, Singleton<ResourceManager>.Instance.mUncompressDonwloadFile);
+                                DownloadFile df = new DownloadFile(Singleton<ResourceManager>.Instance.mDownloadURL, key, resource.size, Singleton<ResourceManager>.Instance.mOptionalPath, resource.crc, Singleton<ResourceManager>.Instance.mUncompressDonwloadFile);
                                 list.Add(df);
                             }
                         }
@@ -1013,14 +1012,13 @@ public class ResourceManager : Singleton<ResourceManager>
 
                 foreach (string key in depenKeys)
                 {
-                    string file1 = key;
                     if (Singleton<ResourceManager>.Instance.mResourceList.ContainsKey(key))
                     {
                         ResourceData resource = Singleton<ResourceManager>.Instance.mResourceList.GetUnit(key);
                         if (resource.type == UpdateType.UT_OPTIONAL
-                            && !File.Exists(Singleton<ResourceManager>.Instance.mOptionalPath + file1))
+                            && !File.Exists(Singleton<ResourceManager>.Instance.mOptionalPath + key))
                         {
-                            DownloadFile df = new DownloadFile(Singleton<ResourceManager>.Instance.mDownloadURL, file1, resource.size, Singleton<ResourceManager>.Instance.mOptionalPath, resource.crc, Singleton<ResourceManager>.Instance.mUncompressDonwloadFile);
+                            DownloadFile df = new DownloadFile(Singleton<ResourceManager>.Instance.mDownloadURL, key, resource.size, Singleton<ResourceManager>.Instance.mOptionalPath, resource.crc, Singleton<ResourceManager>.Instance.mUncompressDonwloadFile);
                             downList.Add(df);
 
                             dowloadSize += (int)resource.size;
@@ -1084,14 +1082,13 @@ public class ResourceManager : Singleton<ResourceManager>
 
                 foreach (string key in depenKeys)
                 {
-                    string file1 = key;
                     if (Singleton<ResourceManager>.Instance.mResourceList.ContainsKey(key))
                     {
                         ResourceData resource = Singleton<ResourceManager>.Instance.mResourceList.GetUnit(key);
                         if (resource.type == UpdateType.UT_OPTIONAL
-                            && !File.Exists(Singleton<ResourceManager>.Instance.mOptionalPath + file1))
+                            && !File.Exists(Singleton<ResourceManager>.Instance.mOptionalPath + key))
                         {
-                            DownloadFile df = new DownloadFile(Singleton<ResourceManager>.Instance.mDownloadURL, file1, resource.size, Singleton<ResourceManager>.Instance.mOptionalPath, resource.crc, Singleton<ResourceManager>.Instance.mUncompressDonwloadFile);
+                            DownloadFile df = new DownloadFile(Singleton<ResourceManager>.Instance.mDownloadURL, key, resource.size, Singleton<ResourceManager>.Instance.mOptionalPath, resource.crc, Singleton<ResourceManager>.Instance.mUncompressDonwloadFile);
                             downList.Add(df);
 
                             dowloadSize += (int)resource.size;
