@@ -965,8 +965,7 @@ public class ResourceManager : Singleton<ResourceManager>
                             if (resource.type == UpdateType.UT_OPTIONAL
                             && !File.Exists(Singleton<ResourceManager>.Instance.mOptionalPath + key))
                             {
-                                DownloadFile df = new DownloadFile(Singleton<ResourceManager>.Instance.mDownloadURL, key, resource.size, Singleton<ResourceManager>.Instance.mOptionalPath, resource.crc, Singleton<ResourceManager>.Instance.mUncompressDonwloadFile);
-                                list.Add(df);
+                                list.Add(new DownloadFile(Singleton<ResourceManager>.Instance.mDownloadURL, key, resource.size, Singleton<ResourceManager>.Instance.mOptionalPath, resource.crc, Singleton<ResourceManager>.Instance.mUncompressDonwloadFile));
                             }
                         }
                     }
@@ -1018,8 +1017,7 @@ public class ResourceManager : Singleton<ResourceManager>
                         if (resource.type == UpdateType.UT_OPTIONAL
                             && !File.Exists(Singleton<ResourceManager>.Instance.mOptionalPath + key))
                         {
-                            DownloadFile df = new DownloadFile(Singleton<ResourceManager>.Instance.mDownloadURL, key, resource.size, Singleton<ResourceManager>.Instance.mOptionalPath, resource.crc, Singleton<ResourceManager>.Instance.mUncompressDonwloadFile);
-                            downList.Add(df);
+                            downList.Add(new DownloadFile(Singleton<ResourceManager>.Instance.mDownloadURL, key, resource.size, Singleton<ResourceManager>.Instance.mOptionalPath, resource.crc, Singleton<ResourceManager>.Instance.mUncompressDonwloadFile));
 
                             dowloadSize += (int)resource.size;
                         }
@@ -1088,8 +1086,7 @@ public class ResourceManager : Singleton<ResourceManager>
                         if (resource.type == UpdateType.UT_OPTIONAL
                             && !File.Exists(Singleton<ResourceManager>.Instance.mOptionalPath + key))
                         {
-                            DownloadFile df = new DownloadFile(Singleton<ResourceManager>.Instance.mDownloadURL, key, resource.size, Singleton<ResourceManager>.Instance.mOptionalPath, resource.crc, Singleton<ResourceManager>.Instance.mUncompressDonwloadFile);
-                            downList.Add(df);
+                            downList.Add(new DownloadFile(Singleton<ResourceManager>.Instance.mDownloadURL, key, resource.size, Singleton<ResourceManager>.Instance.mOptionalPath, resource.crc, Singleton<ResourceManager>.Instance.mUncompressDonwloadFile));
 
                             dowloadSize += (int)resource.size;
                         }
