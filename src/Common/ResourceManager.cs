@@ -882,7 +882,7 @@ public class ResourceManager : Singleton<ResourceManager>
                 {
                     ResourceData resource = Singleton<ResourceManager>.Instance.mResourceList.GetUnit(config.key);
 
-                    obj = (UnityEngine.Object)ab.LoadAsset(resource.path, type);
+                    obj = ab.LoadAsset(resource.path, type);
                     if (obj != null && !resource.path.Contains("Install/Data/"))
                     {
                         Singleton<ResourceManager>.Instance.AddResourceReference(resource.key, obj);
@@ -1019,7 +1019,7 @@ public class ResourceManager : Singleton<ResourceManager>
                         {
                             downList.Add(new DownloadFile(Singleton<ResourceManager>.Instance.mDownloadURL, key, resource.size, Singleton<ResourceManager>.Instance.mOptionalPath, resource.crc, Singleton<ResourceManager>.Instance.mUncompressDonwloadFile));
 
-                            dowloadSize += (int)resource.size;
+                            dowloadSize += resource.size;
                         }
                     }
                 }
@@ -1088,7 +1088,7 @@ public class ResourceManager : Singleton<ResourceManager>
                         {
                             downList.Add(new DownloadFile(Singleton<ResourceManager>.Instance.mDownloadURL, key, resource.size, Singleton<ResourceManager>.Instance.mOptionalPath, resource.crc, Singleton<ResourceManager>.Instance.mUncompressDonwloadFile));
 
-                            dowloadSize += (int)resource.size;
+                            dowloadSize += resource.size;
                         }
                     }
                 }
@@ -1237,7 +1237,7 @@ public class ResourceManager : Singleton<ResourceManager>
             if (Singleton<ResourceManager>.Instance.mResourceList.ContainsKey(config.key))
             {
                 ResourceData resource = Singleton<ResourceManager>.Instance.mResourceList.GetUnit(config.key);
-                resObj = (UnityEngine.Object)ab.LoadAsset(resource.path, type);
+                resObj = ab.LoadAsset(resource.path, type);
                 if (resObj != null)
                 {
                     Singleton<ResourceManager>.Instance.AddResourceReference(resource.key, resObj);
