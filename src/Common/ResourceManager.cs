@@ -1047,8 +1047,7 @@ public class ResourceManager : Singleton<ResourceManager>
         }
 
         string resFile = file.Substring(0, file.LastIndexOf("."));
-        T resObj = Resources.Load<T>(resFile);
-        callBack(resObj);
+        callBack(Resources.Load<T>(resFile));
     }
 
     public static void LoadAsync(string file, Type type, ParamCallBack callBack)
@@ -1116,8 +1115,7 @@ public class ResourceManager : Singleton<ResourceManager>
         }
 
         string resFile = file.Substring(0, file.LastIndexOf("."));
-        object resObj = Resources.Load(resFile, type);
-        callBack(resObj);
+        callBack(Resources.Load(resFile, type));
     }
 
     public static byte[] LoadBuffer(string file)
@@ -1502,8 +1500,7 @@ public class ResourceManager : Singleton<ResourceManager>
         {
             ResourceKey resource = Singleton<ResourceManager>.Instance.mResourceConfig.GetUnit(file);
 
-            AssetBundle ab = LoadAssetBundleDepends(resource.key);
-            return ab;
+            return LoadAssetBundleDepends(resource.key);
         }
 
         return null;
