@@ -104,9 +104,8 @@ public class ClientConfigs : Singleton<ClientConfigs>
                 item.serverName = serverObj["servername"] as string;
                 item.tips = serverObj["tips"] as string;
                 int status = (int)((double)serverObj["serverstatus"]);
-                ServerStatus _ServerStatus = (ServerStatus)status;
                 item.configStatus = (ServerStatus)status;
-                item.serverStatus = _ServerStatus;
+                item.serverStatus = (ServerStatus)status;
                 item.isnew = (bool)serverObj["isnew"];
                 // A duplicate serverid makes Add throw, and nothing here catches it.
                 this.serverList.Add(item.serverId, item);
