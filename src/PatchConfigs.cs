@@ -49,8 +49,7 @@ internal class PatchConfigs
         ArrayList Channelarr = ht["channels"] as ArrayList;
         for (int i = 0; i < Channelarr.Count; i++)
         {
-            PatchChannel chanel = new PatchChannel(Channelarr[i] as Hashtable);
-            channels.Add(chanel);
+            channels.Add(new PatchChannel(Channelarr[i] as Hashtable));
         }
     }
 
