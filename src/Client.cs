@@ -5,16 +5,16 @@ using BELROREN;
 using System;
 public class Client : Singleton<Client>
 {
-    TCPClient wm;
+    TCPClient tcpClient;
     public TCPClient _tcpClient
     {
 		set
 		{
-			wm = value;
+			tcpClient = value;
 		}
         get
         {
-            return wm;
+            return tcpClient;
         }
     }
 
