@@ -15,8 +15,8 @@ class GlobalSwitchManager : Singleton<GlobalSwitchManager>
 		if(IsIncludeSdk(sdkNames))
 		{
 			// Any nonzero value counts as on; index must lie within globalSwitch or this throws.
-			bool board = Singleton<ClientConfigs>.Instance.globalSwitch[index]==0?false:true;
-			obj.SetActive(board);
+			bool switchOn = Singleton<ClientConfigs>.Instance.globalSwitch[index]==0?false:true;
+			obj.SetActive(switchOn);
 		}
 	}
 	
@@ -31,8 +31,8 @@ class GlobalSwitchManager : Singleton<GlobalSwitchManager>
 	{
 		if (IsIncludeSdk(sdkNames))
 		{
-			bool board = Singleton<ClientConfigs>.Instance.globalSwitch[index]==0?false:true;
-			if(board == funType)
+			bool switchOn = Singleton<ClientConfigs>.Instance.globalSwitch[index]==0?false:true;
+			if(switchOn == funType)
 			{
 				action();
 			}
