@@ -1,5 +1,4 @@
-// Stand-in for NGUI, the UI toolkit: the other classes the Lua register names, declared; later work
-// gives them the members the windows call.
+// Stand-in for NGUI, the UI toolkit: the other classes the Lua register names, declared only.
 using UnityEngine;
 
 public class LanguageSelection : MonoBehaviour { }

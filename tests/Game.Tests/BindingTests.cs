@@ -6,7 +6,7 @@ using UnityEngine;
 using XLua;
 using Xunit;
 
-/// <summary>The jobs of the Lua bindings, run by Lua/Bindings.lua in the environment the start creates.</summary>
+/// <summary>The Lua bindings, called by Lua/Bindings.lua in the environment the start creates.</summary>
 public class BindingTests
 {
     static object[] Run(string call)

@@ -5,7 +5,7 @@ using Common;
 using UnityEngine;
 
 /// <summary>
-/// Builds the files the resource jobs read, with the project's own writer (SaveProtoBin) and the
+/// Builds the files the resource manager reads, with the project's own writer (SaveProtoBin) and the
 /// engine stand-in's bundle format (a zip of named assets).
 /// </summary>
 public static class ResourceFiles

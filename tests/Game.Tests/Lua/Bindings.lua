@@ -1,7 +1,7 @@
--- The Lua bindings' jobs, run by BindingTests in the start's Lua environment: each function reaches
--- C# through the classes the register names and gives back what it found.
+-- The Lua side of BindingTests, run in the start's Lua environment: each function reaches C#
+-- through the classes the register names and gives back what it found.
 
--- Job 1: the generated wraps.
+-- The generated wraps.
 function shop()
     local shops = CS.ShopDataManager.Instance
     for i, id in ipairs({7, 9, 7}) do
@@ -32,13 +32,13 @@ function tweens()
     return mover, still
 end
 
--- Job 2: registered classes without a generated wrap.
+-- Registered classes without a generated wrap.
 function unwrapped(chart)
     local osu = CS.OsuData.Parse(chart)
     return osu.Bpm, osu.Notes, CS.ThroneManager.Instance:GetThrone(CS.RankingType.Riches).BindingName
 end
 
--- Job 3: Lua tables where C# takes an IEnumerator or an IFormatProvider.
+-- Lua tables where C# takes an IEnumerator or an IFormatProvider.
 function bridges()
     steps = 0
     local root = CS.UnityEngine.GameObject('routine'):AddComponent(CS.UIRoot.UnderlyingSystemType)
