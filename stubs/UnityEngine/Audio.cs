@@ -9,7 +9,7 @@ namespace UnityEngine
         public AudioDataLoadState loadState { get { return AudioDataLoadState.Loaded; } }
     }
 
-    public partial class AudioSource : Behaviour
+    public class AudioSource : Behaviour
     {
         public AudioClip clip;
         public float time;

@@ -1,5 +1,5 @@
-// Stand-in for Unity's value types, camera, audio, shaders and web forms that the hotfix
-// hooks and the Lua register name: declared only, nothing is drawn, played or sent.
+// Stand-in for Unity's value types, camera, shaders and web forms that the hotfix
+// hooks and the Lua register name: declared only, nothing is drawn or sent.
 namespace UnityEngine
 {
     public struct Vector4 { }
@@ -9,7 +9,6 @@ namespace UnityEngine
     public struct Bounds { }
     public struct Matrix4x4 { }
     public class Camera : Behaviour { }
-    public partial class AudioSource : Behaviour { }
     public class Shader : Object { }
     public class WWWForm { }
 }
