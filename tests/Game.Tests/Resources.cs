@@ -57,7 +57,6 @@ public static class ResourceFiles
         manager.mLoadAssetBundles.Clear();
         manager.mResourceConfig.GetUnits().Clear();
         manager.mResourceList.GetUnits().Clear();
-        manager.mTempAssetBundles.Clear();
         return manager;
     }
 
