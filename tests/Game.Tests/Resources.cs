@@ -5,7 +5,7 @@ using Common;
 using UnityEngine;
 
 /// <summary>
-/// Builds the files the resource jobs read, with the project's own writer (SaveProtoBin) and the
+/// Builds the files the resource manager reads, with the project's own writer (SaveProtoBin) and the
 /// engine stand-in's bundle format (a zip of named assets).
 /// </summary>
 public static class ResourceFiles
@@ -57,7 +57,6 @@ public static class ResourceFiles
         manager.mLoadAssetBundles.Clear();
         manager.mResourceConfig.GetUnits().Clear();
         manager.mResourceList.GetUnits().Clear();
-        manager.mTempAssetBundles.Clear();
         return manager;
     }
 
