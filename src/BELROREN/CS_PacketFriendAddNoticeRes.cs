@@ -23,10 +23,7 @@ namespace BELROREN
             }
             set
             {
-                
-                {
-                    this._id1 = value;
-                }
+                this._id1 = value;
             }
         }
 
@@ -43,10 +40,7 @@ namespace BELROREN
             }
             set
             {
-                
-                {
-                    this._id2 = value;
-                }
+                this._id2 = value;
             }
         }
 
@@ -66,10 +60,7 @@ namespace BELROREN
             }
             set
             {
-                
-                {
-                    this._usersn = value;
-                }
+                this._usersn = value;
             }
         }
 
@@ -90,10 +81,7 @@ namespace BELROREN
             }
             set
             {
-                
-                {
-                    this._nick = value;
-                }
+                this._nick = value;
             }
         }
 

@@ -27,10 +27,7 @@ namespace BELROREN
             }
             set
             {
-                
-                {
-                    this._id1 = value;
-                }
+                this._id1 = value;
             }
         }
 
@@ -47,10 +44,7 @@ namespace BELROREN
             }
             set
             {
-                
-                {
-                    this._id2 = value;
-                }
+                this._id2 = value;
             }
         }
 
