@@ -18,7 +18,7 @@ namespace XLua
             // All pushes, the call and the final cut must happen under the environment lock.
             // Another thread touching the same Lua state in between would shift the positions that
             // the offsets from errFunc rely on.
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				// The error handler is pushed first and its stack index is kept. Every later
@@ -56,7 +56,7 @@ namespace XLua
         /// </summary>
         public BELROREN.Activity_Process __Gen_Delegate_Imp333(LuaTable p0, int p1)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -83,7 +83,7 @@ namespace XLua
         /// </summary>
         public bool __Gen_Delegate_Imp334(LuaTable p0, int p1, int p2, bool p3)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -109,7 +109,7 @@ namespace XLua
         /// </summary>
         public void __Gen_Delegate_Imp335(LuaTable p0, int p1, bool p2)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -135,7 +135,7 @@ namespace XLua
         /// </summary>
         public bool __Gen_Delegate_Imp336(LuaTable p0, BELROREN.ACTIVITY_TYPE p1, object p2, object p3)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -163,7 +163,7 @@ namespace XLua
         /// </summary>
         public bool __Gen_Delegate_Imp337(LuaTable p0, BELROREN.ACTIVITY_TYPE p1, int p2)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -188,7 +188,7 @@ namespace XLua
         /// </summary>
         public BadgeMgr __Gen_Delegate_Imp338()
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -212,7 +212,7 @@ namespace XLua
         /// </summary>
         public System.Collections.Generic.List<bool> __Gen_Delegate_Imp339(LuaTable p0)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -232,7 +232,7 @@ namespace XLua
         
         public System.Collections.Generic.List<BELROREN.QuestProcessInfo> __Gen_Delegate_Imp340(LuaTable p0)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -255,7 +255,7 @@ namespace XLua
         /// </summary>
         public System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<BELROREN.BadgeInfo>> __Gen_Delegate_Imp341(LuaTable p0)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -275,7 +275,7 @@ namespace XLua
         
         public BELROREN.BadgeInfo __Gen_Delegate_Imp342(LuaTable p0, int p1)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -296,7 +296,7 @@ namespace XLua
         
         public System.Collections.Generic.List<BELROREN.QuestInfo> __Gen_Delegate_Imp343(LuaTable p0, int p1)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -317,7 +317,7 @@ namespace XLua
         
         public BELROREN.QuestProcessInfo __Gen_Delegate_Imp344(LuaTable p0, int p1)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -342,7 +342,7 @@ namespace XLua
         /// </summary>
         public System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<BELROREN.BadgeInfo>> __Gen_Delegate_Imp345(LuaTable p0, object p1)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -366,7 +366,7 @@ namespace XLua
         /// </summary>
         public BagDataManager __Gen_Delegate_Imp346()
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -385,7 +385,7 @@ namespace XLua
         
         public BagData __Gen_Delegate_Imp347(LuaTable p0, int p1)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -411,7 +411,7 @@ namespace XLua
         /// </summary>
         public void __Gen_Delegate_Imp348(LuaTable p0, int p1, uint p2)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -436,7 +436,7 @@ namespace XLua
         /// </summary>
         public bool __Gen_Delegate_Imp349(LuaTable p0, BagData p1)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -460,7 +460,7 @@ namespace XLua
         /// </summary>
         public int __Gen_Delegate_Imp350(LuaTable p0, BagData p1, BagData p2)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -484,7 +484,7 @@ namespace XLua
         
         public System.Collections.Generic.List<BagData> __Gen_Delegate_Imp351(LuaTable p0)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -504,7 +504,7 @@ namespace XLua
         
         public System.Collections.Generic.List<Item> __Gen_Delegate_Imp352(LuaTable p0)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -524,7 +524,7 @@ namespace XLua
         
         public BlendManager __Gen_Delegate_Imp353()
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -543,7 +543,7 @@ namespace XLua
         
         public BlendModeData __Gen_Delegate_Imp354(LuaTable p0, BlendMode p1)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -567,7 +567,7 @@ namespace XLua
         
         public CameraAnimationManager __Gen_Delegate_Imp355()
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -586,7 +586,7 @@ namespace XLua
         
         public float[] __Gen_Delegate_Imp356(LuaTable p0, object p1)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -609,7 +609,7 @@ namespace XLua
         
         public ChallengeDaceMgr __Gen_Delegate_Imp357()
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -628,7 +628,7 @@ namespace XLua
         
         public BELROREN.NpcInfo __Gen_Delegate_Imp358(LuaTable p0)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -648,7 +648,7 @@ namespace XLua
         
         public RoleData __Gen_Delegate_Imp359(LuaTable p0)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -668,7 +668,7 @@ namespace XLua
         
         public ChatManager __Gen_Delegate_Imp360()
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -690,7 +690,7 @@ namespace XLua
         /// </summary>
         public void __Gen_Delegate_Imp361(LuaTable p0, object p1, int p2, bool p3)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -716,7 +716,7 @@ namespace XLua
         /// </summary>
         public void __Gen_Delegate_Imp362(LuaTable p0, int p1, object p2, int p3)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -743,7 +743,7 @@ namespace XLua
         /// </summary>
         public BELROREN.ChatSettingInfo __Gen_Delegate_Imp363(LuaTable p0, int p1)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -767,7 +767,7 @@ namespace XLua
         /// </summary>
         public void __Gen_Delegate_Imp364(LuaTable p0, ChatChannel[] p1)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -787,7 +787,7 @@ namespace XLua
                 // of three channels makes four arguments; a null array and an empty array both
                 // make one. This count must match the pushes above, or the call takes the wrong
                 // values from the stack.
-                int __gen_error = LuaDLL.Lua.lua_pcall(L, (1) + (p1 == null ? 0 : p1.Length), 0, errFunc);
+                int __gen_error = LuaDLL.Lua.lua_pcall(L, 1 + (p1 == null ? 0 : p1.Length), 0, errFunc);
                 if (__gen_error != 0)
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
                 LuaDLL.Lua.lua_settop(L, errFunc - 1);
@@ -800,7 +800,7 @@ namespace XLua
         /// </summary>
         public void __Gen_Delegate_Imp365(LuaTable p0, int p1, ChatChannel[] p2)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -818,7 +818,7 @@ namespace XLua
 				
                 // The count is two fixed arguments plus one per element, so an array of two
                 // channels gives four. Null and empty arrays both give two.
-                int __gen_error = LuaDLL.Lua.lua_pcall(L, (2) + (p2 == null ? 0 : p2.Length), 0, errFunc);
+                int __gen_error = LuaDLL.Lua.lua_pcall(L, 2 + (p2 == null ? 0 : p2.Length), 0, errFunc);
                 if (__gen_error != 0)
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
                 LuaDLL.Lua.lua_settop(L, errFunc - 1);
@@ -831,7 +831,7 @@ namespace XLua
         /// </summary>
         public void __Gen_Delegate_Imp366(LuaTable p0, ChatChannel p1, int p2)
         {
-            lock ((luaEnv).luaEnvLock)
+            lock (luaEnv.luaEnvLock)
             {
 				System.IntPtr L = luaEnv.rawL;
 				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);

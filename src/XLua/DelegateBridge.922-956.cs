@@ -175,7 +175,7 @@ namespace XLua
             // Each array element becomes its own argument after p0, so the count is 1 plus the
             // length; a null or empty array passes only p0. Example: three cells give a call with
             // 4 arguments.
-            var __gen_error = LuaAPI.lua_pcall(L, 1 + ((p1 == null) ? 0 : p1.Length), 0, errFunc);
+            var __gen_error = LuaAPI.lua_pcall(L, 1 + (p1 == null ? 0 : p1.Length), 0, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             
