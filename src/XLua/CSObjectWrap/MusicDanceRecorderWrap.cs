@@ -21,7 +21,7 @@ namespace XLua.CSObjectWrap
 
             // __CreateInstance becomes the class table's call handler; the 1 reserves a single
             // class-level field, filled with UnderlyingSystemType below.
-            XLua.Utils.BeginClassRegister(typeof(MusicDanceRecorder), L, new LuaDLL.lua_CSFunction(__CreateInstance), 1, 0, 0);
+            XLua.Utils.BeginClassRegister(typeof(MusicDanceRecorder), L, __CreateInstance, 1, 0, 0);
             XLua.Utils.RegisterObject(L, translator, Utils.CLS_IDX, "UnderlyingSystemType", typeof(MusicDanceRecorder));
             XLua.Utils.EndClassRegister(typeof(MusicDanceRecorder), L, translator);
         }

@@ -13,7 +13,7 @@ namespace XLua.CSObjectWrap
 		    // Each initer runs against every LuaEnv built after this call, with that environment's
 		    // own translator. Any LuaEnv created before this type is first touched will not get
 		    // these bindings.
-		    LuaEnv.AddIniter(new System.Action<LuaEnv, ObjectTranslator>((LuaEnv luaenv, ObjectTranslator translator) =>
+		    LuaEnv.AddIniter((luaenv, translator) =>
             {
                 // DelayWrapLoader only records a type-to-loader pair. The wrap's __Register runs
                 // the first time a script reaches the type, so start-up cost does not grow with
@@ -1081,7 +1081,7 @@ namespace XLua.CSObjectWrap
 				// required. Interfaces without a registered creator are not bridged by this
 				// initer.
 				translator.AddInterfaceBridgeCreator(typeof(System.IFormatProvider), SystemIFormatProviderBridge.__Create);
-            }));
+            });
         }
     }
 }
