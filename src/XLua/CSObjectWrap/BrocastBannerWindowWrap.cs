@@ -3,8 +3,6 @@ using XLua;
 
 namespace XLua.CSObjectWrap {
     public class BrocastBannerWindowWrap {
-        static LuaDLL.lua_CSFunction fio;
-
         public BrocastBannerWindowWrap() {
         }
 

@@ -6,8 +6,6 @@ namespace XLua.CSObjectWrap
 {
     public class MusicDanceRecorderWrap
     {
-        private static LuaDLL.lua_CSFunction createInstanceFunction = null;
-        
         public MusicDanceRecorderWrap()
         {
         }
