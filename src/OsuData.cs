@@ -32,8 +32,8 @@ public class OsuData
 
 
 	/// <summary>
-	/// Two passes over the same lines: the first finds the beat length qz and slider multiplier sd,
-	/// the second converts times to lines with qz, so qz must be known before any note is read.
+	/// Two passes over the same lines: the first finds the beat length and slider multiplier, the
+	/// second converts times to lines with the beat length, so it must be known before any note is read.
 	/// </summary>
 	public static OsuData Parse(string text){
 		OsuData osu = new OsuData();
@@ -43,8 +43,8 @@ public class OsuData
 		string[] lines = text.Split('\n');
 		OSUParseState state = OSUParseState.OSUParseState_None;
 
-		float qz = 0.0f;
-		float sd = 1.0f;
+		float beatLength = 0.0f;
+		float sliderMultiplier = 1.0f;
 
 		foreach(string line in lines){
 			switch (state) 
@@ -55,19 +55,19 @@ public class OsuData
 							state = OSUParseState.OSUParseState_Timing;
 						}else if(line.StartsWith("SliderMultiplier")){
 							string[] ss12 = line.Split(':');
-							sd = float.Parse(ss12[1], CultureInfo.InvariantCulture);
+							sliderMultiplier = float.Parse(ss12[1], CultureInfo.InvariantCulture);
 						}
 						break;
 					}
 				case OSUParseState.OSUParseState_Timing:
 					{
 						string[] ss = line.Split(',');
-						qz = float.Parse(ss[1], CultureInfo.InvariantCulture);
-						// qz is milliseconds per beat; qz = 500 gives 60000 / 500 = 120 bpm.
-						float bpm = 60000 / qz;
+						beatLength = float.Parse(ss[1], CultureInfo.InvariantCulture);
+						// beatLength is milliseconds per beat; beatLength = 500 gives 60000 / 500 = 120 bpm.
+						float bpm = 60000 / beatLength;
 						osu.mBpm = bpm;
 						// Only the first line after [TimingPoints] is read, so later timing points
-						// never change qz or the bpm.
+						// never change beatLength or the bpm.
 						state = OSUParseState.OSUParseState_None;
 						break;
 					}
@@ -104,10 +104,10 @@ public class OsuData
 						else if (line.StartsWith("2,")) 
 						{
 							string[] data = line.Split(',');
-							// Eight lines per beat, rounded to nearest: 1000 ms at qz = 500 gives
+							// Eight lines per beat, rounded to nearest: 1000 ms at beatLength = 500 gives
 							// 1000 * 8 / 500 + 0.5 = 16.
-							int startLine = (int)(( int.Parse(data[1]) * 8) / qz + 0.5f);
-							int endLine = (int)(( int.Parse(data[2]) * 8) / qz + 0.5f);
+							int startLine = (int)(( int.Parse(data[1]) * 8) / beatLength + 0.5f);
+							int endLine = (int)(( int.Parse(data[2]) * 8) / beatLength + 0.5f);
 							breakNoteList.Add(new BreakNote(startLine, endLine, false));
 						}
 						break;
@@ -122,20 +122,20 @@ public class OsuData
 							int type = int.Parse (datas [3]);
 
 							// Same ms-to-line rounding as break periods; a file with no timing
-							// line leaves qz at 0 and this divides by zero.
-							int sline = (int)((start * 8) / qz + 0.5f);
+							// line leaves beatLength at 0 and this divides by zero.
+							int sline = (int)((start * 8) / beatLength + 0.5f);
 
 							// 判断是星星物体 
 							if ((type & 2) > 0)
 							{
-								int bn = int.Parse(datas[6]);
+								int repeats = int.Parse(datas[6]);
 								// Slider length times repeat count over the multiplier; length
-								// 100, 2 repeats, sd 1.4 gives about 142.9.
-								float jquekok = float.Parse(datas[7], CultureInfo.InvariantCulture) * bn / sd;
-								int endLine = sline + (int)((jquekok * 8 / 100.0f) + 0.5f);
+								// 100, 2 repeats, multiplier 1.4 gives about 142.9.
+								float sliderLength = float.Parse(datas[7], CultureInfo.InvariantCulture) * repeats / sliderMultiplier;
+								int endLine = sline + (int)((sliderLength * 8 / 100.0f) + 0.5f);
 								// Repeating sliders keep no path points; only single-pass sliders
 								// store their curve.
-								if (bn > 1)
+								if (repeats > 1)
 								{
 									notelist.Add(new OsuNote(sline, new Vector2(i, j), endLine, null));
 								}
@@ -159,7 +159,7 @@ public class OsuData
 							}
 							else if ((type & 8) > 0) 
 							{
-								int endLine = (int)((int.Parse(datas[5]) * 8) / qz + 0.5f);
+								int endLine = (int)((int.Parse(datas[5]) * 8) / beatLength + 0.5f);
 								breakNoteList.Add(new BreakNote(sline, endLine, true));
 							} 							
 							// 普通的圆圈
