@@ -64,8 +64,7 @@ public class OsuData
 						string[] ss = line.Split(',');
 						beatLength = float.Parse(ss[1], CultureInfo.InvariantCulture);
 						// beatLength is milliseconds per beat; beatLength = 500 gives 60000 / 500 = 120 bpm.
-						float bpm = 60000 / beatLength;
-						osu.mBpm = bpm;
+						osu.mBpm = 60000 / beatLength;
 						// Only the first line after [TimingPoints] is read, so later timing points
 						// never change beatLength or the bpm.
 						state = OSUParseState.OSUParseState_None;
