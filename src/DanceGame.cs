@@ -423,10 +423,10 @@ public class DanceGame : LuaBehaviour
 			}
 			if (ChallengeDaceMgr.Ins.IsChallenge)
 			{
-				int iD = ChallengeDaceMgr.Ins.NpcRoleData.ID;
-				m_Roles[iD] = mRoom.GetRole(iD);
-				m_Roles[iD].ChangePart(10);
-				m_RoleDatas[iD] = RoleData.Create(m_Roles[iD].Data);
+				int npcId = ChallengeDaceMgr.Ins.NpcRoleData.ID;
+				m_Roles[npcId] = mRoom.GetRole(npcId);
+				m_Roles[npcId].ChangePart(10);
+				m_RoleDatas[npcId] = RoleData.Create(m_Roles[npcId].Data);
 			}
 			m_FirstPlayer = mRoom.RoomInfo.mastersn;
 			if (m_Roles.Count > 1 && mRoom.RoomInfo.roomkind != ROOMKIND.ROOMKIND_LADDER)
