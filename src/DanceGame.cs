@@ -1876,9 +1876,9 @@ public class DanceGame : LuaBehaviour
 	private IEnumerator UpdateTeamScoreBar()
 	{
 		float num = 0.5f;
-		int num2 = Helper.GetGlobalConfig("BASE_SCORE_TEAM");
-		float num3 = (float)Helper.GetGlobalConfig("SCORE_RATIO_TEAM") / 10000f;
-		int num4 = m_RedScore + m_BlueScore + num2 * 2;
+		int baseScore = Helper.GetGlobalConfig("BASE_SCORE_TEAM");
+		float ratio = (float)Helper.GetGlobalConfig("SCORE_RATIO_TEAM") / 10000f;
+		int total = m_RedScore + m_BlueScore + baseScore * 2;
 		if (m_RedScore + m_BlueScore == 0)
 		{
 			num = 0.5f;
@@ -1889,7 +1889,7 @@ public class DanceGame : LuaBehaviour
 			// (red + base - total / r) / (total * (1 - 2 / r)). Example: base 0, ratio 1 gives r =
 			// 2 and a zero denominator, so the value is only usable when ratio is not 1. With base
 			// 0 and ratio 3, r = 4, red 60, blue 40, total 100: (60 - 25) / 50 = 0.7.
-			num = ((float)m_RedScore + (float)num2 - (float)num4 / (num3 + 1f)) / ((float)num4 * (1f - 2f / (num3 + 1f)));
+			num = ((float)m_RedScore + (float)baseScore - (float)total / (ratio + 1f)) / ((float)total * (1f - 2f / (ratio + 1f)));
 			// A tie is forced to the middle. Otherwise the bar is clamped to 0.55–0.95 for a red
 			// lead and 0.05–0.45 for a blue lead, so the leader is always visibly ahead and
 			// neither end is ever reached.
