@@ -1877,7 +1877,7 @@ public class DanceGame : LuaBehaviour
 	{
 		float num = 0.5f;
 		int baseScore = Helper.GetGlobalConfig("BASE_SCORE_TEAM");
-		float ratio = (float)Helper.GetGlobalConfig("SCORE_RATIO_TEAM") / 10000f;
+		float ratio = Helper.GetGlobalConfig("SCORE_RATIO_TEAM") / 10000f;
 		int total = m_RedScore + m_BlueScore + baseScore * 2;
 		if (m_RedScore + m_BlueScore == 0)
 		{
@@ -1889,7 +1889,7 @@ public class DanceGame : LuaBehaviour
 			// (red + base - total / r) / (total * (1 - 2 / r)). Example: base 0, ratio 1 gives r =
 			// 2 and a zero denominator, so the value is only usable when ratio is not 1. With base
 			// 0 and ratio 3, r = 4, red 60, blue 40, total 100: (60 - 25) / 50 = 0.7.
-			num = ((float)m_RedScore + (float)baseScore - (float)total / (ratio + 1f)) / ((float)total * (1f - 2f / (ratio + 1f)));
+			num = ((float)m_RedScore + baseScore - total / (ratio + 1f)) / (total * (1f - 2f / (ratio + 1f)));
 			// A tie is forced to the middle. Otherwise the bar is clamped to 0.55–0.95 for a red
 			// lead and 0.05–0.45 for a blue lead, so the leader is always visibly ahead and
 			// neither end is ever reached.
@@ -1991,7 +1991,7 @@ public class DanceGame : LuaBehaviour
 				if (m_RoleDatas[m_SlotSn[records[i].slot]].mTeamIdx == TEAMIDX.TEAM_RED)
 				{
 					m_RedScore += records[i].score;
-					if ((int)records[i].rank_panding < (int)redRank)
+					if (records[i].rank_panding < redRank)
 					{
 						redRank = records[i].rank_panding;
 					}
@@ -1999,7 +1999,7 @@ public class DanceGame : LuaBehaviour
 				if (m_RoleDatas[m_SlotSn[records[i].slot]].mTeamIdx == TEAMIDX.TEAM_BLUE)
 				{
 					m_BlueScore += records[i].score;
-					if ((int)records[i].rank_panding < (int)blueRank)
+					if (records[i].rank_panding < blueRank)
 					{
 						blueRank = records[i].rank_panding;
 					}
