@@ -377,7 +377,6 @@ public class DanceGame : LuaBehaviour
 				Singleton<GameRecordManager>.Instance.CurRecorder.roomInfo.roominfo = mRoom.RoomInfo;
 				for (int i = 0; i < mRoom.Players.Count; i++)
 				{
-					PacketSlotUserInfo value;
 					// Players are copied through a protobuf round trip so the recorded copies do
 					// not share state with the live room.
 					MemoryStream memoryStream = new MemoryStream();
@@ -386,8 +385,7 @@ public class DanceGame : LuaBehaviour
 					MemoryStream memoryStream2 = new MemoryStream();
 					memoryStream.WriteTo(memoryStream2);
 					memoryStream2.Position = 0L;
-					value = Serializer.Deserialize<PacketSlotUserInfo>(memoryStream2);
-					Singleton<GameRecordManager>.Instance.CurRecorder.roomInfo.players.Add(value);
+					Singleton<GameRecordManager>.Instance.CurRecorder.roomInfo.players.Add(Serializer.Deserialize<PacketSlotUserInfo>(memoryStream2));
 				}
 			}
 			// The four slots are mapped to user ids, and 0 marks an empty slot. Later loops treat
@@ -1132,8 +1130,7 @@ public class DanceGame : LuaBehaviour
 
 	private IEnumerator PlayTeamOpen()
 	{
-		GameObject gameObject = new GameObject();
-		EffectTarget teamOpenEffect = gameObject.AddComponent<EffectTarget>();
+		EffectTarget teamOpenEffect = new GameObject().AddComponent<EffectTarget>();
 		teamOpenEffect.m_AwakeShow = false;
 		teamOpenEffect.setEffectId(137);
 		yield return new WaitForSeconds(0.5f);
@@ -1197,8 +1194,7 @@ public class DanceGame : LuaBehaviour
 
 	private IEnumerator PlayCoupleOpen()
 	{
-		GameObject gameObject = new GameObject();
-		EffectTarget teamOpenEffect = gameObject.AddComponent<EffectTarget>();
+		EffectTarget teamOpenEffect = new GameObject().AddComponent<EffectTarget>();
 		teamOpenEffect.m_AwakeShow = false;
 		teamOpenEffect.setEffectId(137);
 		yield return new WaitForSeconds(0.5f);
