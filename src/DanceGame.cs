@@ -1280,28 +1280,28 @@ public class DanceGame : LuaBehaviour
 		yield return new WaitForSeconds(opentime);
 		if (m_IsTestGame || m_IsReplay || mRoom.PlayerInSofa(RoleManager.Instance.UID))
 		{
-			m_Controller.gameObject.SetActive(value: true);
+			m_Controller.gameObject.SetActive(true);
 		}
 		SoundController.Instance.PlaySoundEffect(2026u);
-		m_Spirt3.SetActive(value: true);
+		m_Spirt3.SetActive(true);
 		yield return new WaitForSeconds(1f);
-		m_Spirt3.SetActive(value: false);
+		m_Spirt3.SetActive(false);
 		Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_Guild, MsgAction.MA_Show);
 		SoundController.Instance.PlaySoundEffect(2026u);
-		m_Spirt2.SetActive(value: true);
+		m_Spirt2.SetActive(true);
 		yield return new WaitForSeconds(1f);
-		m_Spirt2.SetActive(value: false);
+		m_Spirt2.SetActive(false);
 		SoundController.Instance.PlaySoundEffect(2026u);
-		m_Spirt1.SetActive(value: true);
+		m_Spirt1.SetActive(true);
 		yield return new WaitForSeconds(1f);
-		m_Spirt1.SetActive(value: false);
+		m_Spirt1.SetActive(false);
 		SoundController.Instance.PlaySoundEffect(2027u);
-		m_Ready.SetActive(value: true);
+		m_Ready.SetActive(true);
 		yield return new WaitForSeconds(1f);
-		m_Ready.SetActive(value: false);
-		m_Go.SetActive(value: true);
+		m_Ready.SetActive(false);
+		m_Go.SetActive(true);
 		yield return new WaitForSeconds(1f);
-		m_Go.SetActive(value: false);
+		m_Go.SetActive(false);
 	}
 
 	private IEnumerator ReadyGoBubble()
@@ -1312,26 +1312,26 @@ public class DanceGame : LuaBehaviour
 		yield return new WaitForSeconds(opentime + firstNoteTime - 3f - m_SongData.BeatTime * 2f);
 		if (m_IsTestGame || m_IsReplay || mRoom.PlayerInSofa(RoleManager.Instance.UID))
 		{
-			m_Controller.gameObject.SetActive(value: true);
+			m_Controller.gameObject.SetActive(true);
 		}
-		m_Spirt3.SetActive(value: true);
+		m_Spirt3.SetActive(true);
 		yield return new WaitForSeconds(0.5f);
-		m_Spirt3.SetActive(value: false);
+		m_Spirt3.SetActive(false);
 		Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_Guild, MsgAction.MA_Show);
-		m_Spirt2.SetActive(value: true);
+		m_Spirt2.SetActive(true);
 		yield return new WaitForSeconds(0.5f);
-		m_Spirt2.SetActive(value: false);
-		m_Spirt1.SetActive(value: true);
+		m_Spirt2.SetActive(false);
+		m_Spirt1.SetActive(true);
 		yield return new WaitForSeconds(0.5f);
 		SoundController.Instance.PlaySoundEffect(2050u);
-		m_Spirt1.SetActive(value: false);
-		m_Ready.SetActive(value: true);
+		m_Spirt1.SetActive(false);
+		m_Ready.SetActive(true);
 		yield return new WaitForSeconds(1f);
 		SoundController.Instance.PlaySoundEffect(2052u);
-		m_Ready.SetActive(value: false);
-		m_Go.SetActive(value: true);
+		m_Ready.SetActive(false);
+		m_Go.SetActive(true);
 		yield return new WaitForSeconds(0.5f);
-		m_Go.SetActive(value: false);
+		m_Go.SetActive(false);
 	}
 
 	public virtual void OnGameStart()
