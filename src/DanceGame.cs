@@ -372,7 +372,7 @@ public class DanceGame : LuaBehaviour
 			if (!m_IsReplay)
 			{
 				// Seconds since 1970, counted from local time.
-				Singleton<GameRecordManager>.Instance.CurRecorder.roomInfo.date = (int)((DateTime.Now - new DateTime(1970, 1, 1)).Ticks / 10000000);
+				Singleton<GameRecordManager>.Instance.CurRecorder.roomInfo.date = (int)((DateTime.Now - new DateTime(1970, 1, 1)).Ticks / TimeSpan.TicksPerSecond);
 				Singleton<GameRecordManager>.Instance.CurRecorder.roomInfo.self = RoleManager.Instance.UID;
 				Singleton<GameRecordManager>.Instance.CurRecorder.roomInfo.roominfo = mRoom.RoomInfo;
 				for (int i = 0; i < mRoom.Players.Count; i++)
