@@ -390,7 +390,7 @@ public class DanceGame : LuaBehaviour
 			}
 			// The four slots are mapped to user ids, and 0 marks an empty slot. Later loops treat
 			// m_SlotSn[i] != 0 as "has RoleData and a Role".
-			for (int j = 0; j < 4; j++)
+			for (int j = 0; j < Room.SofaSlots; j++)
 			{
 				int num = mRoom.SlotID(j);
 				m_SlotSn[j] = num;
@@ -639,7 +639,7 @@ public class DanceGame : LuaBehaviour
 			{
 				int redpos = 0;
 				int bluepos = 0;
-				for (int i = 0; i < 4; i++)
+				for (int i = 0; i < Room.SofaSlots; i++)
 				{
 					if (m_SlotSn[i] != 0 && m_RoleDatas[m_SlotSn[i]].mTeamIdx == TEAMIDX.TEAM_RED && m_Roles[m_SlotSn[i]])
 					{
@@ -657,7 +657,7 @@ public class DanceGame : LuaBehaviour
 			}
 			else if (m_TeamMode == 2)
 			{
-				for (int j = 0; j < 4; j++)
+				for (int j = 0; j < Room.SofaSlots; j++)
 				{
 					// Couple mode: the leading couple takes showtime spots 0 (boy) and 1 (girl),
 					// and the other couple takes 2 and 3. Each heart is centred between its
@@ -777,7 +777,7 @@ public class DanceGame : LuaBehaviour
 				}
 				int redIndex = 0;
 				int blueIndex = 0;
-				for (int k = 0; k < 4; k++)
+				for (int k = 0; k < Room.SofaSlots; k++)
 				{
 					// An empty slot is skipped here, as is a team with no showtime state.
 					if (m_SlotSn[k] == 0 || !teamshowtime[index].ContainsKey(m_RoleDatas[m_SlotSn[k]].mTeamIdx))
@@ -863,7 +863,7 @@ public class DanceGame : LuaBehaviour
 				teamshowtime[index].Add(team, isok);
 			}
 			teamshowtime[index][team] = isok;
-			for (int slot = 0; slot < 4; slot++)
+			for (int slot = 0; slot < Room.SofaSlots; slot++)
 			{
 				if (m_SlotSn[slot] != 0 && m_RoleDatas[m_SlotSn[slot]].mTeamIdx == team)
 				{
@@ -906,7 +906,7 @@ public class DanceGame : LuaBehaviour
 		{
 			int redpos = 0;
 			int bluepos = 0;
-			for (int i = 0; i < 4; i++)
+			for (int i = 0; i < Room.SofaSlots; i++)
 			{
 				if (m_SlotSn[i] != 0 && m_RoleDatas[m_SlotSn[i]].mTeamIdx == TEAMIDX.TEAM_RED)
 				{
@@ -922,7 +922,7 @@ public class DanceGame : LuaBehaviour
 		}
 		else if (m_TeamMode == 2 && !isLastShowTime)
 		{
-			for (int j = 0; j < 4; j++)
+			for (int j = 0; j < Room.SofaSlots; j++)
 			{
 				if (m_SlotSn[j] != 0 && m_RoleDatas[m_SlotSn[j]].mTeamIdx == TEAMIDX.TEAM_RED && m_RoleDatas[m_SlotSn[j]].Gender == Gender.Boy)
 				{
@@ -1137,7 +1137,7 @@ public class DanceGame : LuaBehaviour
 		CameraControl.Instance.PlayBeginningTeam1();
 		int redpos = 0;
 		int bluepos = 0;
-		for (int j = 0; j < 4; j++)
+		for (int j = 0; j < Room.SofaSlots; j++)
 		{
 			if (m_SlotSn[j] != 0 && m_RoleDatas[m_SlotSn[j]].mTeamIdx == TEAMIDX.TEAM_RED)
 			{
@@ -1157,7 +1157,7 @@ public class DanceGame : LuaBehaviour
 		CameraControl.Instance.PlayBeginningTeam2();
 		redpos = 0;
 		bluepos = 0;
-		for (int i = 0; i < 4; i++)
+		for (int i = 0; i < Room.SofaSlots; i++)
 		{
 			if (m_SlotSn[i] != 0 && m_RoleDatas[m_SlotSn[i]].mTeamIdx == TEAMIDX.TEAM_RED)
 			{
@@ -1176,7 +1176,7 @@ public class DanceGame : LuaBehaviour
 		CameraControl.Instance.StartTeam();
 		redpos = 0;
 		bluepos = 0;
-		for (int k = 0; k < 4; k++)
+		for (int k = 0; k < Room.SofaSlots; k++)
 		{
 			if (m_SlotSn[k] != 0 && m_RoleDatas[m_SlotSn[k]].mTeamIdx == TEAMIDX.TEAM_RED)
 			{
@@ -1199,7 +1199,7 @@ public class DanceGame : LuaBehaviour
 		teamOpenEffect.setEffectId(137);
 		yield return new WaitForSeconds(0.5f);
 		CameraControl.Instance.PlayBeginningTeam1();
-		for (int j = 0; j < 4; j++)
+		for (int j = 0; j < Room.SofaSlots; j++)
 		{
 			if (m_SlotSn[j] != 0 && m_RoleDatas[m_SlotSn[j]].mTeamIdx == TEAMIDX.TEAM_RED && m_RoleDatas[m_SlotSn[j]].Gender == Gender.Boy)
 			{
@@ -1226,7 +1226,7 @@ public class DanceGame : LuaBehaviour
 		teamOpenEffect.ShowEffect(3f);
 		yield return new WaitForSeconds(3f);
 		CameraControl.Instance.PlayBeginningTeam2();
-		for (int i = 0; i < 4; i++)
+		for (int i = 0; i < Room.SofaSlots; i++)
 		{
 			if (m_SlotSn[i] != 0 && m_RoleDatas[m_SlotSn[i]].mTeamIdx == TEAMIDX.TEAM_RED)
 			{
@@ -1245,7 +1245,7 @@ public class DanceGame : LuaBehaviour
 		teamOpenEffect.ShowEffect(3f);
 		yield return new WaitForSeconds(3f);
 		CameraControl.Instance.StartTeam();
-		for (int k = 0; k < 4; k++)
+		for (int k = 0; k < Room.SofaSlots; k++)
 		{
 			if (m_SlotSn[k] != 0 && m_RoleDatas[m_SlotSn[k]].mTeamIdx == TEAMIDX.TEAM_RED && m_RoleDatas[m_SlotSn[k]].Gender == Gender.Boy)
 			{
@@ -1477,7 +1477,7 @@ public class DanceGame : LuaBehaviour
 		Singleton<TimerManager>.Instance.AddTimer(1f, new TimerFinish(DanceFinish1), new object[0]);
 		StartCoroutine("finishcountdown");
 		m_ScoreCouple.SetActive(false);
-		for (int i = 0; i < 4; i++)
+		for (int i = 0; i < Room.SofaSlots; i++)
 		{
 			if (m_SlotSn[i] != 0 && m_Roles[m_SlotSn[i]] != null)
 			{
@@ -1585,7 +1585,7 @@ public class DanceGame : LuaBehaviour
 				{
 					m_RedScore = 0;
 					m_BlueScore = 0;
-					for (int i = 0; i < 4; i++)
+					for (int i = 0; i < Room.SofaSlots; i++)
 					{
 						if (m_SlotSn[i] != 0 && m_RoleDatas[m_SlotSn[i]].mTeamIdx == TEAMIDX.TEAM_RED)
 						{
@@ -1614,7 +1614,7 @@ public class DanceGame : LuaBehaviour
 						{
 							int redpos = 0;
 							int bluepos = 0;
-							for (int j = 0; j < 4; j++)
+							for (int j = 0; j < Room.SofaSlots; j++)
 							{
 								if (m_SlotSn[j] != 0 && m_RoleDatas[m_SlotSn[j]].mTeamIdx == TEAMIDX.TEAM_RED)
 								{
@@ -1641,7 +1641,7 @@ public class DanceGame : LuaBehaviour
 				// score is 0, m_FirstPlayer stays where it is.
 				int bestScore = 0;
 				int leader = m_FirstPlayer;
-				for (int k = 0; k < 4; k++)
+				for (int k = 0; k < Room.SofaSlots; k++)
 				{
 					if (m_SlotSn[k] != 0 && m_RoleScores[m_SlotSn[k]] > bestScore)
 					{
@@ -1847,7 +1847,7 @@ public class DanceGame : LuaBehaviour
 		// slot 5 and sorts after every seated player.
 		int leftSlot = 5;
 		int rightSlot = 5;
-		for (int i = 0; i < 4; i++)
+		for (int i = 0; i < Room.SofaSlots; i++)
 		{
 			if (mRoom.SlotID(i) == left.Key)
 			{
@@ -2019,7 +2019,7 @@ public class DanceGame : LuaBehaviour
 			{
 				m_EffectHeartRed.HideEffect();
 				m_EffectHeartBlue.HideEffect();
-				for (int j = 0; j < 4; j++)
+				for (int j = 0; j < Room.SofaSlots; j++)
 				{
 					string animation = string.Empty;
 					if (m_SlotSn[j] != 0 && m_RoleDatas[m_SlotSn[j]].mTeamIdx == winTeam && m_Roles[m_SlotSn[j]] && m_RoleDatas[m_SlotSn[j]].Gender == Gender.Boy)
@@ -2069,7 +2069,7 @@ public class DanceGame : LuaBehaviour
 			{
 				int winIndex = 0;
 				int loseIndex = 0;
-				for (int k = 0; k < 4; k++)
+				for (int k = 0; k < Room.SofaSlots; k++)
 				{
 					if (m_SlotSn[k] != 0 && m_RoleDatas[m_SlotSn[k]].mTeamIdx == winTeam && m_Roles[m_SlotSn[k]])
 					{
