@@ -115,8 +115,8 @@ public class OsuData
 					{
 						string[] datas = line.Split(',');
 						if (datas.Length >= 4) {
-							int i = int.Parse(datas[0]);
-							int j = int.Parse(datas[1]);
+							int x = int.Parse(datas[0]);
+							int y = int.Parse(datas[1]);
 							int start = int.Parse (datas [2]);
 							int type = int.Parse (datas [3]);
 
@@ -136,7 +136,7 @@ public class OsuData
 								// store their curve.
 								if (repeats > 1)
 								{
-									notelist.Add(new OsuNote(sline, new Vector2(i, j), endLine, null));
+									notelist.Add(new OsuNote(sline, new Vector2(x, y), endLine, null));
 								}
 								else
 								{
@@ -153,7 +153,7 @@ public class OsuData
 										vecs[k].y = int.Parse(valuesStr[1]);
 									}
 
-									notelist.Add(new OsuNote(sline, new Vector2(i, j), endLine, vecs));
+									notelist.Add(new OsuNote(sline, new Vector2(x, y), endLine, vecs));
 								}
 							}
 							else if ((type & 8) > 0) 
@@ -164,7 +164,7 @@ public class OsuData
 							// 普通的圆圈
 							else
 							{
-								notelist.Add(new OsuNote(sline, new Vector2(i, j), 0, null));
+								notelist.Add(new OsuNote(sline, new Vector2(x, y), 0, null));
 							}
 						}
 						break;
