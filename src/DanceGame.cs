@@ -372,12 +372,11 @@ public class DanceGame : LuaBehaviour
 			if (!m_IsReplay)
 			{
 				// Seconds since 1970, counted from local time.
-				Singleton<GameRecordManager>.Instance.CurRecorder.roomInfo.date = (int)((DateTime.Now - new DateTime(1970, 1, 1)).Ticks / 10000000);
+				Singleton<GameRecordManager>.Instance.CurRecorder.roomInfo.date = (int)((DateTime.Now - new DateTime(1970, 1, 1)).Ticks / TimeSpan.TicksPerSecond);
 				Singleton<GameRecordManager>.Instance.CurRecorder.roomInfo.self = RoleManager.Instance.UID;
 				Singleton<GameRecordManager>.Instance.CurRecorder.roomInfo.roominfo = mRoom.RoomInfo;
 				for (int i = 0; i < mRoom.Players.Count; i++)
 				{
-					PacketSlotUserInfo value;
 					// Players are copied through a protobuf round trip so the recorded copies do
 					// not share state with the live room.
 					MemoryStream memoryStream = new MemoryStream();
@@ -386,13 +385,12 @@ public class DanceGame : LuaBehaviour
 					MemoryStream memoryStream2 = new MemoryStream();
 					memoryStream.WriteTo(memoryStream2);
 					memoryStream2.Position = 0L;
-					value = Serializer.Deserialize<PacketSlotUserInfo>(memoryStream2);
-					Singleton<GameRecordManager>.Instance.CurRecorder.roomInfo.players.Add(value);
+					Singleton<GameRecordManager>.Instance.CurRecorder.roomInfo.players.Add(Serializer.Deserialize<PacketSlotUserInfo>(memoryStream2));
 				}
 			}
 			// The four slots are mapped to user ids, and 0 marks an empty slot. Later loops treat
 			// m_SlotSn[i] != 0 as "has RoleData and a Role".
-			for (int j = 0; j < 4; j++)
+			for (int j = 0; j < Room.SofaSlots; j++)
 			{
 				int num = mRoom.SlotID(j);
 				m_SlotSn[j] = num;
@@ -423,10 +421,10 @@ public class DanceGame : LuaBehaviour
 			}
 			if (ChallengeDaceMgr.Ins.IsChallenge)
 			{
-				int iD = ChallengeDaceMgr.Ins.NpcRoleData.ID;
-				m_Roles[iD] = mRoom.GetRole(iD);
-				m_Roles[iD].ChangePart(10);
-				m_RoleDatas[iD] = RoleData.Create(m_Roles[iD].Data);
+				int npcId = ChallengeDaceMgr.Ins.NpcRoleData.ID;
+				m_Roles[npcId] = mRoom.GetRole(npcId);
+				m_Roles[npcId].ChangePart(10);
+				m_RoleDatas[npcId] = RoleData.Create(m_Roles[npcId].Data);
 			}
 			m_FirstPlayer = mRoom.RoomInfo.mastersn;
 			if (m_Roles.Count > 1 && mRoom.RoomInfo.roomkind != ROOMKIND.ROOMKIND_LADDER)
@@ -641,7 +639,7 @@ public class DanceGame : LuaBehaviour
 			{
 				int redpos = 0;
 				int bluepos = 0;
-				for (int i = 0; i < 4; i++)
+				for (int i = 0; i < Room.SofaSlots; i++)
 				{
 					if (m_SlotSn[i] != 0 && m_RoleDatas[m_SlotSn[i]].mTeamIdx == TEAMIDX.TEAM_RED && m_Roles[m_SlotSn[i]])
 					{
@@ -659,7 +657,7 @@ public class DanceGame : LuaBehaviour
 			}
 			else if (m_TeamMode == 2)
 			{
-				for (int j = 0; j < 4; j++)
+				for (int j = 0; j < Room.SofaSlots; j++)
 				{
 					// Couple mode: the leading couple takes showtime spots 0 (boy) and 1 (girl),
 					// and the other couple takes 2 and 3. Each heart is centred between its
@@ -779,7 +777,7 @@ public class DanceGame : LuaBehaviour
 				}
 				int redIndex = 0;
 				int blueIndex = 0;
-				for (int k = 0; k < 4; k++)
+				for (int k = 0; k < Room.SofaSlots; k++)
 				{
 					// An empty slot is skipped here, as is a team with no showtime state.
 					if (m_SlotSn[k] == 0 || !teamshowtime[index].ContainsKey(m_RoleDatas[m_SlotSn[k]].mTeamIdx))
@@ -865,7 +863,7 @@ public class DanceGame : LuaBehaviour
 				teamshowtime[index].Add(team, isok);
 			}
 			teamshowtime[index][team] = isok;
-			for (int slot = 0; slot < 4; slot++)
+			for (int slot = 0; slot < Room.SofaSlots; slot++)
 			{
 				if (m_SlotSn[slot] != 0 && m_RoleDatas[m_SlotSn[slot]].mTeamIdx == team)
 				{
@@ -908,7 +906,7 @@ public class DanceGame : LuaBehaviour
 		{
 			int redpos = 0;
 			int bluepos = 0;
-			for (int i = 0; i < 4; i++)
+			for (int i = 0; i < Room.SofaSlots; i++)
 			{
 				if (m_SlotSn[i] != 0 && m_RoleDatas[m_SlotSn[i]].mTeamIdx == TEAMIDX.TEAM_RED)
 				{
@@ -924,7 +922,7 @@ public class DanceGame : LuaBehaviour
 		}
 		else if (m_TeamMode == 2 && !isLastShowTime)
 		{
-			for (int j = 0; j < 4; j++)
+			for (int j = 0; j < Room.SofaSlots; j++)
 			{
 				if (m_SlotSn[j] != 0 && m_RoleDatas[m_SlotSn[j]].mTeamIdx == TEAMIDX.TEAM_RED && m_RoleDatas[m_SlotSn[j]].Gender == Gender.Boy)
 				{
@@ -1132,15 +1130,14 @@ public class DanceGame : LuaBehaviour
 
 	private IEnumerator PlayTeamOpen()
 	{
-		GameObject gameObject = new GameObject();
-		EffectTarget teamOpenEffect = gameObject.AddComponent<EffectTarget>();
+		EffectTarget teamOpenEffect = new GameObject().AddComponent<EffectTarget>();
 		teamOpenEffect.m_AwakeShow = false;
 		teamOpenEffect.setEffectId(137);
 		yield return new WaitForSeconds(0.5f);
 		CameraControl.Instance.PlayBeginningTeam1();
 		int redpos = 0;
 		int bluepos = 0;
-		for (int j = 0; j < 4; j++)
+		for (int j = 0; j < Room.SofaSlots; j++)
 		{
 			if (m_SlotSn[j] != 0 && m_RoleDatas[m_SlotSn[j]].mTeamIdx == TEAMIDX.TEAM_RED)
 			{
@@ -1160,7 +1157,7 @@ public class DanceGame : LuaBehaviour
 		CameraControl.Instance.PlayBeginningTeam2();
 		redpos = 0;
 		bluepos = 0;
-		for (int i = 0; i < 4; i++)
+		for (int i = 0; i < Room.SofaSlots; i++)
 		{
 			if (m_SlotSn[i] != 0 && m_RoleDatas[m_SlotSn[i]].mTeamIdx == TEAMIDX.TEAM_RED)
 			{
@@ -1179,7 +1176,7 @@ public class DanceGame : LuaBehaviour
 		CameraControl.Instance.StartTeam();
 		redpos = 0;
 		bluepos = 0;
-		for (int k = 0; k < 4; k++)
+		for (int k = 0; k < Room.SofaSlots; k++)
 		{
 			if (m_SlotSn[k] != 0 && m_RoleDatas[m_SlotSn[k]].mTeamIdx == TEAMIDX.TEAM_RED)
 			{
@@ -1197,13 +1194,12 @@ public class DanceGame : LuaBehaviour
 
 	private IEnumerator PlayCoupleOpen()
 	{
-		GameObject gameObject = new GameObject();
-		EffectTarget teamOpenEffect = gameObject.AddComponent<EffectTarget>();
+		EffectTarget teamOpenEffect = new GameObject().AddComponent<EffectTarget>();
 		teamOpenEffect.m_AwakeShow = false;
 		teamOpenEffect.setEffectId(137);
 		yield return new WaitForSeconds(0.5f);
 		CameraControl.Instance.PlayBeginningTeam1();
-		for (int j = 0; j < 4; j++)
+		for (int j = 0; j < Room.SofaSlots; j++)
 		{
 			if (m_SlotSn[j] != 0 && m_RoleDatas[m_SlotSn[j]].mTeamIdx == TEAMIDX.TEAM_RED && m_RoleDatas[m_SlotSn[j]].Gender == Gender.Boy)
 			{
@@ -1230,7 +1226,7 @@ public class DanceGame : LuaBehaviour
 		teamOpenEffect.ShowEffect(3f);
 		yield return new WaitForSeconds(3f);
 		CameraControl.Instance.PlayBeginningTeam2();
-		for (int i = 0; i < 4; i++)
+		for (int i = 0; i < Room.SofaSlots; i++)
 		{
 			if (m_SlotSn[i] != 0 && m_RoleDatas[m_SlotSn[i]].mTeamIdx == TEAMIDX.TEAM_RED)
 			{
@@ -1249,7 +1245,7 @@ public class DanceGame : LuaBehaviour
 		teamOpenEffect.ShowEffect(3f);
 		yield return new WaitForSeconds(3f);
 		CameraControl.Instance.StartTeam();
-		for (int k = 0; k < 4; k++)
+		for (int k = 0; k < Room.SofaSlots; k++)
 		{
 			if (m_SlotSn[k] != 0 && m_RoleDatas[m_SlotSn[k]].mTeamIdx == TEAMIDX.TEAM_RED && m_RoleDatas[m_SlotSn[k]].Gender == Gender.Boy)
 			{
@@ -1284,28 +1280,28 @@ public class DanceGame : LuaBehaviour
 		yield return new WaitForSeconds(opentime);
 		if (m_IsTestGame || m_IsReplay || mRoom.PlayerInSofa(RoleManager.Instance.UID))
 		{
-			m_Controller.gameObject.SetActive(value: true);
+			m_Controller.gameObject.SetActive(true);
 		}
 		SoundController.Instance.PlaySoundEffect(2026u);
-		m_Spirt3.SetActive(value: true);
+		m_Spirt3.SetActive(true);
 		yield return new WaitForSeconds(1f);
-		m_Spirt3.SetActive(value: false);
+		m_Spirt3.SetActive(false);
 		Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_Guild, MsgAction.MA_Show);
 		SoundController.Instance.PlaySoundEffect(2026u);
-		m_Spirt2.SetActive(value: true);
+		m_Spirt2.SetActive(true);
 		yield return new WaitForSeconds(1f);
-		m_Spirt2.SetActive(value: false);
+		m_Spirt2.SetActive(false);
 		SoundController.Instance.PlaySoundEffect(2026u);
-		m_Spirt1.SetActive(value: true);
+		m_Spirt1.SetActive(true);
 		yield return new WaitForSeconds(1f);
-		m_Spirt1.SetActive(value: false);
+		m_Spirt1.SetActive(false);
 		SoundController.Instance.PlaySoundEffect(2027u);
-		m_Ready.SetActive(value: true);
+		m_Ready.SetActive(true);
 		yield return new WaitForSeconds(1f);
-		m_Ready.SetActive(value: false);
-		m_Go.SetActive(value: true);
+		m_Ready.SetActive(false);
+		m_Go.SetActive(true);
 		yield return new WaitForSeconds(1f);
-		m_Go.SetActive(value: false);
+		m_Go.SetActive(false);
 	}
 
 	private IEnumerator ReadyGoBubble()
@@ -1316,26 +1312,26 @@ public class DanceGame : LuaBehaviour
 		yield return new WaitForSeconds(opentime + firstNoteTime - 3f - m_SongData.BeatTime * 2f);
 		if (m_IsTestGame || m_IsReplay || mRoom.PlayerInSofa(RoleManager.Instance.UID))
 		{
-			m_Controller.gameObject.SetActive(value: true);
+			m_Controller.gameObject.SetActive(true);
 		}
-		m_Spirt3.SetActive(value: true);
+		m_Spirt3.SetActive(true);
 		yield return new WaitForSeconds(0.5f);
-		m_Spirt3.SetActive(value: false);
+		m_Spirt3.SetActive(false);
 		Singleton<ClientMsgDispatcher>.Instance.Dispatch(MsgHandle.MH_Guild, MsgAction.MA_Show);
-		m_Spirt2.SetActive(value: true);
+		m_Spirt2.SetActive(true);
 		yield return new WaitForSeconds(0.5f);
-		m_Spirt2.SetActive(value: false);
-		m_Spirt1.SetActive(value: true);
+		m_Spirt2.SetActive(false);
+		m_Spirt1.SetActive(true);
 		yield return new WaitForSeconds(0.5f);
 		SoundController.Instance.PlaySoundEffect(2050u);
-		m_Spirt1.SetActive(value: false);
-		m_Ready.SetActive(value: true);
+		m_Spirt1.SetActive(false);
+		m_Ready.SetActive(true);
 		yield return new WaitForSeconds(1f);
 		SoundController.Instance.PlaySoundEffect(2052u);
-		m_Ready.SetActive(value: false);
-		m_Go.SetActive(value: true);
+		m_Ready.SetActive(false);
+		m_Go.SetActive(true);
 		yield return new WaitForSeconds(0.5f);
-		m_Go.SetActive(value: false);
+		m_Go.SetActive(false);
 	}
 
 	public virtual void OnGameStart()
@@ -1481,7 +1477,7 @@ public class DanceGame : LuaBehaviour
 		Singleton<TimerManager>.Instance.AddTimer(1f, new TimerFinish(DanceFinish1), new object[0]);
 		StartCoroutine("finishcountdown");
 		m_ScoreCouple.SetActive(false);
-		for (int i = 0; i < 4; i++)
+		for (int i = 0; i < Room.SofaSlots; i++)
 		{
 			if (m_SlotSn[i] != 0 && m_Roles[m_SlotSn[i]] != null)
 			{
@@ -1589,7 +1585,7 @@ public class DanceGame : LuaBehaviour
 				{
 					m_RedScore = 0;
 					m_BlueScore = 0;
-					for (int i = 0; i < 4; i++)
+					for (int i = 0; i < Room.SofaSlots; i++)
 					{
 						if (m_SlotSn[i] != 0 && m_RoleDatas[m_SlotSn[i]].mTeamIdx == TEAMIDX.TEAM_RED)
 						{
@@ -1618,7 +1614,7 @@ public class DanceGame : LuaBehaviour
 						{
 							int redpos = 0;
 							int bluepos = 0;
-							for (int j = 0; j < 4; j++)
+							for (int j = 0; j < Room.SofaSlots; j++)
 							{
 								if (m_SlotSn[j] != 0 && m_RoleDatas[m_SlotSn[j]].mTeamIdx == TEAMIDX.TEAM_RED)
 								{
@@ -1645,7 +1641,7 @@ public class DanceGame : LuaBehaviour
 				// score is 0, m_FirstPlayer stays where it is.
 				int bestScore = 0;
 				int leader = m_FirstPlayer;
-				for (int k = 0; k < 4; k++)
+				for (int k = 0; k < Room.SofaSlots; k++)
 				{
 					if (m_SlotSn[k] != 0 && m_RoleScores[m_SlotSn[k]] > bestScore)
 					{
@@ -1851,7 +1847,7 @@ public class DanceGame : LuaBehaviour
 		// slot 5 and sorts after every seated player.
 		int leftSlot = 5;
 		int rightSlot = 5;
-		for (int i = 0; i < 4; i++)
+		for (int i = 0; i < Room.SofaSlots; i++)
 		{
 			if (mRoom.SlotID(i) == left.Key)
 			{
@@ -1876,9 +1872,9 @@ public class DanceGame : LuaBehaviour
 	private IEnumerator UpdateTeamScoreBar()
 	{
 		float num = 0.5f;
-		int num2 = Helper.GetGlobalConfig("BASE_SCORE_TEAM");
-		float num3 = (float)Helper.GetGlobalConfig("SCORE_RATIO_TEAM") / 10000f;
-		int num4 = m_RedScore + m_BlueScore + num2 * 2;
+		int baseScore = Helper.GetGlobalConfig("BASE_SCORE_TEAM");
+		float ratio = Helper.GetGlobalConfig("SCORE_RATIO_TEAM") / 10000f;
+		int total = m_RedScore + m_BlueScore + baseScore * 2;
 		if (m_RedScore + m_BlueScore == 0)
 		{
 			num = 0.5f;
@@ -1889,7 +1885,7 @@ public class DanceGame : LuaBehaviour
 			// (red + base - total / r) / (total * (1 - 2 / r)). Example: base 0, ratio 1 gives r =
 			// 2 and a zero denominator, so the value is only usable when ratio is not 1. With base
 			// 0 and ratio 3, r = 4, red 60, blue 40, total 100: (60 - 25) / 50 = 0.7.
-			num = ((float)m_RedScore + (float)num2 - (float)num4 / (num3 + 1f)) / ((float)num4 * (1f - 2f / (num3 + 1f)));
+			num = ((float)m_RedScore + baseScore - total / (ratio + 1f)) / (total * (1f - 2f / (ratio + 1f)));
 			// A tie is forced to the middle. Otherwise the bar is clamped to 0.55–0.95 for a red
 			// lead and 0.05–0.45 for a blue lead, so the leader is always visibly ahead and
 			// neither end is ever reached.
@@ -1991,7 +1987,7 @@ public class DanceGame : LuaBehaviour
 				if (m_RoleDatas[m_SlotSn[records[i].slot]].mTeamIdx == TEAMIDX.TEAM_RED)
 				{
 					m_RedScore += records[i].score;
-					if ((int)records[i].rank_panding < (int)redRank)
+					if (records[i].rank_panding < redRank)
 					{
 						redRank = records[i].rank_panding;
 					}
@@ -1999,7 +1995,7 @@ public class DanceGame : LuaBehaviour
 				if (m_RoleDatas[m_SlotSn[records[i].slot]].mTeamIdx == TEAMIDX.TEAM_BLUE)
 				{
 					m_BlueScore += records[i].score;
-					if ((int)records[i].rank_panding < (int)blueRank)
+					if (records[i].rank_panding < blueRank)
 					{
 						blueRank = records[i].rank_panding;
 					}
@@ -2023,7 +2019,7 @@ public class DanceGame : LuaBehaviour
 			{
 				m_EffectHeartRed.HideEffect();
 				m_EffectHeartBlue.HideEffect();
-				for (int j = 0; j < 4; j++)
+				for (int j = 0; j < Room.SofaSlots; j++)
 				{
 					string animation = string.Empty;
 					if (m_SlotSn[j] != 0 && m_RoleDatas[m_SlotSn[j]].mTeamIdx == winTeam && m_Roles[m_SlotSn[j]] && m_RoleDatas[m_SlotSn[j]].Gender == Gender.Boy)
@@ -2073,7 +2069,7 @@ public class DanceGame : LuaBehaviour
 			{
 				int winIndex = 0;
 				int loseIndex = 0;
-				for (int k = 0; k < 4; k++)
+				for (int k = 0; k < Room.SofaSlots; k++)
 				{
 					if (m_SlotSn[k] != 0 && m_RoleDatas[m_SlotSn[k]].mTeamIdx == winTeam && m_Roles[m_SlotSn[k]])
 					{
