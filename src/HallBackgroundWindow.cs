@@ -1,8 +1,8 @@
-public class @HallBackgroundWindow : UIWindow {
+public class HallBackgroundWindow : UIWindow {
     private XLua.LuaTable __Hotfix_xluaStateTable;
     private static XLua.__Gen_Hotfix_Delegate50 _c__Hotfix0_ctor;
     private static XLua.__Gen_Hotfix_Delegate584 __Hotfix0_OnOpen;
-    public @HallBackgroundWindow() {
+    public HallBackgroundWindow() {
         if (_c__Hotfix0_ctor != null) {
             // The script's returned table is the state later passed to the OnOpen handler.
             __Hotfix_xluaStateTable = _c__Hotfix0_ctor.Invoke(this);
