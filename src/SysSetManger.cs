@@ -24,7 +24,7 @@ public class SysSetManger
         get
         {
             // A missing key reads as 0, so an unset setting means false.
-            return PlayerPrefs.GetInt("RefuseInvite") == 1 ? true : false; ;
+            return PlayerPrefs.GetInt("RefuseInvite") == 1;
         }
     }
     #endregion
@@ -34,7 +34,7 @@ public class SysSetManger
     {
         get
         {
-            return PlayerPrefs.GetInt("RefuseOrder") == 1 ? true : false;
+            return PlayerPrefs.GetInt("RefuseOrder") == 1;
         }
     }
     #endregion
@@ -44,7 +44,7 @@ public class SysSetManger
     {
         get
         {
-            return PlayerPrefs.GetInt("RefuseShake") == 1 ? true : false;
+            return PlayerPrefs.GetInt("RefuseShake") == 1;
         }
     }
     #endregion
