@@ -30,8 +30,6 @@ public class GuildManager
 
     private GuildManager()
     {
-        List<GuildLevellist> levelList = Singleton<DataManager>.Instance._guildLevelDatas.GetUnits();
-
         Singleton<Client>.Instance._tcpClient.Dispatcher.Register(
             PacketID.GUILD_PROTOCOL,
             PacketID2.GUILD_MYINFO,
@@ -134,8 +132,7 @@ public class GuildManager
     public int getTargetExp()
     {
         // Club levels are one-based and the table is zero-based, so level 1 reads entry 0.
-        GuildLevellist ll = Singleton<DataManager>.Instance._guildLevelDatas.GetUnit(Instance.SelfGuildInfoDetail.level-1);
-        return ll.exp;
+        return Singleton<DataManager>.Instance._guildLevelDatas.GetUnit(Instance.SelfGuildInfoDetail.level-1).exp;
     }
 
     public int getContributionTargetExp()
@@ -162,8 +159,7 @@ public class GuildManager
     public int getCurrentGiftLevel()
     {
         int level = 1;
-        Dictionary<object, GuildGiftOpen> list = Singleton<DataManager>.Instance._guildGiftOpenDatas.GetUnits();
-        foreach( var data in list)
+        foreach( var data in Singleton<DataManager>.Instance._guildGiftOpenDatas.GetUnits())
         {
             // Takes the highest gift level whose contribution and club level needs are both met.
             // Returns 1 when none qualify.
@@ -355,8 +351,7 @@ public class GuildManager
             int addCost = Helper.GetGlobalConfig("GUILD_EXPAND_GROW"); 
 
             // default level max member
-            GuildLevellist glList = Singleton<DataManager>.Instance._guildLevelDatas.GetUnit(0);
-            int dMaxMember = glList.maxuser;
+            int dMaxMember = Singleton<DataManager>.Instance._guildLevelDatas.GetUnit(0).maxuser;
             // The expansion just applied is counted in maxuser, so times includes it. With a
             // level-one cap of 20, num 5 and maxuser now 30, times is 2 and the cost is baseCost
             // plus 2 times addCost. This must stay after the maxuser increase above, or the charge
