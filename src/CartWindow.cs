@@ -497,12 +497,7 @@ public class CartWindow : UIWindow
     {
         if (b)
         {
-            // The new object is replaced at once; only _AskSelectItems is passed on.
-            object pars = new object();
-
-            pars = _AskSelectItems;
-
-            UIManager.OpenWindow(UINames.GiftGiving.ToString(), 0, pars);
+            UIManager.OpenWindow(UINames.GiftGiving.ToString(), 0, _AskSelectItems);
 
             UIManager.CloseWindow(UINames.CartWindow.ToString(), true);
         }
@@ -550,11 +545,7 @@ public class CartWindow : UIWindow
                 return;
             }
         }
-        object pars = new object();
-
-        pars = _AskSelectItems;
-
-        UIManager.OpenWindow(UINames.AskForGift.ToString(), pars);
+        UIManager.OpenWindow(UINames.AskForGift.ToString(), _AskSelectItems);
 
         UIManager.CloseWindow(UINames.CartWindow.ToString(), true);
     }
@@ -592,10 +583,7 @@ public class CartWindow : UIWindow
             }
         }
 
-        object pars = new object();
-        pars = _AskSelectItems;
-
-        UIManager.OpenWindow(UINames.GoToWishWindow.ToString(), pars);
+        UIManager.OpenWindow(UINames.GoToWishWindow.ToString(), _AskSelectItems);
 
         UIManager.CloseWindow(UINames.CartWindow.ToString(), true);
     }
