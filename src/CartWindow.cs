@@ -220,7 +220,7 @@ public class CartWindow : UIWindow
 
             // For BagType 1 the key is the quantity. For other types it is 1, with a duration text
             // unless Times is long.MaxValue, which gets an empty text instead.
-            if (item2.BagType == 1)
+            if (item2.BagType == (int)BagType.Bag)
             {
                 int num2 = 1;
                 if (ShopDataManager.Instance.SelectShopItemNums.ContainsKey(shopItems[0].ShopID))
@@ -441,7 +441,7 @@ public class CartWindow : UIWindow
             Item itemData = ItemDataManager.Instance.GetItem(item);
             // Types 0, 5, 13 and 23 are the only ones that may be gifted or asked for. Any other
             // type in the cart makes this return true, and the caller blocks the action.
-            if (itemData.Type == 0 || itemData.Type == 5 || itemData.Type == 13 || itemData.Type == 23)
+            if (itemData.Type == (int)ItemType.EQUIP || itemData.Type == (int)ItemType.SUIT || itemData.Type == (int)ItemType.THIRDMOUNT || itemData.Type == 23)
             {
                 continue;
             }
@@ -867,7 +867,7 @@ public class CartWindow : UIWindow
 
         UIManager.CloseWindow(UINames.CartWindow.ToString(), true);
 
-        _CutoffItems = ItemDataManager.Instance.GetItems(1, 304);
+        _CutoffItems = ItemDataManager.Instance.GetItems((int)SubType.Insurance, (int)ItemType.CUTOFFCARD);
 
         ShopDataManager.Instance.GermCutoffCost = 0;
 
@@ -909,7 +909,7 @@ public class CartWindow : UIWindow
 
         UIManager.CloseWindow(UINames.CartWindow.ToString(), true);
 
-	    _CutoffItems = ItemDataManager.Instance.GetItems(1, 304);
+	    _CutoffItems = ItemDataManager.Instance.GetItems((int)SubType.Insurance, (int)ItemType.CUTOFFCARD);
 
 	    ShopDataManager.Instance.GermCutoffCost = 0;
 
