@@ -191,7 +191,7 @@ public class CartSaveWindow : UIWindow
                 _saveItems[i].gameObject.SetActive(true);
                 Item item2 = ItemDataManager.Instance.GetItem(BabyManager.Instance.GetSavedItems(babyid)[i]);
                 Dictionary<int, string> itemValue = new Dictionary<int, string>();
-                if (item2.BagType == (uint)BagType.Bag)
+                if (item2.BagType == (int)BagType.Bag)
                 {
                     int selectNum = 1;
                     if (ShopDataManager.Instance.SelectShopItemNums.ContainsKey(shops[0].ShopID))
@@ -241,7 +241,7 @@ public class CartSaveWindow : UIWindow
                 _saveItems[i].gameObject.SetActive(true);
                 Item item2 = ItemDataManager.Instance.GetItem(RoleManager.Instance.Cart.SaveItems[i]);
                 Dictionary<int, string> itemValue = new Dictionary<int, string>();
-                if (item2.BagType == (uint)BagType.Bag)
+                if (item2.BagType == (int)BagType.Bag)
                 {
                     int selectNum = 1;
                     if (ShopDataManager.Instance.SelectShopItemNums.ContainsKey(shops[0].ShopID))
