@@ -121,7 +121,6 @@ public class CartSaveWindow : UIWindow
         buyItems.Clear();
         _CutOfItem = null;
         CutoffCardValue = 0;
-        SortedList<int, int> emailItemId = new SortedList<int, int>();
         _CutoffItems = BagDataManager.Instance.GetCutoffItems();
         int i = 0;
         int num = 0;

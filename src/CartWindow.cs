@@ -136,8 +136,6 @@ public class CartWindow : UIWindow
         _CutOfItem = null;
         CutoffCardValue = 0;
        
-        SortedList<int, int> tempShopID = new SortedList<int, int>();
-
         _CutoffItems = BagDataManager.Instance.GetCutoffItems();
 
         int i = 0;
