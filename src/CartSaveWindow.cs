@@ -803,7 +803,7 @@ public class CartSaveWindow : UIWindow
             return;
         }
         List<int> toWear = new List<int>();
-        List<int> types = new List<int>();
+        List<int> nums = new List<int>();
         // Both lists follow buyItems enumeration, so the ids and counts stay paired for
         // openPetResolve.
         foreach (KeyValuePair<int, int> item in buyItems)
@@ -812,9 +812,9 @@ public class CartSaveWindow : UIWindow
         }
         foreach (KeyValuePair<int, int> item in buyItems)
         {
-            types.Add(item.Value);
+            nums.Add(item.Value);
         }
-         PetManager.Instance.openPetResolve(toWear, types);
+        PetManager.Instance.openPetResolve(toWear, nums);
         // Preview slots 0 to 17 that differ from what is worn are added too, so parts tried on in
         // the preview are equipped along with the bought items.
         for (int i = 0; i < 18; i++)
