@@ -337,7 +337,7 @@ public class ShopWindow : UIWindow
 		{
 			false
 		});
-		global::Common.ResourceManager.UnloadUnusedAssets();
+		Common.ResourceManager.UnloadUnusedAssets();
 	}
 
 	private void OnOterShopClicked()
@@ -794,7 +794,7 @@ public class ShopWindow : UIWindow
 						int site = ItemDataManager.Instance.GetItem(avatarId).Site;
 						if (avatarId != RoleManager.Instance.SelfData.DefaultAvatar[site])
 						{
-							global::Debugger.LogError(ItemDataManager.Instance.GetItem(avatarId).Name);
+							Debugger.LogError(ItemDataManager.Instance.GetItem(avatarId).Name);
 							// For every site except 14, the removal counts toward the "some items
 							// removed" tip.
 							if (site <= 7 || site - 7 != 7)
@@ -1148,7 +1148,7 @@ public class ShopWindow : UIWindow
 		if (this.times >= 10)
 		{
 			this.times = 0;
-			global::Common.ResourceManager.UnloadUnusedAssets();
+			Common.ResourceManager.UnloadUnusedAssets();
 		}
 	}
 
