@@ -294,10 +294,10 @@ public class ShopWindow : UIWindow
 		// activated the shop, because only the active shop receives it.
 		if (pars.Length > 1)
 		{
-			TraceWindowType tt = (TraceWindowType)pars[1];
+			TraceWindowType traceType = (TraceWindowType)pars[1];
 			Singleton<TimerManager>.Instance.AddFarmeTimer(1, new TimerFinish(this.DoChangePage), new object[]
 			{
-				tt
+				traceType
 			});
 		}
 	}
