@@ -797,7 +797,7 @@ public class ShopWindow : UIWindow
 							Debugger.LogError(ItemDataManager.Instance.GetItem(avatarId).Name);
 							// For every site except 14, the removal counts toward the "some items
 							// removed" tip.
-							if (site <= 7 || site - 7 != 7)
+							if (site != 14)
 							{
 								removedUnowned = true;
 							}
