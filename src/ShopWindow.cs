@@ -945,7 +945,7 @@ public class ShopWindow : UIWindow
 			bool wasFlying = RoleManager.Instance.Extra.Data.CanFly();
 			switch (item.Type)
 			{
-			case 0:
+			case (int)ItemType.EQUIP:
 				// Selecting a part that is already previewed takes it off. It is removed from the
 				// save list, and the same restore rules as on saving apply.
 				if (RoleManager.Instance.Extra.Data.Avatar[item.Site] == item.ID)
@@ -1046,8 +1046,8 @@ public class ShopWindow : UIWindow
 					RoleManager.Instance.Extra.ChangeColor(item.Value);
 				}
 				break;
-			case 13:
-				if (item.SubType == 502)
+			case (int)ItemType.THIRDMOUNT:
+				if (item.SubType == (int)ItemSubType.PET)
 				{
 					// Taking off a previewed mount goes back to the player's own mount, or to none
 					// when the other gender is previewed. With no mount left, the seat is shown
@@ -1073,7 +1073,7 @@ public class ShopWindow : UIWindow
 						this.AddSaveItem(item);
 					}
 				}
-				else if (item.SubType == 503)
+				else if (item.SubType == (int)ItemSubType.BAOZUO)
 				{
 					// A seat (baozuo) is handled the same way. Clearing it brings the previewed
 					// mount back.
@@ -1099,7 +1099,7 @@ public class ShopWindow : UIWindow
 					}
 				}
 				break;
-			case 5:
+			case (int)ItemType.SUIT:
 				// An outfit with no sub-items is logged, and the method returns before the refresh
 				// dispatch and the unload counter.
 				if (item.SubItems == null)
@@ -1186,7 +1186,7 @@ public class ShopWindow : UIWindow
 			}
 			// Any saved outfit (type 5) is dropped whenever a new item is tried, and site 2/3
 			// items push out a saved site 0 item. The site 0 case below is the mirror of this.
-			if (savedItem.Type == 5 || ((item.Site == 2 || item.Site == 3) && savedItem.Site == 0))
+			if (savedItem.Type == (int)ItemType.SUIT || ((item.Site == 2 || item.Site == 3) && savedItem.Site == 0))
 			{
 				removeList.Add(savedId);
 			}
@@ -1200,7 +1200,7 @@ public class ShopWindow : UIWindow
 			// An outfit clashes with every saved item that matches one of its sub-items on type
 			// and subtype. One id may be added more than once; the removal loop below only removes
 			// ids, so repeats are harmless.
-			if (item.Type == 5)
+			if (item.Type == (int)ItemType.SUIT)
 			{
 				foreach (int subItemId in item.SubItems)
 				{
