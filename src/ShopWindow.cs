@@ -734,24 +734,24 @@ public class ShopWindow : UIWindow
 							// Site 0 and sites 2/3 replace one another. When site 0 has nothing to
 							// restore, the revert goes back to site 2 and also restores site 3, so
 							// the avatar is never left without those parts.
-							if (site == 0 && partId == 0)
+							if (site == (int)EquipPos.EQUIP_NORMAL_CLOTHES && partId == 0)
 							{
-								site = 2;
-								partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[2] : RoleManager.Instance.SelfData.Avatar[2]);
-								int extraPartId = (!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[3] : RoleManager.Instance.SelfData.Avatar[3];
+								site = (int)EquipPos.EQUIP_NORMAL_PANTS;
+								partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[(int)EquipPos.EQUIP_NORMAL_PANTS] : RoleManager.Instance.SelfData.Avatar[(int)EquipPos.EQUIP_NORMAL_PANTS]);
+								int extraPartId = (!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[(int)EquipPos.EQUIP_NORMAL_SKIRT] : RoleManager.Instance.SelfData.Avatar[(int)EquipPos.EQUIP_NORMAL_SKIRT];
 								if (extraPartId != 0)
 								{
-									RoleManager.Instance.Extra.ChangePart(3, extraPartId);
+									RoleManager.Instance.Extra.ChangePart((int)EquipPos.EQUIP_NORMAL_SKIRT, extraPartId);
 								}
 							}
-							else if (site == 2 || site == 3)
+							else if (site == (int)EquipPos.EQUIP_NORMAL_PANTS || site == (int)EquipPos.EQUIP_NORMAL_SKIRT)
 							{
 								// In the reverse case, a part at site 2 or 3 with nothing to
 								// restore falls back to whatever is held at site 0.
 								if (partId == 0)
 								{
-									site = 0;
-									partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[0] : RoleManager.Instance.SelfData.Avatar[0]);
+									site = (int)EquipPos.EQUIP_NORMAL_CLOTHES;
+									partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[(int)EquipPos.EQUIP_NORMAL_CLOTHES] : RoleManager.Instance.SelfData.Avatar[(int)EquipPos.EQUIP_NORMAL_CLOTHES]);
 								}
 							}
 							RoleManager.Instance.Extra.ChangePart(site, partId);
@@ -806,22 +806,22 @@ public class ShopWindow : UIWindow
 							partId = ((partId == 0 && sameGender) ? RoleManager.Instance.SelfData.DefaultAvatar[site] : partId);
 							if (partId != avatarId)
 							{
-								if (site == 0 && partId == 0)
+								if (site == (int)EquipPos.EQUIP_NORMAL_CLOTHES && partId == 0)
 								{
-									site = 2;
-									partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[2] : RoleManager.Instance.SelfData.Avatar[2]);
-									int extraPartId = (!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[3] : RoleManager.Instance.SelfData.Avatar[3];
+									site = (int)EquipPos.EQUIP_NORMAL_PANTS;
+									partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[(int)EquipPos.EQUIP_NORMAL_PANTS] : RoleManager.Instance.SelfData.Avatar[(int)EquipPos.EQUIP_NORMAL_PANTS]);
+									int extraPartId = (!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[(int)EquipPos.EQUIP_NORMAL_SKIRT] : RoleManager.Instance.SelfData.Avatar[(int)EquipPos.EQUIP_NORMAL_SKIRT];
 									if (extraPartId != 0)
 									{
-										RoleManager.Instance.Extra.ChangePart(3, extraPartId);
+										RoleManager.Instance.Extra.ChangePart((int)EquipPos.EQUIP_NORMAL_SKIRT, extraPartId);
 									}
 								}
-								else if (site == 2 || site == 3)
+								else if (site == (int)EquipPos.EQUIP_NORMAL_PANTS || site == (int)EquipPos.EQUIP_NORMAL_SKIRT)
 								{
 									if (partId == 0)
 									{
-										site = 0;
-										partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[0] : RoleManager.Instance.SelfData.Avatar[0]);
+										site = (int)EquipPos.EQUIP_NORMAL_CLOTHES;
+										partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[(int)EquipPos.EQUIP_NORMAL_CLOTHES] : RoleManager.Instance.SelfData.Avatar[(int)EquipPos.EQUIP_NORMAL_CLOTHES]);
 									}
 								}
 								RoleManager.Instance.Extra.ChangePart(site, partId);
@@ -960,22 +960,22 @@ public class ShopWindow : UIWindow
 					partId = ((partId == 0 && sameGender) ? RoleManager.Instance.SelfData.DefaultAvatar[site] : partId);
 					if (partId != item.ID)
 					{
-						if (site == 0 && partId == 0)
+						if (site == (int)EquipPos.EQUIP_NORMAL_CLOTHES && partId == 0)
 						{
-							site = 2;
-							partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[2] : RoleManager.Instance.SelfData.Avatar[2]);
-							int extraPartId = (!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[3] : RoleManager.Instance.SelfData.Avatar[3];
+							site = (int)EquipPos.EQUIP_NORMAL_PANTS;
+							partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[(int)EquipPos.EQUIP_NORMAL_PANTS] : RoleManager.Instance.SelfData.Avatar[(int)EquipPos.EQUIP_NORMAL_PANTS]);
+							int extraPartId = (!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[(int)EquipPos.EQUIP_NORMAL_SKIRT] : RoleManager.Instance.SelfData.Avatar[(int)EquipPos.EQUIP_NORMAL_SKIRT];
 							if (extraPartId != 0)
 							{
-								RoleManager.Instance.Extra.ChangePart(3, extraPartId);
+								RoleManager.Instance.Extra.ChangePart((int)EquipPos.EQUIP_NORMAL_SKIRT, extraPartId);
 							}
 						}
-						else if (site == 2 || site == 3)
+						else if (site == (int)EquipPos.EQUIP_NORMAL_PANTS || site == (int)EquipPos.EQUIP_NORMAL_SKIRT)
 						{
 							if (partId == 0)
 							{
-								site = 0;
-								partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[0] : RoleManager.Instance.SelfData.Avatar[0]);
+								site = (int)EquipPos.EQUIP_NORMAL_CLOTHES;
+								partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[(int)EquipPos.EQUIP_NORMAL_CLOTHES] : RoleManager.Instance.SelfData.Avatar[(int)EquipPos.EQUIP_NORMAL_CLOTHES]);
 							}
 						}
 						RoleManager.Instance.Extra.ChangePart(site, partId);
@@ -1186,13 +1186,13 @@ public class ShopWindow : UIWindow
 			}
 			// Any saved outfit (type 5) is dropped whenever a new item is tried, and site 2/3
 			// items push out a saved site 0 item. The site 0 case below is the mirror of this.
-			if (savedItem.Type == (int)ItemType.SUIT || ((item.Site == 2 || item.Site == 3) && savedItem.Site == 0))
+			if (savedItem.Type == (int)ItemType.SUIT || ((item.Site == (int)EquipPos.EQUIP_NORMAL_PANTS || item.Site == (int)EquipPos.EQUIP_NORMAL_SKIRT) && savedItem.Site == (int)EquipPos.EQUIP_NORMAL_CLOTHES))
 			{
 				removeList.Add(savedId);
 			}
-			if (item.Site == 0)
+			if (item.Site == (int)EquipPos.EQUIP_NORMAL_CLOTHES)
 			{
-				if (savedItem.Site == 2 || savedItem.Site == 3)
+				if (savedItem.Site == (int)EquipPos.EQUIP_NORMAL_PANTS || savedItem.Site == (int)EquipPos.EQUIP_NORMAL_SKIRT)
 				{
 					removeList.Add(savedId);
 				}
