@@ -1104,12 +1104,7 @@ public class ShopWindow : UIWindow
 				// dispatch and the unload counter.
 				if (item.SubItems == null)
 				{
-					Debugger.LogError(string.Concat(new object[]
-					{
-						"ID为:",
-						item.ID,
-						"的物品品没有子物品, 请检查配置表!"
-					}));
+					Debugger.LogError("ID为:" + item.ID + "的物品品没有子物品, 请检查配置表!");
 					return;
 				}
 				foreach (int subItemId in item.SubItems)
