@@ -274,10 +274,10 @@ public class CartWindow : UIWindow
         _SelectItems.Add(_ShopList[itemID][tag].ShopID, 1);
         buyItems[itemID] = 1;
 
-        string askfor = (string)pars[2];
+        string askValue = (string)pars[2];
 
         Dictionary<int, string> askFor = new Dictionary<int, string>();
-        askFor.Add(1, askfor);
+        askFor.Add(1, askValue);
 
         _AskSelectItems.Remove(shopItem.ShopID);
 
