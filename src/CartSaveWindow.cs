@@ -121,7 +121,6 @@ public class CartSaveWindow : UIWindow
         buyItems.Clear();
         _CutOfItem = null;
         CutoffCardValue = 0;
-        SortedList<int, int> emailItemId = new SortedList<int, int>();
         _CutoffItems = BagDataManager.Instance.GetCutoffItems();
         int i = 0;
         int num = 0;
@@ -191,7 +190,7 @@ public class CartSaveWindow : UIWindow
                 _saveItems[i].gameObject.SetActive(true);
                 Item item2 = ItemDataManager.Instance.GetItem(BabyManager.Instance.GetSavedItems(babyid)[i]);
                 Dictionary<int, string> itemValue = new Dictionary<int, string>();
-                if (item2.BagType == (uint)BagType.Bag)
+                if (item2.BagType == (int)BagType.Bag)
                 {
                     int selectNum = 1;
                     if (ShopDataManager.Instance.SelectShopItemNums.ContainsKey(shops[0].ShopID))
@@ -241,7 +240,7 @@ public class CartSaveWindow : UIWindow
                 _saveItems[i].gameObject.SetActive(true);
                 Item item2 = ItemDataManager.Instance.GetItem(RoleManager.Instance.Cart.SaveItems[i]);
                 Dictionary<int, string> itemValue = new Dictionary<int, string>();
-                if (item2.BagType == (uint)BagType.Bag)
+                if (item2.BagType == (int)BagType.Bag)
                 {
                     int selectNum = 1;
                     if (ShopDataManager.Instance.SelectShopItemNums.ContainsKey(shops[0].ShopID))
@@ -804,7 +803,7 @@ public class CartSaveWindow : UIWindow
             return;
         }
         List<int> toWear = new List<int>();
-        List<int> types = new List<int>();
+        List<int> nums = new List<int>();
         // Both lists follow buyItems enumeration, so the ids and counts stay paired for
         // openPetResolve.
         foreach (KeyValuePair<int, int> item in buyItems)
@@ -813,9 +812,9 @@ public class CartSaveWindow : UIWindow
         }
         foreach (KeyValuePair<int, int> item in buyItems)
         {
-            types.Add(item.Value);
+            nums.Add(item.Value);
         }
-         PetManager.Instance.openPetResolve(toWear, types);
+        PetManager.Instance.openPetResolve(toWear, nums);
         // Preview slots 0 to 17 that differ from what is worn are added too, so parts tried on in
         // the preview are equipped along with the bought items.
         for (int i = 0; i < 18; i++)

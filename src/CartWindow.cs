@@ -136,8 +136,6 @@ public class CartWindow : UIWindow
         _CutOfItem = null;
         CutoffCardValue = 0;
        
-        SortedList<int, int> tempShopID = new SortedList<int, int>();
-
         _CutoffItems = BagDataManager.Instance.GetCutoffItems();
 
         int i = 0;
@@ -220,7 +218,7 @@ public class CartWindow : UIWindow
 
             // For BagType 1 the key is the quantity. For other types it is 1, with a duration text
             // unless Times is long.MaxValue, which gets an empty text instead.
-            if (item2.BagType == 1)
+            if (item2.BagType == (int)BagType.Bag)
             {
                 int num2 = 1;
                 if (ShopDataManager.Instance.SelectShopItemNums.ContainsKey(shopItems[0].ShopID))
@@ -276,10 +274,10 @@ public class CartWindow : UIWindow
         _SelectItems.Add(_ShopList[itemID][tag].ShopID, 1);
         buyItems[itemID] = 1;
 
-        string askfor = (string)pars[2];
+        string askValue = (string)pars[2];
 
         Dictionary<int, string> askFor = new Dictionary<int, string>();
-        askFor.Add(1, askfor);
+        askFor.Add(1, askValue);
 
         _AskSelectItems.Remove(shopItem.ShopID);
 
@@ -441,7 +439,7 @@ public class CartWindow : UIWindow
             Item itemData = ItemDataManager.Instance.GetItem(item);
             // Types 0, 5, 13 and 23 are the only ones that may be gifted or asked for. Any other
             // type in the cart makes this return true, and the caller blocks the action.
-            if (itemData.Type == 0 || itemData.Type == 5 || itemData.Type == 13 || itemData.Type == 23)
+            if (itemData.Type == (int)ItemType.EQUIP || itemData.Type == (int)ItemType.SUIT || itemData.Type == (int)ItemType.THIRDMOUNT || itemData.Type == 23)
             {
                 continue;
             }
@@ -497,12 +495,7 @@ public class CartWindow : UIWindow
     {
         if (b)
         {
-            // The new object is replaced at once; only _AskSelectItems is passed on.
-            object pars = new object();
-
-            pars = _AskSelectItems;
-
-            UIManager.OpenWindow(UINames.GiftGiving.ToString(), 0, pars);
+            UIManager.OpenWindow(UINames.GiftGiving.ToString(), 0, _AskSelectItems);
 
             UIManager.CloseWindow(UINames.CartWindow.ToString(), true);
         }
@@ -550,11 +543,7 @@ public class CartWindow : UIWindow
                 return;
             }
         }
-        object pars = new object();
-
-        pars = _AskSelectItems;
-
-        UIManager.OpenWindow(UINames.AskForGift.ToString(), pars);
+        UIManager.OpenWindow(UINames.AskForGift.ToString(), _AskSelectItems);
 
         UIManager.CloseWindow(UINames.CartWindow.ToString(), true);
     }
@@ -592,10 +581,7 @@ public class CartWindow : UIWindow
             }
         }
 
-        object pars = new object();
-        pars = _AskSelectItems;
-
-        UIManager.OpenWindow(UINames.GoToWishWindow.ToString(), pars);
+        UIManager.OpenWindow(UINames.GoToWishWindow.ToString(), _AskSelectItems);
 
         UIManager.CloseWindow(UINames.CartWindow.ToString(), true);
     }
@@ -879,7 +865,7 @@ public class CartWindow : UIWindow
 
         UIManager.CloseWindow(UINames.CartWindow.ToString(), true);
 
-        _CutoffItems = ItemDataManager.Instance.GetItems(1, 304);
+        _CutoffItems = ItemDataManager.Instance.GetItems((int)SubType.Insurance, (int)ItemType.CUTOFFCARD);
 
         ShopDataManager.Instance.GermCutoffCost = 0;
 
@@ -921,7 +907,7 @@ public class CartWindow : UIWindow
 
         UIManager.CloseWindow(UINames.CartWindow.ToString(), true);
 
-	    _CutoffItems = ItemDataManager.Instance.GetItems(1, 304);
+	    _CutoffItems = ItemDataManager.Instance.GetItems((int)SubType.Insurance, (int)ItemType.CUTOFFCARD);
 
 	    ShopDataManager.Instance.GermCutoffCost = 0;
 

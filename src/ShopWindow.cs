@@ -294,10 +294,10 @@ public class ShopWindow : UIWindow
 		// activated the shop, because only the active shop receives it.
 		if (pars.Length > 1)
 		{
-			TraceWindowType tt = (TraceWindowType)pars[1];
+			TraceWindowType traceType = (TraceWindowType)pars[1];
 			Singleton<TimerManager>.Instance.AddFarmeTimer(1, new TimerFinish(this.DoChangePage), new object[]
 			{
-				tt
+				traceType
 			});
 		}
 	}
@@ -337,7 +337,7 @@ public class ShopWindow : UIWindow
 		{
 			false
 		});
-		global::Common.ResourceManager.UnloadUnusedAssets();
+		Common.ResourceManager.UnloadUnusedAssets();
 	}
 
 	private void OnOterShopClicked()
@@ -734,24 +734,24 @@ public class ShopWindow : UIWindow
 							// Site 0 and sites 2/3 replace one another. When site 0 has nothing to
 							// restore, the revert goes back to site 2 and also restores site 3, so
 							// the avatar is never left without those parts.
-							if (site == 0 && partId == 0)
+							if (site == (int)EquipPos.EQUIP_NORMAL_CLOTHES && partId == 0)
 							{
-								site = 2;
-								partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[2] : RoleManager.Instance.SelfData.Avatar[2]);
-								int extraPartId = (!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[3] : RoleManager.Instance.SelfData.Avatar[3];
+								site = (int)EquipPos.EQUIP_NORMAL_PANTS;
+								partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[(int)EquipPos.EQUIP_NORMAL_PANTS] : RoleManager.Instance.SelfData.Avatar[(int)EquipPos.EQUIP_NORMAL_PANTS]);
+								int extraPartId = (!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[(int)EquipPos.EQUIP_NORMAL_SKIRT] : RoleManager.Instance.SelfData.Avatar[(int)EquipPos.EQUIP_NORMAL_SKIRT];
 								if (extraPartId != 0)
 								{
-									RoleManager.Instance.Extra.ChangePart(3, extraPartId);
+									RoleManager.Instance.Extra.ChangePart((int)EquipPos.EQUIP_NORMAL_SKIRT, extraPartId);
 								}
 							}
-							else if (site == 2 || site == 3)
+							else if (site == (int)EquipPos.EQUIP_NORMAL_PANTS || site == (int)EquipPos.EQUIP_NORMAL_SKIRT)
 							{
 								// In the reverse case, a part at site 2 or 3 with nothing to
 								// restore falls back to whatever is held at site 0.
 								if (partId == 0)
 								{
-									site = 0;
-									partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[0] : RoleManager.Instance.SelfData.Avatar[0]);
+									site = (int)EquipPos.EQUIP_NORMAL_CLOTHES;
+									partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[(int)EquipPos.EQUIP_NORMAL_CLOTHES] : RoleManager.Instance.SelfData.Avatar[(int)EquipPos.EQUIP_NORMAL_CLOTHES]);
 								}
 							}
 							RoleManager.Instance.Extra.ChangePart(site, partId);
@@ -794,10 +794,10 @@ public class ShopWindow : UIWindow
 						int site = ItemDataManager.Instance.GetItem(avatarId).Site;
 						if (avatarId != RoleManager.Instance.SelfData.DefaultAvatar[site])
 						{
-							global::Debugger.LogError(ItemDataManager.Instance.GetItem(avatarId).Name);
+							Debugger.LogError(ItemDataManager.Instance.GetItem(avatarId).Name);
 							// For every site except 14, the removal counts toward the "some items
 							// removed" tip.
-							if (site <= 7 || site - 7 != 7)
+							if (site != 14)
 							{
 								removedUnowned = true;
 							}
@@ -806,22 +806,22 @@ public class ShopWindow : UIWindow
 							partId = ((partId == 0 && sameGender) ? RoleManager.Instance.SelfData.DefaultAvatar[site] : partId);
 							if (partId != avatarId)
 							{
-								if (site == 0 && partId == 0)
+								if (site == (int)EquipPos.EQUIP_NORMAL_CLOTHES && partId == 0)
 								{
-									site = 2;
-									partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[2] : RoleManager.Instance.SelfData.Avatar[2]);
-									int extraPartId = (!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[3] : RoleManager.Instance.SelfData.Avatar[3];
+									site = (int)EquipPos.EQUIP_NORMAL_PANTS;
+									partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[(int)EquipPos.EQUIP_NORMAL_PANTS] : RoleManager.Instance.SelfData.Avatar[(int)EquipPos.EQUIP_NORMAL_PANTS]);
+									int extraPartId = (!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[(int)EquipPos.EQUIP_NORMAL_SKIRT] : RoleManager.Instance.SelfData.Avatar[(int)EquipPos.EQUIP_NORMAL_SKIRT];
 									if (extraPartId != 0)
 									{
-										RoleManager.Instance.Extra.ChangePart(3, extraPartId);
+										RoleManager.Instance.Extra.ChangePart((int)EquipPos.EQUIP_NORMAL_SKIRT, extraPartId);
 									}
 								}
-								else if (site == 2 || site == 3)
+								else if (site == (int)EquipPos.EQUIP_NORMAL_PANTS || site == (int)EquipPos.EQUIP_NORMAL_SKIRT)
 								{
 									if (partId == 0)
 									{
-										site = 0;
-										partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[0] : RoleManager.Instance.SelfData.Avatar[0]);
+										site = (int)EquipPos.EQUIP_NORMAL_CLOTHES;
+										partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[(int)EquipPos.EQUIP_NORMAL_CLOTHES] : RoleManager.Instance.SelfData.Avatar[(int)EquipPos.EQUIP_NORMAL_CLOTHES]);
 									}
 								}
 								RoleManager.Instance.Extra.ChangePart(site, partId);
@@ -945,7 +945,7 @@ public class ShopWindow : UIWindow
 			bool wasFlying = RoleManager.Instance.Extra.Data.CanFly();
 			switch (item.Type)
 			{
-			case 0:
+			case (int)ItemType.EQUIP:
 				// Selecting a part that is already previewed takes it off. It is removed from the
 				// save list, and the same restore rules as on saving apply.
 				if (RoleManager.Instance.Extra.Data.Avatar[item.Site] == item.ID)
@@ -960,22 +960,22 @@ public class ShopWindow : UIWindow
 					partId = ((partId == 0 && sameGender) ? RoleManager.Instance.SelfData.DefaultAvatar[site] : partId);
 					if (partId != item.ID)
 					{
-						if (site == 0 && partId == 0)
+						if (site == (int)EquipPos.EQUIP_NORMAL_CLOTHES && partId == 0)
 						{
-							site = 2;
-							partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[2] : RoleManager.Instance.SelfData.Avatar[2]);
-							int extraPartId = (!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[3] : RoleManager.Instance.SelfData.Avatar[3];
+							site = (int)EquipPos.EQUIP_NORMAL_PANTS;
+							partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[(int)EquipPos.EQUIP_NORMAL_PANTS] : RoleManager.Instance.SelfData.Avatar[(int)EquipPos.EQUIP_NORMAL_PANTS]);
+							int extraPartId = (!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[(int)EquipPos.EQUIP_NORMAL_SKIRT] : RoleManager.Instance.SelfData.Avatar[(int)EquipPos.EQUIP_NORMAL_SKIRT];
 							if (extraPartId != 0)
 							{
-								RoleManager.Instance.Extra.ChangePart(3, extraPartId);
+								RoleManager.Instance.Extra.ChangePart((int)EquipPos.EQUIP_NORMAL_SKIRT, extraPartId);
 							}
 						}
-						else if (site == 2 || site == 3)
+						else if (site == (int)EquipPos.EQUIP_NORMAL_PANTS || site == (int)EquipPos.EQUIP_NORMAL_SKIRT)
 						{
 							if (partId == 0)
 							{
-								site = 0;
-								partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[0] : RoleManager.Instance.SelfData.Avatar[0]);
+								site = (int)EquipPos.EQUIP_NORMAL_CLOTHES;
+								partId = ((!sameGender) ? RoleManager.Instance.GetDefaultItems(this._Gender)[(int)EquipPos.EQUIP_NORMAL_CLOTHES] : RoleManager.Instance.SelfData.Avatar[(int)EquipPos.EQUIP_NORMAL_CLOTHES]);
 							}
 						}
 						RoleManager.Instance.Extra.ChangePart(site, partId);
@@ -1046,8 +1046,8 @@ public class ShopWindow : UIWindow
 					RoleManager.Instance.Extra.ChangeColor(item.Value);
 				}
 				break;
-			case 13:
-				if (item.SubType == 502)
+			case (int)ItemType.THIRDMOUNT:
+				if (item.SubType == (int)ItemSubType.PET)
 				{
 					// Taking off a previewed mount goes back to the player's own mount, or to none
 					// when the other gender is previewed. With no mount left, the seat is shown
@@ -1073,7 +1073,7 @@ public class ShopWindow : UIWindow
 						this.AddSaveItem(item);
 					}
 				}
-				else if (item.SubType == 503)
+				else if (item.SubType == (int)ItemSubType.BAOZUO)
 				{
 					// A seat (baozuo) is handled the same way. Clearing it brings the previewed
 					// mount back.
@@ -1099,17 +1099,12 @@ public class ShopWindow : UIWindow
 					}
 				}
 				break;
-			case 5:
+			case (int)ItemType.SUIT:
 				// An outfit with no sub-items is logged, and the method returns before the refresh
 				// dispatch and the unload counter.
 				if (item.SubItems == null)
 				{
-					Debugger.LogError(string.Concat(new object[]
-					{
-						"ID为:",
-						item.ID,
-						"的物品品没有子物品, 请检查配置表!"
-					}));
+					Debugger.LogError("ID为:" + item.ID + "的物品品没有子物品, 请检查配置表!");
 					return;
 				}
 				foreach (int subItemId in item.SubItems)
@@ -1148,7 +1143,7 @@ public class ShopWindow : UIWindow
 		if (this.times >= 10)
 		{
 			this.times = 0;
-			global::Common.ResourceManager.UnloadUnusedAssets();
+			Common.ResourceManager.UnloadUnusedAssets();
 		}
 	}
 
@@ -1186,13 +1181,13 @@ public class ShopWindow : UIWindow
 			}
 			// Any saved outfit (type 5) is dropped whenever a new item is tried, and site 2/3
 			// items push out a saved site 0 item. The site 0 case below is the mirror of this.
-			if (savedItem.Type == 5 || ((item.Site == 2 || item.Site == 3) && savedItem.Site == 0))
+			if (savedItem.Type == (int)ItemType.SUIT || ((item.Site == (int)EquipPos.EQUIP_NORMAL_PANTS || item.Site == (int)EquipPos.EQUIP_NORMAL_SKIRT) && savedItem.Site == (int)EquipPos.EQUIP_NORMAL_CLOTHES))
 			{
 				removeList.Add(savedId);
 			}
-			if (item.Site == 0)
+			if (item.Site == (int)EquipPos.EQUIP_NORMAL_CLOTHES)
 			{
-				if (savedItem.Site == 2 || savedItem.Site == 3)
+				if (savedItem.Site == (int)EquipPos.EQUIP_NORMAL_PANTS || savedItem.Site == (int)EquipPos.EQUIP_NORMAL_SKIRT)
 				{
 					removeList.Add(savedId);
 				}
@@ -1200,7 +1195,7 @@ public class ShopWindow : UIWindow
 			// An outfit clashes with every saved item that matches one of its sub-items on type
 			// and subtype. One id may be added more than once; the removal loop below only removes
 			// ids, so repeats are harmless.
-			if (item.Type == 5)
+			if (item.Type == (int)ItemType.SUIT)
 			{
 				foreach (int subItemId in item.SubItems)
 				{
