@@ -12,7 +12,7 @@ namespace BELROREN
     {
         private int _itemcode;
         [ProtoMember(1, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="itemcode")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int itemcode
         {
             get

@@ -14,7 +14,7 @@ namespace BELROREN
     {
         private int _babyid;
         [ProtoMember(1, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="babyid")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int babyid
         {
             get
@@ -43,7 +43,7 @@ namespace BELROREN
 
         private int _evol;
         [ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="evol")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int evol
         {
             get

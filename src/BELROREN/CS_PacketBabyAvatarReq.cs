@@ -41,7 +41,7 @@ namespace BELROREN
 
         private int _babyid;
         [ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="babyid")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int babyid
         {
             get

@@ -40,7 +40,7 @@ namespace BELROREN
 
         private int _progress;
         [ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="progress")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int progress
         {
             get

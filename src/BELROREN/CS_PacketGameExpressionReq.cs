@@ -40,7 +40,7 @@ namespace BELROREN
 
         private int _usersn;
         [ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="usersn")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int usersn
         {
             get
@@ -55,7 +55,7 @@ namespace BELROREN
 
         private int _expression;
         [ProtoMember(4, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="expression")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int expression
         {
             get

@@ -40,7 +40,7 @@ namespace BELROREN
 
         private int _targetsn;
         [ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="targetsn")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int targetsn
         {
             get

@@ -85,7 +85,7 @@ namespace BELROREN
 
         private int _guildid;
         [ProtoMember(6, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="guildid")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int guildid
         {
             get

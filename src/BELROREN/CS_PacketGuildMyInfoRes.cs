@@ -70,7 +70,7 @@ namespace BELROREN
 
         private int _contribute_level;
         [ProtoMember(5, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="contribute_level")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int contribute_level
         {
             get
@@ -85,7 +85,7 @@ namespace BELROREN
 
         private int _contribute_point;
         [ProtoMember(6, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="contribute_point")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int contribute_point
         {
             get
@@ -130,7 +130,7 @@ namespace BELROREN
 
         private int _contribute_cnt;
         [ProtoMember(9, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="contribute_cnt")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int contribute_cnt
         {
             get
@@ -145,7 +145,7 @@ namespace BELROREN
 
         private int _point_canuse;
         [ProtoMember(10, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="point_canuse")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int point_canuse
         {
             get

@@ -54,7 +54,7 @@ namespace BELROREN
 
         private int _itemcode;
         [ProtoMember(4, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="itemcode")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int itemcode
         {
             get

@@ -41,7 +41,7 @@ namespace BELROREN
 
         private int _musicid;
         [ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="musicid")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int musicid
         {
             get
@@ -56,7 +56,7 @@ namespace BELROREN
 
         private int _teammode;
         [ProtoMember(4, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="teammode")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int teammode
         {
             get
@@ -71,7 +71,7 @@ namespace BELROREN
 
         private int _usersn;
         [ProtoMember(5, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="usersn")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int usersn
         {
             get

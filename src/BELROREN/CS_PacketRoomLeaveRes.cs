@@ -40,7 +40,7 @@ namespace BELROREN
 
         private int _usersn;
         [ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="usersn")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int usersn
         {
             get

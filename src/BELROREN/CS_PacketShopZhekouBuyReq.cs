@@ -41,7 +41,7 @@ namespace BELROREN
 
         private int _id;
         [ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="id")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int id
         {
             get
@@ -56,7 +56,7 @@ namespace BELROREN
 
         private int _targetsn;
         [ProtoMember(4, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="targetsn")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int targetsn
         {
             get

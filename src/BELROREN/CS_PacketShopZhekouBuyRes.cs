@@ -54,7 +54,7 @@ namespace BELROREN
 
         private int _id;
         [ProtoMember(4, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="id")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int id
         {
             get
@@ -69,7 +69,7 @@ namespace BELROREN
 
         private int _targetsn;
         [ProtoMember(5, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="targetsn")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int targetsn
         {
             get

@@ -12,7 +12,7 @@ namespace BELROREN
     {
         private int _id;
         [ProtoMember(1, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="id")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int id
         {
             get
@@ -27,7 +27,7 @@ namespace BELROREN
 
         private int _value;
         [ProtoMember(2, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="value")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int value
         {
             get

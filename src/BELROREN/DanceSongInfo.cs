@@ -14,7 +14,7 @@ namespace BELROREN
     {
         private int _id;
         [ProtoMember(1, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="id")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int id
         {
             get
@@ -44,7 +44,7 @@ namespace BELROREN
 
         private int _time;
         [ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="time")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int time
         {
             get
@@ -74,7 +74,7 @@ namespace BELROREN
 
         private int _waitbeat;
         [ProtoMember(5, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="waitbeat")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int waitbeat
         {
             get

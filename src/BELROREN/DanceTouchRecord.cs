@@ -27,7 +27,7 @@ namespace BELROREN
 
         private int _key;
         [ProtoMember(2, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="key")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int key
         {
             get

@@ -12,7 +12,7 @@ namespace BELROREN
     {
         private int _guildid;
         [ProtoMember(1, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="guildid")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int guildid
         {
             get
@@ -42,7 +42,7 @@ namespace BELROREN
 
         private int _level;
         [ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="level")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int level
         {
             get
@@ -57,7 +57,7 @@ namespace BELROREN
 
         private int _maxuser;
         [ProtoMember(4, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="maxuser")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int maxuser
         {
             get
@@ -72,7 +72,7 @@ namespace BELROREN
 
         private int _point_canuse;
         [ProtoMember(5, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="point_canuse")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int point_canuse
         {
             get

@@ -10,7 +10,7 @@ public class GuildMemberInfo : IExtensible
 {
     private int _usersn;
     [ProtoMember(1, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="usersn")]
-    [System.ComponentModel.DefaultValue(0)]
+    [System.ComponentModel.DefaultValue((int) 0)]
     public int usersn
     {
         get

@@ -41,7 +41,7 @@ namespace BELROREN
 
         private int _sec;
         [ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="sec")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int sec
         {
             get

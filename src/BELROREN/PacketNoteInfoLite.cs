@@ -12,7 +12,7 @@ namespace BELROREN
     {
         private int _line;
         [ProtoMember(1, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="line")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int line
         {
             get
@@ -27,7 +27,7 @@ namespace BELROREN
 
         private int _key;
         [ProtoMember(2, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="key")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int key
         {
             get

@@ -12,7 +12,7 @@ namespace BELROREN
     {
         private int _slot;
         [ProtoMember(1, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="slot")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int slot
         {
             get
@@ -27,7 +27,7 @@ namespace BELROREN
 
         private int _usersn;
         [ProtoMember(2, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="usersn")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int usersn
         {
             get
@@ -42,7 +42,7 @@ namespace BELROREN
 
         private int _score;
         [ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="score")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int score
         {
             get

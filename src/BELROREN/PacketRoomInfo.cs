@@ -13,7 +13,7 @@ namespace BELROREN
     {
         private int _roomid;
         [ProtoMember(1, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="roomid")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int roomid
         {
             get
@@ -43,7 +43,7 @@ namespace BELROREN
 
         private int _musicid;
         [ProtoMember(3, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="musicid")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int musicid
         {
             get
@@ -58,7 +58,7 @@ namespace BELROREN
 
         private int _teammode;
         [ProtoMember(4, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="teammode")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int teammode
         {
             get
@@ -73,7 +73,7 @@ namespace BELROREN
 
         private int _mastersn;
         [ProtoMember(5, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="mastersn")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int mastersn
         {
             get
@@ -88,7 +88,7 @@ namespace BELROREN
 
         private int _diff;
         [ProtoMember(6, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="diff")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int diff
         {
             get

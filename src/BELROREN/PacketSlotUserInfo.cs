@@ -12,7 +12,7 @@ namespace BELROREN
     {
         private int _usersn;
         [ProtoMember(1, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="usersn")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int usersn
         {
             get
@@ -27,7 +27,7 @@ namespace BELROREN
 
         private int _slot;
         [ProtoMember(2, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="slot")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int slot
         {
             get
@@ -86,7 +86,7 @@ namespace BELROREN
 
         private int _viplevel;
         [ProtoMember(6, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="viplevel")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int viplevel
         {
             get

@@ -14,7 +14,7 @@ namespace BELROREN
     {
         private int _usersn;
         [ProtoMember(1, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="usersn")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int usersn
         {
             get
@@ -58,7 +58,7 @@ namespace BELROREN
 
         private int _level;
         [ProtoMember(4, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="level")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int level
         {
             get
@@ -73,7 +73,7 @@ namespace BELROREN
 
         private int _viplevel;
         [ProtoMember(5, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="viplevel")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int viplevel
         {
             get
@@ -88,7 +88,7 @@ namespace BELROREN
 
         private int _gold;
         [ProtoMember(6, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="gold")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int gold
         {
             get
@@ -103,7 +103,7 @@ namespace BELROREN
 
         private int _diamond;
         [ProtoMember(7, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="diamond")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int diamond
         {
             get
@@ -138,7 +138,7 @@ namespace BELROREN
 
         private int _mountid;
         [ProtoMember(10, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="mountid")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int mountid
         {
             get
@@ -153,7 +153,7 @@ namespace BELROREN
 
         private int _baozuoid;
         [ProtoMember(11, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="baozuoid")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int baozuoid
         {
             get

@@ -26,7 +26,7 @@ namespace BELROREN
 
         private int _process;
         [ProtoMember(2, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="process")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int process
         {
             get

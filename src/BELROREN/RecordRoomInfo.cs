@@ -13,7 +13,7 @@ namespace BELROREN
     {
         private int _date;
         [ProtoMember(1, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="date")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int date
         {
             get
@@ -28,7 +28,7 @@ namespace BELROREN
 
         private int _self;
         [ProtoMember(2, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="self")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int self
         {
             get

@@ -13,7 +13,7 @@ namespace BELROREN
     {
         private int _id;
         [ProtoMember(1, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="id")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int id
         {
             get
@@ -28,7 +28,7 @@ namespace BELROREN
 
         private int _itemcode;
         [ProtoMember(2, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="itemcode")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int itemcode
         {
             get
@@ -57,7 +57,7 @@ namespace BELROREN
 
         private int _price;
         [ProtoMember(4, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="price")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int price
         {
             get
@@ -72,7 +72,7 @@ namespace BELROREN
 
         private int _num;
         [ProtoMember(5, IsRequired=false, DataFormat=DataFormat.TwosComplement, Name="num")]
-        [System.ComponentModel.DefaultValue(0)]
+        [System.ComponentModel.DefaultValue((int) 0)]
         public int num
         {
             get
