@@ -30,6 +30,8 @@ public class GuildManager
 
     private GuildManager()
     {
+        List<GuildLevellist> levelList = Singleton<DataManager>.Instance._guildLevelDatas.GetUnits();
+
         Singleton<Client>.Instance._tcpClient.Dispatcher.Register(
             PacketID.GUILD_PROTOCOL,
             PacketID2.GUILD_MYINFO,
