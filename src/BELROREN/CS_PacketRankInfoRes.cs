@@ -151,7 +151,7 @@ namespace BELROREN
         /// This hook replaces extension handling in GetExtensionObject. It receives the instance
         /// state and the createIfMissing flag.
         /// </summary>
-        private static __Gen_Hotfix_Delegate1106 __Hotfix0_GetExtensionObject;
+        private static __Gen_Hotfix_Delegate1106 __Hotfix0_ProtoBuf_IExtensible_GetExtensionObject;
 
         public CS_PacketRankInfoRes()
         {
@@ -937,8 +937,8 @@ namespace BELROREN
         {
             // If this hook is installed, the script owns unknown-field storage and extensionObject
             // is never touched.
-            if (CS_PacketRankInfoRes.__Hotfix0_GetExtensionObject != null)
-                return CS_PacketRankInfoRes.__Hotfix0_GetExtensionObject.Invoke(this.__Hotfix_xluaStateTable, createIfMissing);
+            if (CS_PacketRankInfoRes.__Hotfix0_ProtoBuf_IExtensible_GetExtensionObject != null)
+                return CS_PacketRankInfoRes.__Hotfix0_ProtoBuf_IExtensible_GetExtensionObject.Invoke(this.__Hotfix_xluaStateTable, createIfMissing);
             // With createIfMissing false this returns null when no unknown field has been seen,
             // and callers must allow for that. With true, the store is created lazily on first
             // use.

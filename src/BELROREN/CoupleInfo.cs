@@ -162,7 +162,7 @@ namespace BELROREN
         private static __Gen_Hotfix_Delegate81 __Hotfix0_get_femaleskindate;
         private static __Gen_Hotfix_Delegate102 __Hotfix0_set_femaleskindate;
         private static __Gen_Hotfix_Delegate678 __Hotfix0_get_babyinfo;
-        private static __Gen_Hotfix_Delegate1106 __Hotfix0_GetExtensionObject;
+        private static __Gen_Hotfix_Delegate1106 __Hotfix0_ProtoBuf_IExtensible_GetExtensionObject;
 
         /// <summary>
         /// Initial values here must equal each member's DefaultValue. protobuf-net omits a value
@@ -325,9 +325,9 @@ namespace BELROREN
         {
             // A hotfix here replaces the unknown-field storage completely. The local
             // extensionObject is then neither read nor created.
-            if (__Hotfix0_GetExtensionObject != null)
+            if (__Hotfix0_ProtoBuf_IExtensible_GetExtensionObject != null)
             {
-                return __Hotfix0_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
+                return __Hotfix0_ProtoBuf_IExtensible_GetExtensionObject(this.__Hotfix_xluaStateTable, createIfMissing);
             }
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
